@@ -1,0 +1,6 @@
+namespace DALVIREL
+{
+    public partial class InterSetup : System.Windows.Forms.Form
+    {
+    }
+}

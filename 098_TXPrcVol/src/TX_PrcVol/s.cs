@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace TX_PrcVol
+{
+    class PV
+    {
+        public decimal Vol;
+        public DataGridViewRow Row;
+
+    }
+}
