@@ -7,12 +7,12 @@ namespace TX_RptEagle
     class RptManage
     {
         readonly Dictionary<string, DataGridViewRow> Map;
-        readonly ListQueueEx<NoticeData> Que;
+        readonly ProxyQueueEx<NoticeData> Que;
         public bool IsReady { get; set; }
         public RptManage()
         {
             Map = new Dictionary<string, DataGridViewRow>();
-            Que = new ListQueueEx<NoticeData>();
+            Que = new ProxyQueueEx<NoticeData>();
         }
 
         public void AddRpt(string condid, DataGridViewRow row)

@@ -14,7 +14,7 @@ namespace RalvoTia
     {
         #region field
 
-        private readonly ListQueueEx<SSDCollection> RtsQue = new ListQueueEx<SSDCollection>();
+        private readonly ProxyQueueEx<SSDCollection> RtsQue = new ProxyQueueEx<SSDCollection>();
 
         #endregion;
 

@@ -17,7 +17,7 @@ namespace TorneNex
         private static readonly object _push_mergerts_locked = new object();
         private static readonly object _push_rts_locked = new object();
         private readonly ProxyQueueEx<PxyRTM> RtsQue;
-        private readonly ListQueueEx<string> RtsRawQue;
+        private readonly ProxyQueueEx<string> RtsRawQue;
         private readonly Dictionary<string, string> RtsSymbMap;
         protected TAxForm TxOwner;
         private Timer timerProxy;
@@ -41,7 +41,7 @@ namespace TorneNex
             this._InMems = new List<Control>();
             this._OutMems = new List<Control>();
             this.RtsQue = new ProxyQueueEx<PxyRTM>();
-            this.RtsRawQue = new ListQueueEx<string>();
+            this.RtsRawQue = new ProxyQueueEx<string>();
             this.MergeRtsQue = new ProxyQueueEx<Dictionary<string, Dictionary<string, string>>>();
         }
 

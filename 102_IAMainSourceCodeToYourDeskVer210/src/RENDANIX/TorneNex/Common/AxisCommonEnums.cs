@@ -123,6 +123,7 @@ namespace TorneNex
     public enum TabMember : byte
     {
         New = 0,
+        Add = New,
         Specify = 1,
         Remove = 2,
         Next = 3,

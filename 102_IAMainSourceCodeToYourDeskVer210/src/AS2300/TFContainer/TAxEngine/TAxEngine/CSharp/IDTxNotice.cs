@@ -247,6 +247,22 @@ namespace TorneNex
        , MB_CODE_GMDS = 0x0800
        , MB_CODE_ODDSTOCK = 0x1000
        , MB_GROUP_ACC = 0x2000         // account number can by muti-account,having G or A prefix.
+       , MB_STOCK = MB_CODE_STOCK
+       , MB_FUT = MB_CODE_FUTURE
+       , MB_OPT = MB_CODE_OPTION
+       , MB_INDEX = MB_CODE_INDEX
+       , MB_GLOFUT = MB_CODE_FOREIGN_FUTURE
+       , MB_WMCCME = MB_CODE_GMDS
+       , MB_NOTY = 0x0080
+       , MB_CANDLE = 0x4000
+       , MB_15S = 0x8000
+       , MB_ACCN = MB_ACC
+       , MB_FLRM = MB_CODE_FUTURE
+       , MB_RTSI = MB_CODE_FOREIGN_FUTURE
+       , MB_VIMI = MB_CODE_OPTION
+       , MB_AUET = MB_CODE_SUB_BROKERAGE
+       , MB_GPSI = MB_GROUP_ACC
+       , USER_TSR2_PERSON = MB_ACC
     };
 
     public enum HTSSelectionStyle : byte

@@ -110,7 +110,7 @@ namespace TorneNex
     {
         bool HitFocusTest(int x, int y);
         Control CurrentFocusPanel();
-        Control ShowFocus(bool show);
+        Control ShowFocus(bool show = true);
         void TabOrderNotice(Control panel, bool add);
     }
 }

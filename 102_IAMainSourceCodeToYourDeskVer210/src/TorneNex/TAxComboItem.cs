@@ -1,0 +1,56 @@
+using System.Drawing;
+
+namespace TorneNex
+{
+    /// <summary>
+    /// 下拉選單項目
+    /// </summary>
+    public class TAxComboItem
+    {
+        public string code;
+        public string name;
+        public object tag;
+        public Image image;
+        public HTSMember type;
+
+        public TAxComboItem()
+        {
+            code = string.Empty;
+            name = string.Empty;
+        }
+
+        public TAxComboItem(string code, string name, HTSMember type)
+        {
+            this.code = code;
+            this.name = name;
+            this.type = type;
+        }
+
+        public override string ToString()
+        {
+            return name;
+        }
+    }
+
+    /// <summary>
+    /// 帳號下拉選單項目: code = 分公司-帳號, rest = 名稱\t群組\t子帳號
+    /// </summary>
+    public class TAxAccountItem : TAxComboItem
+    {
+        public string bhno;
+        public string acno;
+        public string gpid;
+        public string subacno;
+
+        public TAxAccountItem(string bhno, string acno, string rest, HTSMember type)
+            : base(string.Format("{0}-{1}", bhno, acno), string.Empty, type)
+        {
+            this.bhno = bhno;
+            this.acno = acno;
+            rest = rest ?? string.Empty;
+            name = TAxUtility.Parser(ref rest, '\t').Trim();
+            gpid = TAxUtility.Parser(ref rest, '\t').Trim();
+            subacno = TAxUtility.Parser(ref rest, '\t').Trim();
+        }
+    }
+}

@@ -1,0 +1,840 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Design;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace TorneNex
+{
+    /// <summary>
+    /// 超三專屬 Form 元件: 所有畫面與交易元件的基底, 經由 AxHwnd 以 WM_USER 訊息與主程式(winix)溝通
+    /// </summary>
+    [ToolboxBitmap(typeof(UserControl))]
+    [Description("超三專屬 Form 元件")]
+    public class TAxForm : UserControl
+    {
+        //**********************************************************************
+        // win32
+        //**********************************************************************
+        #region win32
+        [StructLayout(LayoutKind.Sequential)]
+        public struct Rect
+        {
+            public int Left;
+            public int Top;
+            public int Right;
+            public int Bottom;
+        }
+        [StructLayout(LayoutKind.Sequential)]
+        public struct COPYDATASTRUCT
+        {
+            public IntPtr dwData;
+            public int cbData;
+            public IntPtr lpData;
+        }
+
+        public const uint WM_USER = (uint)DLLDefine.WM_USER;
+        public const int AXI_NOTIFY_KEYBOARDMSG = (int)DLLDefine.AXI_NOTIFY_KEYBOARDMSG;
+        public const int AXI_NOTIFY_MOUSEMSG = (int)DLLDefine.AXI_NOTIFY_MOUSEMSG;
+        public const int NOTICE_SC_CLOSE = 0xF060;                      //SC_CLOSE
+
+        [DllImport("user32.dll")]
+        public static extern int SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll")]
+        public static extern int SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        private static extern IntPtr SendMessagePtr(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll")]
+        public static extern bool PostMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+        [DllImport("user32.dll")]
+        public static extern IntPtr GetParent(IntPtr hWnd);
+        [DllImport("user32.dll")]
+        public static extern IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent);
+        [DllImport("user32.dll")]
+        public static extern bool GetWindowRect(IntPtr hWnd, out Rect lpRect);
+        [DllImport("user32.dll")]
+        public static extern bool MoveWindow(IntPtr hWnd, int X, int Y, int nWidth, int nHeight, bool bRepaint);
+        [DllImport("user32.dll")]
+        public static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+        [DllImport("user32.dll", CharSet = CharSet.Auto)]
+        public static extern bool SetWindowText(IntPtr hWnd, string lpString);
+        [DllImport("user32.dll")]
+        public static extern short GetKeyState(int nVirtKey);
+        #endregion
+
+        //**********************************************************************
+        // delegates & events
+        //**********************************************************************
+        #region delegates & events
+        public delegate bool eventRtsUpdateFilter(string data);
+        public delegate void eventRefreshGAccItems(string txid, GroupSet gset);
+        public delegate void eventAddSyncCode(string code, string symb, string name);
+        public delegate byte eventTxKeyRequest(Control sender);
+        public delegate object eventTxMessageBroadcast(Control sender, TxMBcastEventArgs e);
+        public delegate void eventTxFormRegister(Control sender, bool external);
+
+        [Category("HTS"), Browsable(true), Description("當送出查詢前發生")]
+        public event eventTxTransaction onBeforeTxSend;
+        [Category("HTS"), Browsable(true), Description("當收到資料後發生")]
+        public event eventTxTransaction onAfterTxReceive;
+        [Category("HTS"), Browsable(true), Description("當行情更新篩選檢核時發生")]
+        public event eventRtsUpdateFilter onRtsUpdateFilter;
+        [Category("HTS"), Browsable(true), Description("當更新行情時發生，自行更新須返還true")]
+        public event eventUserRtsUpdate onUserRtsUpdate;
+        public event eventRefreshGAccItems onRefreshGAccItems;
+        public event eventAddSyncCode onAddSyncCode;
+        //TAxScreen 訂閱
+        public event eventTxKeyRequest onTxKeyRequest;
+        public event eventTxMessageBroadcast onTxMessageBroadcast;
+        public event eventTxFormRegister onTxFormRegister;
+        public event eventTxFormRegister onTxFormUnregister;
+        #endregion
+
+        private HTSColorIndex BgIdx = HTSColorIndex.KCLR_NONE;
+        private HTSColorIndex FgIdx = HTSColorIndex.KCLR_NONE;
+        private static readonly object _push_rts_locked = new object();
+        protected readonly ProxyQueueEx<string> RtsRawQue = new ProxyQueueEx<string>();
+        private readonly Dictionary<string, string> RtsSymbMap = new Dictionary<string, string>();
+        private readonly List<TAxForm> LoadedForms = new List<TAxForm>();
+        private Timer timerProxy;
+        protected List<Control> _InMems = new List<Control>();
+        protected List<Control> _OutMems = new List<Control>();
+        protected List<Control> _TxMems = new List<Control>();
+
+        public TAxForm()
+        {
+            this.timerProxy = new Timer();
+            this.timerProxy.Interval = 50;
+            this.timerProxy.Tick += (s, e) => onProxyAlert();
+            this.TxPath = HTSTxPath.TX_NONE;
+            this.TxState = 2;
+        }
+
+        //**********************************************************************
+        // property
+        //**********************************************************************
+        #region property
+        [Browsable(false)]
+        public IntPtr AxHwnd { get; set; } = IntPtr.Zero;
+        [Browsable(false)]
+        public byte TxKey { get; set; }
+        [Browsable(false)]
+        public bool WinixInit { get; set; }
+        [Browsable(false)]
+        public string XmlPathBasicSettings { get; protected set; } = "_";
+
+        [Category("HTS"), Browsable(true), Description("資料傳輸服務程式名稱")]
+        public string TxCode { get; set; } = string.Empty;
+        [Category("HTS"), Browsable(true), Description("資料傳輸線路")]
+        public HTSTxPath TxPath { get; set; }
+        [Category("HTS"), Browsable(true), Editor(typeof(ProTxStateUITypeEditor), typeof(UITypeEditor)), Description("資料傳輸狀態")]
+        public byte TxState { get; set; }
+        [Category("HTS"), Browsable(true), Editor(typeof(ProProxyPanelUITypeEditor), typeof(UITypeEditor)), Description("代理元件屬性")]
+        public int ProxyProp { get; set; }
+        [Category("HTS"), Browsable(true), Description("自行派送即時行情")]
+        public bool RTSSelfDispatch { get; set; }
+        [Category("HTS"), Browsable(true), Description("行情更新間隔毫秒數")]
+        public int RTSUpdateInterval
+        {
+            get { return timerProxy.Interval; }
+            set { if (value > 0) timerProxy.Interval = value; }
+        }
+        [Category("HTS"), Browsable(true), Description("載入 DLL (Dll.Namespace.Class)")]
+        public string DLL { get; set; } = string.Empty;
+        [Category("HTS"), Browsable(true), Description("初始化時載入 DLL")]
+        public bool DLLInitialLoad { get; set; }
+        [Category("HTS"), Browsable(true), Description("參數")]
+        public string OptionParams { get; set; } = string.Empty;
+        [Category("HTS"), Browsable(true), Description("使用系統調色盤")]
+        public bool SysPalette { get; set; } = true;
+        [Category("HTS"), Browsable(true), Description("連動模式")]
+        public TriMode TriggerMode { get; set; }
+        [Category("HTS"), Browsable(true), Description("縮放模式")]
+        public HtsZoomApplyMode AutoZoom { get; set; }
+        [Category("HTS"), Browsable(true), Description("右鍵選單設定")]
+        public ulong AxPopupMenuSetting { get; set; }
+        [Category("HTS"), Browsable(true), Description("商品連動模式")]
+        public modeSymbSync SymbSync { get; set; }
+        [Category("HTS"), Browsable(true), Description("商品連動代碼")]
+        public string SymbSyncId { get; set; } = string.Empty;
+        [Category("HTS"), Browsable(true), Description("商品連動市場")]
+        public SymbMarket SymbSyncMarket { get; set; }
+        [Category("HTS"), Browsable(true), Description("商品連動市場(延伸)")]
+        public SymbMarket SymbSyncMarketEx { get; set; }
+        [Browsable(false)]
+        public string SymbSyncCode { get; set; } = string.Empty;
+
+        [Category("HTS"), Browsable(true), Editor(typeof(ProClrIdxUITypeEditor), typeof(UITypeEditor)), Description("背景色索引值")]
+        public virtual HTSColorIndex BackColorIndex
+        {
+            get { return BgIdx; }
+            set { BgIdx = value; UpdateBgPalette(); }
+        }
+        [Category("HTS"), Browsable(true), Editor(typeof(ProClrIdxUITypeEditor), typeof(UITypeEditor)), Description("前景色索引值")]
+        public virtual HTSColorIndex ForeColorIndex
+        {
+            get { return FgIdx; }
+            set { FgIdx = value; UpdateFgPalette(); }
+        }
+
+        //主程式資訊
+        [Browsable(false)]
+        public string GetHome { get { return Variant(variantDLL.homeCC, string.Empty); } }
+        [Browsable(false)]
+        public string GetUserID { get { return Variant(variantDLL.userCC, string.Empty); } }
+        [Browsable(false)]
+        public string GetName { get { return Variant(variantDLL.nameCC, string.Empty); } }
+
+        //服務畫面
+        [Browsable(false)]
+        public ITAxCodeInterface AxisCode { get { return ProxyHandle(Pop("HtsAxisCodeDataProxy")) as ITAxCodeInterface; } }
+        [Browsable(false)]
+        public ITAxOrderInterface AxOrdMgmt { get { return ProxyHandle(Pop("HtsAxisOrderManagementProxy")) as ITAxOrderInterface; } }
+        [Browsable(false)]
+        public ITAxRptInterface AxRptNotice { get { return ProxyHandle(Pop("HtsAxisRptNoticeProxy")) as ITAxRptInterface; } }
+        [Browsable(false)]
+        public ITAxFuncScanEngineInterface FSEngine { get { return ProxyHandle(Pop("HtsAxisFunctionScanEngine")) as ITAxFuncScanEngineInterface; } }
+        [Browsable(false)]
+        public IHtsProxyInterface Proxy { get; set; }
+        #endregion
+
+        //**********************************************************************
+        // host requests (WM_USER to AxHwnd)
+        //**********************************************************************
+        #region host requests
+        //主程式字串請求: wParam = MAKEDWORD(WizardFireDispatch, hiword), lParam = 字串參數, 回傳字串指標
+        protected string WizardRequest(WizardFireDispatch dispatch, UInt16 hiword, string data)
+        {
+            if (AxHwnd == IntPtr.Zero) return string.Empty;
+            var param = Marshal.StringToHGlobalAnsi(data ?? string.Empty);
+            try
+            {
+                var result = SendMessagePtr(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(dispatch, hiword), param);
+                return result == IntPtr.Zero ? string.Empty : Marshal.PtrToStringAnsi(result);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(param);
+            }
+        }
+        protected string Variant(variantDLL cc, string data)
+        {
+            return WizardRequest(WizardFireDispatch.variantDLL, (UInt16)cc, data);
+        }
+        public string GetNameDLL(int type = 0)
+        {
+            return WizardRequest(WizardFireDispatch.nameDLL, (UInt16)type, string.Empty);
+        }
+        public void SetTitle(string title)
+        {
+            Variant(variantDLL.titleCC, title);
+        }
+        public string Pop(string key)
+        {
+            return Variant(variantDLL.popCC, key);
+        }
+        public void Push(string key, string value)
+        {
+            Variant(variantDLL.pushCC, $"{key}\t{value}");
+        }
+        public string GetMajorKey()
+        {
+            return Variant(variantDLL.majorCC, string.Empty);
+        }
+        public string GetAccountx(string id)
+        {
+            return Variant(variantDLL.accountCCx, id);
+        }
+        public string GetHistory(string id)
+        {
+            return Variant(variantDLL.historyCC, id);
+        }
+        //"id\tcode"
+        public void SetHistory(string history)
+        {
+            Variant(variantDLL.historyCC, history);
+        }
+        //"id\tcode" 連動其他畫面
+        public void Trigger(string data, bool PersistentData)
+        {
+            WizardRequest(WizardFireDispatch.variantDLL, TAxUtility.MAKEWORD((byte)variantDLL.triggerCC, (byte)(PersistentData ? 1 : 0)), data);
+        }
+        //商品名稱, type = 商品類別碼
+        public string GetCodeName(string code, out byte type)
+        {
+            type = 0;
+            var result = WizardRequest(WizardFireDispatch.codeDLL, 0, code);
+            if (string.IsNullOrEmpty(result)) return string.Empty;
+            type = (byte)result[0];
+            return result.Substring(1);
+        }
+        //開啟畫面
+        public object CreateView(userWHtype type, string map, string param)
+        {
+            return WizardRequest(WizardFireDispatch.viewDLL, (UInt16)type, $"{map}\t{param}");
+        }
+        //調色盤
+        public Color GetIndexColor(int index)
+        {
+            if (AxHwnd == IntPtr.Zero) return TAxUtility.GetDesignPaletteColor((HTSColorIndex)index);
+            var rgb = SendMessage(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(WizardFireDispatch.getPALETTE, (UInt16)index), IntPtr.Zero);
+            return ColorTranslator.FromWin32(rgb);
+        }
+        //字型 "name\tpoint"
+        public object SelectAxFont()
+        {
+            var font = WizardRequest(WizardFireDispatch.getFONT, 0, string.Empty);
+            var name = TAxUtility.Parser(ref font, '\t');
+            if (string.IsNullOrEmpty(name) || !float.TryParse(font, out var point)) return null;
+            return new Font(name, point);
+        }
+        //交易: "name\t" + _userTH + data, wParam HIWORD = data 長度
+        public int SendTR(string trCode, string data, userTHstat stat, HTSTxPath path, byte key)
+        {
+            if (AxHwnd == IntPtr.Zero) return 0;
+            var body = Encoding.Default.GetBytes(data ?? string.Empty);
+            var prefix = Encoding.Default.GetBytes($"{Name}\t");
+            var th = new _userTH { trc = new byte[8], key = key, path = (byte)path, stat = (byte)stat, size = body.Length };
+            var trc = Encoding.ASCII.GetBytes(trCode ?? string.Empty);
+            Array.Copy(trc, th.trc, Math.Min(trc.Length, 8));
+            var len = Marshal.SizeOf(typeof(_userTH));
+            var buf = Marshal.AllocHGlobal(prefix.Length + len + body.Length + 1);
+            try
+            {
+                Marshal.Copy(prefix, 0, buf, prefix.Length);
+                Marshal.StructureToPtr(th, buf + prefix.Length, false);
+                Marshal.Copy(body, 0, buf + prefix.Length + len, body.Length);
+                Marshal.WriteByte(buf + prefix.Length + len + body.Length, 0);
+                return SendMessage(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(WizardFireDispatch.invokeTRx, (UInt16)Math.Min(body.Length, UInt16.MaxValue)), buf);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(buf);
+            }
+        }
+        public void TraceLog(string message, string file = "")
+        {
+            Trace.WriteLine($"[{DateTime.Now:HH:mm:ss.fff}] {Name} {file} {message}");
+        }
+        #endregion
+
+        //**********************************************************************
+        // transaction
+        //**********************************************************************
+        #region transaction
+        public byte TxKeyRequest()
+        {
+            return onTxKeyRequest != null ? onTxKeyRequest(this) : (byte)0;
+        }
+        //子元件另外申請的訊息代碼
+        public virtual byte[] TxKeyEx()
+        {
+            return null;
+        }
+        protected bool IsTxAutoMode()
+        {
+            return !string.IsNullOrEmpty(TxCode) && TxPath != HTSTxPath.TX_NONE;
+        }
+        protected bool IsFMLReq(string txcode)
+        {
+            return txcode.IndexOf("oop") >= 0;
+        }
+        public void TxCollection()
+        {
+            _TxMems.Clear();
+            _InMems.Clear();
+            _OutMems.Clear();
+            TxCollection(this);
+            Comparison<Control> seq = (x, y) => ((IHtsTxInterface)x).TxIOSeqNo - ((IHtsTxInterface)y).TxIOSeqNo;
+            _TxMems.Sort(seq);
+            _InMems.Sort(seq);
+            _OutMems.Sort(seq);
+        }
+        private void TxCollection(Control container)
+        {
+            foreach (Control chc in container.Controls)
+            {
+                if (chc is TAxForm || chc is IHtsFormPanelInterface) continue;
+                var tx = chc as IHtsTxInterface;
+                if (tx != null)
+                {
+                    if (!string.IsNullOrEmpty(tx.TxId)) _TxMems.Add(chc);
+                    if (tx.TxMode.HasFlag(HTSTxMode.TX_IN)) _InMems.Add(chc);
+                    if (tx.TxMode.HasFlag(HTSTxMode.TX_OUT)) _OutMems.Add(chc);
+                }
+                TxCollection(chc);
+            }
+        }
+        public virtual int TxSend()
+        {
+            if (onBeforeTxSend != null && !onBeforeTxSend()) return 0;
+            var TxReqs = string.Empty;
+            if (string.IsNullOrEmpty(TxCode) || !MakeTxReqs(ref TxReqs)) return 0;
+            var result = SendTR(TxCode, TxReqs, (userTHstat)TxState, TxPath, TxKey);
+            RtsRawQue.Reset();
+            return result;
+        }
+        protected virtual bool MakeTxReqs(ref string TxReqs)
+        {
+            if (TxPath == HTSTxPath.TX_NONE) return false;
+            if (IsFMLReq(TxCode.ToLower()))
+            {
+                foreach (Control chc in _TxMems)
+                    if (chc is IHtsTxInterface tx && tx.TxMode != 0) tx.MakeFMLReqs(ref TxReqs);
+            }
+            else
+            {
+                foreach (Control chc in _InMems)
+                    if (chc is IHtsTxInterface tx) tx.MakeFIXReqs(ref TxReqs);
+            }
+            return true;
+        }
+        private void DllOub(IntPtr oub, int len_oub)
+        {
+            if (oub == IntPtr.Zero || len_oub <= 0) return;
+            var isFMLReq = IsFMLReq(TxCode.ToLower());
+            foreach (Control chc in _OutMems)
+            {
+                var ptr = oub;
+                var len = len_oub;
+                if (chc is IHtsTxInterface tx) tx.OubUpdate(ref ptr, ref len, isFMLReq);
+            }
+        }
+        #endregion
+
+        //**********************************************************************
+        // in-process messages
+        //**********************************************************************
+        #region in-process messages
+        //廣播給同一畫面的其他 TAxForm
+        public object TxMessageBroadcast(string id, object message = null)
+        {
+            return onTxMessageBroadcast?.Invoke(this, new TxMBcastEventArgs(id, message));
+        }
+        //通知自己與所有子 TAxForm
+        public object NoticeTxMessageRecursive(string id, object message)
+        {
+            return NoticeTxMessageRecursive(this, id, message);
+        }
+        private static object NoticeTxMessageRecursive(Control container, string id, object message)
+        {
+            object retvalue = null;
+            if (container is TAxForm form)
+            {
+                var obj = form.onNoticeTxMessage(id, message);
+                if (obj != null) retvalue = obj;
+            }
+            foreach (Control chc in container.Controls)
+            {
+                var obj = NoticeTxMessageRecursive(chc, id, message);
+                if (obj != null) retvalue = obj;
+            }
+            return retvalue;
+        }
+        public void TxFormRegister(Control form, bool external)
+        {
+            onTxFormRegister?.Invoke(form, external);
+        }
+        public void TxFormUnregister(Control form, bool external = false)
+        {
+            onTxFormUnregister?.Invoke(form, external);
+        }
+        //連動其他畫面的商品
+        public void TxSymbTrigger(SymbMarket mkt, string symbol)
+        {
+            Trigger($"{TAxUtility.MarketToSyncId(mkt)}\t{symbol}", true);
+        }
+        #endregion
+
+        //**********************************************************************
+        // service screens
+        //**********************************************************************
+        #region service screens
+        public Control ProxyHandle(string key)
+        {
+            try
+            {
+                var result = new IntPtr(Convert.ToInt64(key));
+                return result == IntPtr.Zero ? null : Control.FromHandle(result);
+            }
+            catch
+            {
+                return null;
+            }
+        }
+        public void ProxySubscribe(ProxyProperty prop)
+        {
+            if (!prop.HasFlag(ProxyProperty.ppRTS) && !prop.HasFlag(ProxyProperty.ppRTSMerge)) return;
+            if (Proxy == null) Proxy = ProxyHandle(Pop("HtsRtsNoticeProxy")) as IHtsProxyInterface;
+            if (Proxy != null) timerProxy.Enabled = true;
+        }
+        public void ProxyUnsubscribe(ProxyProperty prop)
+        {
+            timerProxy.Enabled = false;
+        }
+        #endregion
+
+        //**********************************************************************
+        // DLL loading
+        //**********************************************************************
+        #region DLL loading
+        public bool IsDLLLoader()
+        {
+            return !string.IsNullOrEmpty(DLL);
+        }
+        //"Dll.Namespace.Class" 建立 TAxForm
+        public static TAxForm CreateForm(string dll)
+        {
+            var pos = string.IsNullOrEmpty(dll) ? -1 : dll.IndexOf('.');
+            if (pos <= 0) return null;
+            try
+            {
+                var assembly = Assembly.Load(dll.Substring(0, pos));
+                var type = TAxUtility.GetClassType(assembly, dll.Substring(pos + 1));
+                return Activator.CreateInstance(type) as TAxForm;
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine($"CreateForm {dll}: {ex.Message}");
+                return null;
+            }
+        }
+        //DLLInitialLoad: 載入自身 DLL
+        public void LoadDLL(TAxScreen screen)
+        {
+            if (LoadedForms.Count > 0) return;
+            var form = CreateForm(DLL);
+            if (form == null) return;
+            form.OptionParams = OptionParams;
+            form.SymbSync = SymbSync;
+            form.SymbSyncId = SymbSyncId;
+            form.SymbSyncMarket = SymbSyncMarket;
+            form.Dock = DockStyle.Fill;
+            LoadedForms.Add(form);
+            Controls.Add(form);
+        }
+        public void LoadDLLs()
+        {
+            if (LoadedForms.Count > 0) return;
+            LoadDLL(GetMainScreen());
+            foreach (var form in LoadedForms) RegisterLoaded(form);
+        }
+        public TAxForm LoadDLLs(Control parent, ContextMenuStrip menu, string dll, string optionParams = "",
+            modeSymbSync symbSync = default(modeSymbSync), string symbSyncId = "", SymbMarket symbSyncMarket = default(SymbMarket),
+            Font font = null, HTSColorIndex backColorIndex = HTSColorIndex.KCLR_NONE, HTSColorIndex foreColorIndex = HTSColorIndex.KCLR_NONE)
+        {
+            var form = CreateForm(dll);
+            if (form == null) return null;
+            form.OptionParams = optionParams;
+            form.SymbSync = symbSync;
+            form.SymbSyncId = symbSyncId;
+            form.SymbSyncMarket = symbSyncMarket;
+            if (menu != null) form.ContextMenuStrip = menu;
+            if (font != null) form.Font = font;
+            if ((int)backColorIndex >= 0 && backColorIndex != HTSColorIndex.KCLR_NONE) form.BackColorIndex = backColorIndex;
+            if ((int)foreColorIndex >= 0 && foreColorIndex != HTSColorIndex.KCLR_NONE) form.ForeColorIndex = foreColorIndex;
+            LoadedForms.Add(form);
+            (parent ?? this).Controls.Add(form);
+            RegisterLoaded(form);
+            return form;
+        }
+        //登錄至畫面並啟動
+        private void RegisterLoaded(TAxForm form)
+        {
+            form.AxHwnd = AxHwnd;
+            TxFormRegister(form, false);
+            if (WinixInit) FireEx(form);
+        }
+        private static void FireEx(Control container)
+        {
+            if (container is TAxForm axform)
+            {
+                if (!axform.WinixInit) axform.onFire();
+                axform.WinixInit = true;
+            }
+            foreach (Control chc in container.Controls)
+                FireEx(chc);
+        }
+        public void ReleaseDLLs(Control parent, TAxForm form, bool clearing = true)
+        {
+            if (form == null) return;
+            TxFormUnregister(form, false);
+            (parent ?? this).Controls.Remove(form);
+            LoadedForms.Remove(form);
+            form.onTxDispose();
+            if (clearing) form.Dispose();
+        }
+        public void ReleaseDLLs(bool clearing = true)
+        {
+            foreach (var form in LoadedForms.ToArray())
+                ReleaseDLLs(form.Parent, form, clearing);
+        }
+        public void ReleaseDLLs()
+        {
+            ReleaseDLLs(true);
+        }
+        //釋放所有載入的 DLL
+        public void DisposeDLLsEx(Control container)
+        {
+            foreach (Control chc in container.Controls)
+                DisposeDLLsEx(chc);
+            if (container is TAxForm axform && axform.LoadedForms.Count > 0)
+                foreach (var form in axform.LoadedForms.ToArray())
+                {
+                    axform.LoadedForms.Remove(form);
+                    try { form.onTxDispose(); form.Dispose(); } catch { }
+                }
+        }
+        public TAxScreen GetMainScreen()
+        {
+            TAxScreen screen = this as TAxScreen;
+            for (var ctrl = Parent; ctrl != null; ctrl = ctrl.Parent)
+                if (ctrl is TAxScreen parent) screen = parent;
+            return screen;
+        }
+        #endregion
+
+        //**********************************************************************
+        // settings
+        //**********************************************************************
+        #region settings
+        public virtual void onLoadBasicSettings(string nodeParent, XmlDocument xmlDoc)
+        {
+            XmlPathBasicSettings = nodeParent + Name;
+            if (xmlDoc != null) LoadMiscSettings(xmlDoc, XmlPathBasicSettings, this);
+        }
+        public void SaveBasicSettings(XmlDocument xmlDoc)
+        {
+            if (xmlDoc == null || xmlDoc.DocumentElement == null) return;
+            var node = TAxUtility.TrySelectXmlNode(xmlDoc, xmlDoc.DocumentElement, XmlPathBasicSettings);
+            if (node != null) SaveMiscSettings(xmlDoc, node, this);
+        }
+        protected virtual void LoadMiscSettings(XmlDocument xmlDoc, string nodeParent, Control obj) { }
+        protected virtual void SaveMiscSettings(XmlDocument xmlDoc, XmlNode nodeParent, Control obj) { }
+        #endregion
+
+        //**********************************************************************
+        // palette
+        //**********************************************************************
+        #region palette
+        private void UpdateBgPalette()
+        {
+            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) BackColor = GetIndexColor((int)BgIdx);
+        }
+        private void UpdateFgPalette()
+        {
+            if (FgIdx != HTSColorIndex.KCLR_NONE && (int)FgIdx >= 0) ForeColor = GetIndexColor((int)FgIdx);
+        }
+        private Color onHtsColorRequestNotify(HTSColorIndex clr)
+        {
+            return GetIndexColor((int)clr);
+        }
+        private void SetPalColor(Control container)
+        {
+            if (container is TAxForm || container is IHtsFormPanelInterface) return;
+            (container as IHtsPaletteInterface)?.UpdatePalette();
+            foreach (Control chc in container.Controls)
+                SetPalColor(chc);
+        }
+        #endregion
+
+        //**********************************************************************
+        // overridable handlers
+        //**********************************************************************
+        #region overridable handlers
+        public virtual void onConstruction(TAxScreen screen) { }
+        public virtual void onInitialize()
+        {
+            TxCollection();
+            SubscribeEvents(this);
+            ProxySubscribe((ProxyProperty)ProxyProp);
+        }
+        private void SubscribeEvents(Control container)
+        {
+            foreach (Control chc in container.Controls)
+            {
+                if (chc is TAxForm) continue;
+                if (chc is IHtsFormPanelInterface panel)
+                {
+                    panel.onInitialize(this);
+                    continue;
+                }
+                if (chc is IHtsPaletteInterface pal) pal.onHtsColorRequest += onHtsColorRequestNotify;
+                if (chc is IHtsStartInterface start) start.onInitialize(this);
+                if (chc is IHtsTxSendInterface send) send.onTxSendRequest += () => TxSend();
+                SubscribeEvents(chc);
+            }
+        }
+        public virtual void onFire()
+        {
+            FireStart(this);
+        }
+        private static void FireStart(Control container)
+        {
+            foreach (Control chc in container.Controls)
+            {
+                if (chc is TAxForm || chc is IHtsFormPanelInterface) continue;
+                (chc as IHtsStartInterface)?.onFire();
+                FireStart(chc);
+            }
+        }
+        public virtual void onTxDispose()
+        {
+            ProxyUnsubscribe((ProxyProperty)ProxyProp);
+        }
+        public virtual int onPreFrameClosed() { return 0; }
+        public virtual void onFrameClosed() { }
+
+        public virtual void onDllInb(ref string Data) { }
+        public virtual void onDllOub(byte Key, AxData Data)
+        {
+            if (Key != TxKey) return;
+            if (IsTxAutoMode()) DllOub(Data.ptr, Data.len);
+            onAfterTxReceive?.Invoke();
+        }
+        public virtual void onDllAlert(string data)
+        {
+            lock (_push_rts_locked)
+            {
+                if (onRtsUpdateFilter != null)
+                {
+                    if (onRtsUpdateFilter(data)) RtsRawQue.Push(data);
+                }
+                else
+                {
+                    var length = data.IndexOf('\t');
+                    if (length >= 0 && IsCodeMatch(data.Substring(0, length))) RtsRawQue.Push(data);
+                }
+            }
+        }
+        public virtual void onDllTrigger(ushort Stat, string Data)
+        {
+            if (SymbSync == modeSymbSync.syncNone || string.IsNullOrEmpty(Data) || string.IsNullOrEmpty(SymbSyncId)) return;
+            foreach (var line in Data.Split('\n'))
+            {
+                var value = line;
+                var id = TAxUtility.Parser(ref value, '\t');
+                if (id == SymbSyncId && !string.IsNullOrEmpty(value)) SyncSymbol(value.Trim());
+            }
+        }
+        public virtual void onDllDomino(ushort Stat, string Data) { }
+        public virtual void onDllNotice(Dictionary<string, string> notice)
+        {
+            onProxyNotice(notice);
+        }
+        public virtual void onDllDrop(byte souWinID, byte desWinID, string Data) { }
+        public virtual void onDllAxis(byte axisKey, ushort winKey, string Data) { }
+        public virtual void onDllExcel() { }
+        public virtual void onDllInvoke(ushort invokeHelperID, IntPtr lParam) { }
+        public virtual void onDllSetPal()
+        {
+            if (!SysPalette) return;
+            UpdateBgPalette();
+            UpdateFgPalette();
+            foreach (Control chc in Controls)
+                SetPalColor(chc);
+        }
+        public virtual void onDllSetFont(ushort fontPoint, string fontName) { }
+        public virtual void onDllSetFontX(ushort fontPoint, string fontName) { }
+        public virtual void onDllSetFCB(bool blink, int flash) { }
+        public virtual void onDllSelect(string maps) { }
+        public virtual void onDllAccount() { }
+        public virtual void onDllGuide(string guide) { }
+        public virtual void onDllUser(ushort ev, string data) { }
+
+        public virtual object onNoticeTxMessage(string id, object message)
+        {
+            return onMiscNotice(id, message);
+        }
+        public virtual object onMiscNotice(string id, object message) { return null; }
+        public virtual void onNoticeZoom(HTSZoomMode mode) { }
+        public virtual void onNoticeZoomChangeFont(Font font) { }
+        public virtual void onNoticeZoomLayout(HTSZoomMode mode, Font newFont) { }
+        public virtual int onNotifyReload() { return 0; }
+        public virtual void onMiscWndProc(ref Message m) { }
+        public virtual bool MouseHitCustomizeFocus() { return false; }
+
+        //商品連動
+        public virtual bool SyncSymbol(string synccode)
+        {
+            SymbSyncCode = synccode;
+            ChangeSymbol(synccode, synccode, string.Empty);
+            return true;
+        }
+        public virtual object ChangeSymbol(string code, string symb, string name)
+        {
+            SymbSyncCode = symb;
+            onAddSyncCode?.Invoke(code, symb, name);
+            return null;
+        }
+        public virtual void DynaChangeMarket(SymbMarket mkt)
+        {
+            SymbSyncMarket = mkt;
+        }
+        public SymbMarket SyncMarketActually()
+        {
+            return SymbSyncMarketEx != default(SymbMarket) ? SymbSyncMarketEx : SymbSyncMarket;
+        }
+
+        //即時行情
+        protected virtual bool IsCodeMatch(string code)
+        {
+            if (string.IsNullOrEmpty(code)) return false;
+            foreach (Control chc in _TxMems)
+                if (chc is IHtsTxInterface tx && tx.IsRtsCodeMatch(code)) return true;
+            return false;
+        }
+        public virtual void onProxyAlert()
+        {
+            try
+            {
+                if ((onUserRtsUpdate != null && onUserRtsUpdate()) || Proxy == null) return;
+                RtsSymbMap.Clear();
+                foreach (Control chc in _TxMems)
+                    (chc as IHtsTxInterface)?.CollectRtsCode(RtsSymbMap);
+                foreach (var kvp in RtsSymbMap)
+                    if (Proxy.SymbolRts(kvp.Key, out var rts))
+                        foreach (Control chc in _OutMems)
+                            (chc as IHtsTxInterface)?.RtsUpdate(kvp.Key, rts);
+            }
+            catch { }
+        }
+        public virtual void onProxyAlert(PxyRTM rts)
+        {
+            try
+            {
+                if (rts == null || rts.Count <= 0) return;
+                foreach (Control chc in _OutMems)
+                    (chc as IHtsTxInterface)?.RtsUpdate(rts);
+            }
+            catch { }
+        }
+        public virtual void onProxyMergeAlert(Dictionary<string, Dictionary<string, string>> merge)
+        {
+            try
+            {
+                foreach (var kvp in merge)
+                    if (kvp.Value.Count > 0 && IsCodeMatch(kvp.Key))
+                        foreach (Control chc in _OutMems)
+                            (chc as IHtsTxInterface)?.RtsUpdate(kvp.Key, kvp.Value);
+            }
+            catch { }
+        }
+        public virtual void onProxyNotice(Dictionary<string, string> notice) { }
+        public virtual void onProxyEagleNotice(Dictionary<string, string> notice) { }
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) timerProxy.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
