@@ -1,0 +1,253 @@
+// Plain stand-in of the native host "Axis"/"winix" (not in the repository, not rebuilt).
+// It opens screens in windows the way the host does (a host window per screen, TAxScreen.axCreate),
+// creates the service screens at start, answers TAxForm's requests (AxisView) and stands in for the
+// trading server with the files of a data folder: a TR's reply is the file named after its TR code,
+// "alert" lines go out as DLL_ALERT and "notice" lines as DLL_NOTICE.
+//   mono bin/Axis.exe NAME [--data DIR] [--user ID]
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using TorneNex;
+
+namespace Axis
+{
+    public class AxisHost
+    {
+        //Push/Pop: one store for the whole process
+        public static readonly Dictionary<string, string> Store = new Dictionary<string, string>();
+        //service screens created at start, hidden, when their DLL is in bin/
+        public static readonly string[] Services = { "DALVIREL", "DISPROXY", "RPTORDER", "ORDERMGM", "FSENGINE" };
+        public static string BinDir => Path.GetDirectoryName(typeof(AxisHost).Assembly.Location);
+
+        public string Home { get; }
+        public string DataDir { get; }
+        public string User { get; }
+        public readonly List<AxisView> Views = new List<AxisView>();
+        private readonly Dictionary<string, List<string>> Histories = new Dictionary<string, List<string>>();
+        private readonly IntPtr[] Results = new IntPtr[32];     //strings handed back, freed when the ring turns
+        private int ResultPos;
+        private int ViewSeq;
+
+        public AxisHost(string dataDir = null, string user = null)
+        {
+            User = string.IsNullOrEmpty(user) ? "A123456789" : user;
+            DataDir = Path.GetFullPath(string.IsNullOrEmpty(dataDir) ? Path.Combine(Environment.CurrentDirectory, "data") : dataDir);
+            Home = Path.GetFullPath(Path.Combine(BinDir, "..", "stubs", "Axis", "home"));
+            Directory.CreateDirectory(Path.Combine(Home, "user", User, "ext"));
+            User32.Register();
+        }
+
+        //**********************************************************************
+        // screens
+        //**********************************************************************
+        #region screens
+        //NAME = DLL holding a TAxScreen subclass, or a loader string "Dll.Namespace.Class" of a TAxForm (put in a shell screen)
+        public static TAxScreen CreateScreen(string name)
+        {
+            if (name.IndexOf('.') > 0)
+            {
+                var shell = new TAxScreen { Name = "AxScreen", Size = new Size(800, 600) };
+                shell.Controls.Add(new TAxForm { Name = "tAxForm1", DLL = name, DLLInitialLoad = true, Dock = DockStyle.Fill });
+                return shell;
+            }
+            var file = Path.Combine(BinDir, name + ".dll");
+            var assembly = File.Exists(file) ? Assembly.LoadFrom(file) : Assembly.Load(name);
+            Type[] types;
+            try { types = assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException ex) { types = ex.Types.Where(t => t != null).ToArray(); }
+            var type = assembly.GetType(name + ".AxScreen")
+                ?? types.FirstOrDefault(t => t.IsSubclassOf(typeof(TAxScreen)) && !t.IsAbstract);
+            if (type == null) throw new TypeLoadException($"{name}: no TorneNex.TAxScreen in {assembly.Location}");
+            return (TAxScreen)Activator.CreateInstance(type);
+        }
+
+        //a host window in parent, the screen created in it as the host does (axCreate); the screen starts itself (timerStartup)
+        public AxisView Open(string name, Control parent, string param = "", bool hidden = false)
+        {
+            var view = new AxisView(this, ++ViewSeq, name.Split('.')[0], hidden) { Dock = DockStyle.Fill };
+            TAxScreen screen;
+            try
+            {
+                screen = CreateScreen(name);
+            }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine($"Axis: cannot open {name}: {ex.Message}");
+                return null;
+            }
+            if (!string.IsNullOrEmpty(param))
+            {
+                var loader = screen.Controls.OfType<TAxForm>().FirstOrDefault(f => f.DLLInitialLoad);
+                (loader != null && name.IndexOf('.') > 0 ? loader : screen).OptionParams = param;
+            }
+            parent.Controls.Add(view);
+            Views.Add(view);
+            screen.axCreate(view.Handle);
+            Console.Error.WriteLine($"Axis: opened {name} ({screen.GetType().FullName}) in window {view.Number}{(hidden ? ", hidden" : "")}");
+            return view;
+        }
+
+        //a new main window holding screen NAME (not shown)
+        public Form OpenWindow(string name, string param = "", Form form = null)
+        {
+            form = form ?? new Form { Text = name, StartPosition = FormStartPosition.WindowsDefaultLocation };
+            var view = Open(name, form, param);
+            if (view == null) return null;
+            form.ClientSize = view.Screen?.Size ?? new Size(800, 600);
+            form.FormClosed += (s, e) => Views.Remove(view);
+            return form;
+        }
+
+        public void StartServices(Control parent)
+        {
+            foreach (var name in Services)
+                if (File.Exists(Path.Combine(BinDir, name + ".dll"))) Open(name, parent, string.Empty, true);
+        }
+        #endregion
+
+        //**********************************************************************
+        // requests
+        //**********************************************************************
+        #region requests
+        //string answers: an ANSI copy that stays alive for the next few requests
+        public IntPtr Result(string value)
+        {
+            lock (Results)
+            {
+                ResultPos = (ResultPos + 1) % Results.Length;
+                if (Results[ResultPos] != IntPtr.Zero) Marshal.FreeHGlobal(Results[ResultPos]);
+                return Results[ResultPos] = Marshal.StringToHGlobalAnsi(value ?? string.Empty);
+            }
+        }
+
+        //"id" = get "code name\tcode name..."; "id\tcode" = add
+        public string History(string arg)
+        {
+            var code = arg;
+            var id = TAxUtility.Parser(ref code, '\t');
+            if (!Histories.TryGetValue(id, out var list)) Histories[id] = list = new List<string>();
+            if (arg.IndexOf('\t') < 0) return string.Join("\t", list);
+            code = code.Trim();
+            if (code.Length == 0) return string.Empty;
+            var name = code.IndexOf(' ') < 0 ? CodeName(code) : string.Empty;
+            var item = name.Length > 1 ? $"{code} {name.Substring(1)}" : code;
+            list.RemoveAll(h => h == item || h.Split(' ')[0] == code);
+            list.Insert(0, item);
+            if (list.Count > 20) list.RemoveAt(list.Count - 1);
+            return string.Empty;
+        }
+
+        //type char + name, from the code-data service screen when it is up
+        public string CodeName(string code)
+        {
+            var key = string.Empty;
+            lock (Store) Store.TryGetValue("HtsAxisCodeDataProxy", out key);
+            if (string.IsNullOrEmpty(key) || !long.TryParse(key, out var handle)) return string.Empty;
+            var proxy = Control.FromHandle(new IntPtr(handle)) as ITAxCodeInterface;
+            var nrm = proxy?.CommNrmCode(code);
+            return nrm == null || string.IsNullOrEmpty(nrm.Name) ? string.Empty : $"{(char)Convert.ToByte(nrm.Type)}{nrm.Name}";
+        }
+
+        //to every other open screen (triggerCC) or to every screen (from == null)
+        public void Broadcast(AxisView from, IntPtr wParam, string data)
+        {
+            var ptr = Marshal.StringToHGlobalAnsi(data ?? string.Empty);
+            try
+            {
+                foreach (var view in Views.ToArray())
+                    if (view != from && view.Screen != null) TAxForm.SendMessage(view.Screen.Handle, TAxForm.WM_USER, wParam, ptr);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(ptr);
+            }
+        }
+
+        //DLL_OUB: LOBYTE(LOWORD) = DLL_OUB, HIBYTE(LOWORD) = key, HIWORD = length; over 64 KB DLL_OUBx with _extTH{key,size} + data
+        public void Reply(TAxScreen screen, byte key, byte[] data)
+        {
+            if (screen == null || screen.IsDisposed) return;
+            var big = data.Length > UInt16.MaxValue;
+            var head = big ? Marshal.SizeOf(typeof(_extTH)) : 0;
+            var ptr = Marshal.AllocHGlobal(head + data.Length + 1);
+            try
+            {
+                if (big) Marshal.StructureToPtr(new _extTH { key = key, size = data.Length }, ptr, false);
+                Marshal.Copy(data, 0, ptr + head, data.Length);
+                Marshal.WriteByte(ptr + head + data.Length, 0);
+                var wParam = big
+                    ? TAxUtility.MAKEDWORD(TAxUtility.MAKEWORD((byte)DLLDispatch.DLL_OUBx, key), 0)
+                    : TAxUtility.MAKEDWORD(TAxUtility.MAKEWORD((byte)DLLDispatch.DLL_OUB, key), (UInt16)data.Length);
+                TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, wParam, ptr);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(ptr);
+            }
+        }
+
+        //the data folder's "alert" lines as DLL_ALERT, "notice" lines as DLL_NOTICE, to every screen
+        public void SendRealtime()
+        {
+            foreach (var (file, dispatch) in new[] { ("alert", DLLDispatch.DLL_ALERT), ("notice", DLLDispatch.DLL_NOTICE) })
+            {
+                var path = Path.Combine(DataDir, file);
+                if (!File.Exists(path)) continue;
+                var lines = File.ReadAllLines(path, Encoding.Default).Where(l => l.Length > 0).ToArray();
+                foreach (var line in lines)
+                    Broadcast(null, TAxUtility.MAKEDWORD((UInt16)dispatch, 0), line);
+                Console.Error.WriteLine($"Axis: {lines.Length} {file} lines sent");
+            }
+        }
+        public void StartRealtime(int delay = 500)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = delay };
+            timer.Tick += (s, e) => { timer.Dispose(); SendRealtime(); };
+            timer.Start();
+        }
+        #endregion
+
+        //runs the window messages for a while (tests, no Application.Run)
+        public static void Pump(int milliseconds)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            do
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            } while (DateTime.Now < end);
+        }
+
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            string name = null, data = null, user = null;
+            for (var i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
+                else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
+                else name = args[i];
+            }
+            if (string.IsNullOrEmpty(name))
+            {
+                Console.Error.WriteLine("usage: mono Axis.exe NAME [--data DIR] [--user ID]");
+                return 2;
+            }
+            Application.EnableVisualStyles();
+            var host = new AxisHost(data, user);
+            var main = new Form { Text = "Axis" };
+            host.StartServices(main);
+            if (host.OpenWindow(name, string.Empty, main) == null) return 1;
+            host.StartRealtime();
+            Application.Run(main);
+            return 0;
+        }
+    }
+}

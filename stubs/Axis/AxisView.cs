@@ -1,0 +1,131 @@
+// Plain stand-in of the native host "Axis": one host window (the AxHwnd of one screen).
+// Its WndProc answers the WM_USER requests that TorneNex.TAxForm sends (see TAxForm, region "host requests").
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using TorneNex;
+
+namespace Axis
+{
+    public class AxisView : Panel
+    {
+        public AxisHost Host { get; }
+        public int Number { get; }                  //majorCC
+        public string DllName { get; }              //nameDLL
+        public bool Hidden { get; }                 //service screens
+        public TAxScreen Screen => Controls.OfType<TAxScreen>().FirstOrDefault();
+
+        public AxisView(AxisHost host, int number, string dllName, bool hidden)
+        {
+            Host = host;
+            Number = number;
+            DllName = dllName;
+            Hidden = hidden;
+            Visible = !hidden;
+            Name = $"AxisView{number}";
+        }
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == (int)DLLDefine.WM_USER)
+            {
+                m.Result = Request(m.WParam, m.LParam);
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
+        //wParam = MAKEDWORD(WizardFireDispatch, variantDLL code or parameter), lParam = ANSI string
+        private IntPtr Request(IntPtr wParam, IntPtr lParam)
+        {
+            var dispatch = (WizardFireDispatch)TAxUtility.LOWORD(wParam);
+            var hiword = TAxUtility.HIWORD(wParam);
+            switch (dispatch)
+            {
+                case WizardFireDispatch.invokeTRx:
+                    return InvokeTR(lParam);
+                case WizardFireDispatch.getPALETTE:
+                    return (IntPtr)ColorTranslator.ToWin32(TAxUtility.GetDesignPaletteColor((HTSColorIndex)hiword));
+            }
+            var arg = lParam == IntPtr.Zero ? string.Empty : Marshal.PtrToStringAnsi(lParam) ?? string.Empty;
+            switch (dispatch)
+            {
+                case WizardFireDispatch.variantDLL:
+                    return Variant((variantDLL)TAxUtility.LOBYTE(hiword), arg);
+                case WizardFireDispatch.nameDLL:
+                    return Host.Result(DllName);
+                case WizardFireDispatch.getFONT:
+                    return Host.Result($"{Font.Name}\t{Font.SizeInPoints}");
+                case WizardFireDispatch.codeDLL:
+                    return Host.Result(Host.CodeName(arg));
+                case WizardFireDispatch.viewDLL:
+                    var map = arg;
+                    var name = TAxUtility.Parser(ref map, '\t');
+                    Host.OpenWindow(name, map)?.Show();
+                    return IntPtr.Zero;
+            }
+            return IntPtr.Zero;
+        }
+
+        private IntPtr Variant(variantDLL cc, string arg)
+        {
+            switch (cc)
+            {
+                case variantDLL.pushCC:
+                    var value = arg;
+                    var key = TAxUtility.Parser(ref value, '\t');
+                    lock (AxisHost.Store) AxisHost.Store[key] = value;
+                    return IntPtr.Zero;
+                case variantDLL.popCC:
+                    lock (AxisHost.Store) return Host.Result(AxisHost.Store.TryGetValue(arg, out var got) ? got : string.Empty);
+                case variantDLL.homeCC:
+                    return Host.Result(Host.Home);
+                case variantDLL.userCC:
+                case variantDLL.nameCC:
+                    return Host.Result(Host.User);
+                case variantDLL.titleCC:
+                    Text = arg;
+                    if (!Hidden && Parent is Form form) form.Text = arg;
+                    return IntPtr.Zero;
+                case variantDLL.historyCC:
+                    return Host.Result(Host.History(arg));
+                case variantDLL.majorCC:
+                    return Host.Result(Number.ToString());
+                case variantDLL.accountCCx:
+                    var path = Path.Combine(Host.DataDir, "account");
+                    return Host.Result(File.Exists(path) ? File.ReadAllText(path, Encoding.Default) : string.Empty);
+                case variantDLL.triggerCC:
+                    Host.Broadcast(this, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 0), arg);
+                    return IntPtr.Zero;
+            }
+            return IntPtr.Zero;
+        }
+
+        //"<formName>\t" + _userTH + data; the reply (data folder file named after the TR code) goes back as DLL_OUB after this returns
+        private IntPtr InvokeTR(IntPtr lParam)
+        {
+            if (lParam == IntPtr.Zero) return IntPtr.Zero;
+            var tab = 0;
+            while (Marshal.ReadByte(lParam, tab) != (byte)'\t') tab++;
+            var form = Marshal.PtrToStringAnsi(lParam, tab);
+            var th = (_userTH)Marshal.PtrToStructure(lParam + tab + 1, typeof(_userTH));
+            var trc = Encoding.ASCII.GetString(th.trc).TrimEnd('\0').Trim();
+            var file = Path.Combine(Host.DataDir, trc);
+            if (!File.Exists(file)) file = Path.Combine(Host.DataDir, trc.ToLower());
+            if (!File.Exists(file))
+            {
+                Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes: no reply file in {Host.DataDir}");
+                return (IntPtr)1;
+            }
+            var reply = File.ReadAllBytes(file);
+            Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes -> reply {reply.Length} bytes");
+            var key = th.key;
+            BeginInvoke(new Action(() => Host.Reply(Screen, key, reply)));
+            return (IntPtr)1;
+        }
+    }
+}
