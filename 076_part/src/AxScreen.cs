@@ -509,7 +509,7 @@ namespace FSENGINE
             NrmCode symbrec = AxisCode.CommNrmCode(symb, SymbMarket.SymbEmerging);
             if (symbrec == null) return null;
             DateTime time = DateTime.Now;
-            int now = TAxUtility.GetADDateTime(time);
+            long now = TAxUtility.GetADDateTime(time);
             EEyeOrdReqRec_2_0 recv = new EEyeOrdReqRec_2_0
             {
                 symbol = symbrec.Code,

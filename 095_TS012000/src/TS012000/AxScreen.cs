@@ -8,6 +8,7 @@ namespace TS012000
     public class AxScreen : TAxScreen
     {
         #region Ax 相關元件
+        private TorneNex.TAxForm tAxForm1;
 
         #region constructor & destructor
         public AxScreen()

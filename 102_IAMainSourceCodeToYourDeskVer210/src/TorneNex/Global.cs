@@ -982,9 +982,29 @@ namespace TorneNex
         /// <param name="sour">조정할 문자열</param>
         /// <param name="TxLen">길이</param>
         /// <returns>조정문자열</returns>
-        public static string ToTxString(string sour, int TxLen, Encoding ecoding)
+        //價格以千分之一元為單位
+        public static string MilliPrice(decimal prc)
+        {
+            return (prc / 1000m).ToString("0.000");
+        }
+        //價格以百分之一元為單位, digits 小數位數
+        public static string CentPrice(decimal prc, string mark, int digits)
+        {
+            digits = Math.Min(Math.Max(digits, 0), 28);
+            return Math.Round(prc / 100m, digits).ToString(digits > 0 ? "0." + new string('0', digits) : "0");
+        }
+        public static string Parser(ref string strSrc)
+        {
+            return Parser(ref strSrc, '\t');
+        }
+        public static string Parser(ref string strSrc, char cDel = '\t', char sep = '\0')
+        {
+            return Parser(ref strSrc, sep != '\0' ? sep : cDel);
+        }
+        public static string ToTxString(string sour, int TxLen, Encoding ecoding = null)
         {
             string des;
+            ecoding = ecoding ?? Encoding.Default;
 
             int CharByteCount;
 

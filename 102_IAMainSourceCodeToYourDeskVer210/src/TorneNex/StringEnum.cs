@@ -38,9 +38,11 @@ namespace TorneNex
         {
             if (value == null)
                 return string.Empty;
-            FieldInfo fi = value.GetType().GetField(value.ToString());
-            if (fi != null)
+            //同值的別名(Cover = Offset)取有 [StringValue] 的欄位
+            foreach (FieldInfo fi in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Static))
             {
+                if (!value.Equals(fi.GetValue(null)))
+                    continue;
                 StringValueAttribute[] attribs = fi.GetCustomAttributes(typeof(StringValueAttribute), false) as StringValueAttribute[];
                 if (attribs != null && attribs.Length > 0)
                     return attribs[0].Value;

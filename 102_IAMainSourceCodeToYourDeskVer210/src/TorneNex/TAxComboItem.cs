@@ -19,7 +19,7 @@ namespace TorneNex
             name = string.Empty;
         }
 
-        public TAxComboItem(string code, string name, HTSMember type)
+        public TAxComboItem(string code, string name, HTSMember type = HTSMember.MB_NONE)
         {
             this.code = code;
             this.name = name;
@@ -42,6 +42,9 @@ namespace TorneNex
         public string gpid;
         public string subacno;
 
+        public TAxAccountItem()
+        {
+        }
         public TAxAccountItem(string bhno, string acno, string rest, HTSMember type)
             : base(string.Format("{0}-{1}", bhno, acno), string.Empty, type)
         {

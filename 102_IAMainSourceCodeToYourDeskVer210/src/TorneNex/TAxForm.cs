@@ -44,6 +44,12 @@ namespace TorneNex
         public const int AXI_NOTIFY_KEYBOARDMSG = (int)DLLDefine.AXI_NOTIFY_KEYBOARDMSG;
         public const int AXI_NOTIFY_MOUSEMSG = (int)DLLDefine.AXI_NOTIFY_MOUSEMSG;
         public const int NOTICE_SC_CLOSE = 0xF060;                      //SC_CLOSE
+        public const char TAB_CHAR = '\t';                               //電文欄位分隔
+        //送給主程式視窗的訊息
+        public enum Msg : uint
+        {
+            AXCODE_FUNC = WM_USER + 0x0200                              //AxisFunc 功能請求: wParam = AxisFunc, lParam = COPYDATASTRUCT
+        }
 
         [DllImport("user32.dll")]
         public static extern int SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
@@ -63,6 +69,10 @@ namespace TorneNex
         public static extern bool MoveWindow(IntPtr hWnd, int X, int Y, int nWidth, int nHeight, bool bRepaint);
         [DllImport("user32.dll")]
         public static extern bool SetWindowPos(IntPtr hWnd, IntPtr hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags);
+        public static bool SetWindowPos(IntPtr hWnd, int hWndInsertAfter, int X, int Y, int cx, int cy, uint uFlags)
+        {
+            return SetWindowPos(hWnd, new IntPtr(hWndInsertAfter), X, Y, cx, cy, uFlags);
+        }
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         public static extern bool SetWindowText(IntPtr hWnd, string lpString);
         [DllImport("user32.dll")]
@@ -194,11 +204,26 @@ namespace TorneNex
 
         //服務畫面
         [Browsable(false)]
-        public ITAxCodeInterface AxisCode { get { return ProxyHandle(Pop("HtsAxisCodeDataProxy")) as ITAxCodeInterface; } }
+        public ITAxCodeInterface AxisCode
+        {
+            get { return _AxisCode ?? ProxyHandle(Pop("HtsAxisCodeDataProxy")) as ITAxCodeInterface; }
+            set { _AxisCode = value; }
+        }
         [Browsable(false)]
-        public ITAxOrderInterface AxOrdMgmt { get { return ProxyHandle(Pop("HtsAxisOrderManagementProxy")) as ITAxOrderInterface; } }
+        public ITAxOrderInterface AxOrdMgmt
+        {
+            get { return _AxOrdMgmt ?? ProxyHandle(Pop("HtsAxisOrderManagementProxy")) as ITAxOrderInterface; }
+            set { _AxOrdMgmt = value; }
+        }
         [Browsable(false)]
-        public ITAxRptInterface AxRptNotice { get { return ProxyHandle(Pop("HtsAxisRptNoticeProxy")) as ITAxRptInterface; } }
+        public ITAxRptInterface AxRptNotice
+        {
+            get { return _AxRptNotice ?? ProxyHandle(Pop("HtsAxisRptNoticeProxy")) as ITAxRptInterface; }
+            set { _AxRptNotice = value; }
+        }
+        private ITAxCodeInterface _AxisCode;
+        private ITAxOrderInterface _AxOrdMgmt;
+        private ITAxRptInterface _AxRptNotice;
         [Browsable(false)]
         public ITAxFuncScanEngineInterface FSEngine { get { return ProxyHandle(Pop("HtsAxisFunctionScanEngine")) as ITAxFuncScanEngineInterface; } }
         [Browsable(false)]
@@ -319,6 +344,46 @@ namespace TorneNex
                 Marshal.FreeHGlobal(buf);
             }
         }
+        //主程式處理: "id\tmessage" 轉送其他畫面
+        public void Proc(string data)
+        {
+            WizardRequest(WizardFireDispatch.procDLL, 0, data);
+        }
+        //調整主程式框架大小
+        public void SetSize(int width, int height)
+        {
+            Size = new Size(width, height);
+            if (AxHwnd != IntPtr.Zero)
+                SendMessage(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(WizardFireDispatch.sizeDLL, (UInt16)0), new IntPtr((height << 16) | (width & 0xFFFF)));
+        }
+        //商品選擇對話框: "kind\ttype\tx\ty" 回傳商品代碼
+        public string GetJCodeByDlg(int kind, axisCodeType type, int x, int y)
+        {
+            return WizardRequest(WizardFireDispatch.codeDLL, 1, $"{kind}\t{(int)type}\t{x}\t{y}");
+        }
+        public string GetJCodeByDlg(axisCode kind, axisCodeType type, int x, int y)
+        {
+            return GetJCodeByDlg((int)kind, type, x, y);
+        }
+        //歷史商品載入下拉選單: "code name\tcode name..."
+        public void SetHistoryCodes(string Id, IHtsTriggerInterface axTriggrt, HTSMember member)
+        {
+            if (axTriggrt == null) return;
+            bool autoTrigger = axTriggrt.AutoTrigger;
+            axTriggrt.AutoTrigger = false;
+            string[] strArray = GetHistory(Id).Split('\t');
+            for (int index = strArray.Length - 1; index >= 0; --index)
+            {
+                string str1 = strArray[index];
+                int length;
+                if ((length = str1.IndexOf(' ')) > 0)
+                {
+                    string code = str1.Substring(0, length).Trim();
+                    axTriggrt.AddItem(new TAxComboItem(code, string.Format("{0,-6} {1}", code, str1.Substring(length + 1).Trim()), member), false);
+                }
+            }
+            axTriggrt.AutoTrigger = autoTrigger;
+        }
         public void TraceLog(string message, string file = "")
         {
             Trace.WriteLine($"[{DateTime.Now:HH:mm:ss.fff}] {Name} {file} {message}");
@@ -332,6 +397,11 @@ namespace TorneNex
         public byte TxKeyRequest()
         {
             return onTxKeyRequest != null ? onTxKeyRequest(this) : (byte)0;
+        }
+        //歸還訊息代碼
+        public void ReleaseTxKey(byte key)
+        {
+            GetMainScreen()?.TxKeyRecycle(key);
         }
         //子元件另外申請的訊息代碼
         public virtual byte[] TxKeyEx()
@@ -401,11 +471,7 @@ namespace TorneNex
             if (oub == IntPtr.Zero || len_oub <= 0) return;
             var isFMLReq = IsFMLReq(TxCode.ToLower());
             foreach (Control chc in _OutMems)
-            {
-                var ptr = oub;
-                var len = len_oub;
-                if (chc is IHtsTxInterface tx) tx.OubUpdate(ref ptr, ref len, isFMLReq);
-            }
+                if (chc is IHtsTxInterface tx) tx.OubUpdate(ref oub, ref len_oub, isFMLReq);
         }
         #endregion
 
@@ -419,7 +485,7 @@ namespace TorneNex
             return onTxMessageBroadcast?.Invoke(this, new TxMBcastEventArgs(id, message));
         }
         //通知自己與所有子 TAxForm
-        public object NoticeTxMessageRecursive(string id, object message)
+        public object NoticeTxMessageRecursive(string id, object message = null)
         {
             return NoticeTxMessageRecursive(this, id, message);
         }
@@ -438,13 +504,93 @@ namespace TorneNex
             }
             return retvalue;
         }
-        public void TxFormRegister(Control form, bool external)
+        public void TxFormRegister(Control form, bool external = false)
         {
             onTxFormRegister?.Invoke(form, external);
         }
         public void TxFormUnregister(Control form, bool external = false)
         {
             onTxFormUnregister?.Invoke(form, external);
+        }
+        //動態加入的元件登錄至畫面
+        public void ManualRegisterComponent(Control component, TAxScreen screen = null)
+        {
+            if (component == null) return;
+            if (component is TAxForm form)
+            {
+                form.AxHwnd = AxHwnd;
+                TxFormRegister(form, false);
+                return;
+            }
+            foreach (Control chc in component.Controls)
+                ManualRegisterComponent(chc, screen);
+        }
+        //下單觸發: 下單匣於 onMiscNotice("TX.ORDER.TRIGGER") 解析 "KEY\tvalue\n..." (LEGS 50=證券 0=單式 4=複式)
+        public void TxOrderTrigger(SymbMarket mkt, string symbol, OrderTriggerMode mode, string qty)
+        {
+            var bs = mode == OrderTriggerMode.Buy ? "B" : mode == OrderTriggerMode.Sell ? "S" : string.Empty;
+            TxOrder(mkt, symbol, bs, string.Empty, qty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+        }
+        public void TxOrder(SymbMarket mkt, string symbol, string bs, string price, string qty, string newf, string legs, string cond,
+            string accn, string stgy, string symbol2, string bs2)
+        {
+            var stock = mkt == SymbMarket.MARKET_TSE || mkt == SymbMarket.MARKET_OTC || mkt == SymbMarket.MARKET_STOCK || mkt == SymbMarket.MARKET_EGM || mkt == SymbMarket.MARKET_ODD;
+            var sb = new StringBuilder();
+            sb.Append($"LEGS\t{(stock ? "50" : legs == "2" ? "4" : "0")}\n");
+            sb.Append($"OCOD\t{symbol}\n");
+            if (!string.IsNullOrEmpty(bs)) sb.Append($"BSCD\t{bs}\n");
+            if (!string.IsNullOrEmpty(cond)) sb.Append($"COND\t{cond}\n");
+            if (!string.IsNullOrEmpty(price)) sb.Append($"OPRC\t{price}\n");
+            if (!string.IsNullOrEmpty(qty)) sb.Append($"OQTY\t{qty}\n");
+            if (!string.IsNullOrEmpty(newf)) sb.Append($"NEWF\t{newf}\n");
+            if (!string.IsNullOrEmpty(accn)) sb.Append($"ACCN\t{accn}\n");
+            if (!string.IsNullOrEmpty(stgy)) sb.Append($"STGY\t{stgy}\n");
+            if (!string.IsNullOrEmpty(symbol2)) sb.Append($"OCO1\t{symbol2}\n");
+            if (!string.IsNullOrEmpty(bs2)) sb.Append($"BSC1\t{bs2}\n");
+            TxMessageBroadcast("TX.ORDER.TRIGGER.MARKET", mkt);
+            TxMessageBroadcast("TX.ORDER.TRIGGER", sb.ToString().TrimEnd('\n'));
+        }
+        //右鍵選單
+        [Browsable(false)]
+        public ContextMenuStrip AxPopupMenu
+        {
+            get
+            {
+                if (_AxPopupMenu != null) return _AxPopupMenu;
+                _AxPopupMenu = new ContextMenuStrip();
+                if (((HtsAxPopupMenu)AxPopupMenuSetting).HasFlag(HtsAxPopupMenu.menuFont))
+                    _AxPopupMenu.Items.Add("字型", null, (s, e) => { if (SelectAxFont() is Font font) { Font = font; onNoticeZoomChangeFont(font); } });
+                if (((HtsAxPopupMenu)AxPopupMenuSetting).HasFlag(HtsAxPopupMenu.menuZoom))
+                {
+                    _AxPopupMenu.Items.Add("放大", null, (s, e) => onNoticeZoom(HTSZoomMode.zoomIn));
+                    _AxPopupMenu.Items.Add("縮小", null, (s, e) => onNoticeZoom(HTSZoomMode.zoomOut));
+                    _AxPopupMenu.Items.Add("預設大小", null, (s, e) => onNoticeZoom(HTSZoomMode.zoomDefault));
+                }
+                return _AxPopupMenu;
+            }
+        }
+        private ContextMenuStrip _AxPopupMenu;
+        //將畫面的右鍵選單項目合併至 menu (mergeTop 置前, 其他置後, mergeSeparator 加分隔線)
+        public void PopupMenuMergeTo(ref ContextMenuStrip menu, PopupMenuMergeInfo info, int index = 0)
+        {
+            if (menu == null) menu = new ContextMenuStrip();
+            var items = new List<ToolStripItem>();
+            foreach (ToolStripItem item in AxPopupMenu.Items)
+            {
+                var src = item;
+                items.Add(new ToolStripMenuItem(src.Text, src.Image, (s, e) => src.PerformClick()));
+            }
+            if (items.Count == 0) return;
+            var top = info.HasFlag(PopupMenuMergeInfo.mergeTop);
+            if (info.HasFlag(PopupMenuMergeInfo.mergeSeparator) && menu.Items.Count > 0)
+                items.Insert(top ? items.Count : 0, new ToolStripSeparator());
+            var pos = top ? Math.Max(0, Math.Min(index, menu.Items.Count)) : menu.Items.Count;
+            foreach (var item in items)
+                menu.Items.Insert(pos++, item);
+        }
+        public void PopupMenuMergeTo(ref ContextMenuStrip menu)
+        {
+            PopupMenuMergeTo(ref menu, PopupMenuMergeInfo.mergeBottom | PopupMenuMergeInfo.mergeSeparator, 0);
         }
         //連動其他畫面的商品
         public void TxSymbTrigger(SymbMarket mkt, string symbol)
@@ -488,6 +634,10 @@ namespace TorneNex
         public bool IsDLLLoader()
         {
             return !string.IsNullOrEmpty(DLL);
+        }
+        public bool IsDLLReady()
+        {
+            return LoadedForms.Count > 0;
         }
         //"Dll.Namespace.Class" 建立 TAxForm
         public static TAxForm CreateForm(string dll)
@@ -618,6 +768,8 @@ namespace TorneNex
         }
         protected virtual void LoadMiscSettings(XmlDocument xmlDoc, string nodeParent, Control obj) { }
         protected virtual void SaveMiscSettings(XmlDocument xmlDoc, XmlNode nodeParent, Control obj) { }
+        protected virtual void SaveFontSettings(XmlDocument xmlDoc, XmlNode nodeParent, Control obj) { }
+        protected virtual void LoadSymbSyncSettings(XmlDocument xmlDoc, string nodeParent, TAxForm axForm) { }
         #endregion
 
         //**********************************************************************
@@ -656,7 +808,7 @@ namespace TorneNex
             SubscribeEvents(this);
             ProxySubscribe((ProxyProperty)ProxyProp);
         }
-        private void SubscribeEvents(Control container)
+        public void SubscribeEvents(Control container)
         {
             foreach (Control chc in container.Controls)
             {
@@ -753,7 +905,7 @@ namespace TorneNex
         {
             return onMiscNotice(id, message);
         }
-        public virtual object onMiscNotice(string id, object message) { return null; }
+        public virtual object onMiscNotice(string id, object message = null) { return null; }
         public virtual void onNoticeZoom(HTSZoomMode mode) { }
         public virtual void onNoticeZoomChangeFont(Font font) { }
         public virtual void onNoticeZoomLayout(HTSZoomMode mode, Font newFont) { }
@@ -767,6 +919,20 @@ namespace TorneNex
             SymbSyncCode = synccode;
             ChangeSymbol(synccode, synccode, string.Empty);
             return true;
+        }
+        //"exch\tsymb\tname" 形式的連動
+        public virtual bool SyncSymbol(string synccode, out string exch, out string symb, out string name)
+        {
+            var data = synccode ?? string.Empty;
+            exch = TAxUtility.Parser(ref data, '\t');
+            symb = TAxUtility.Parser(ref data, '\t');
+            name = data;
+            return !string.IsNullOrEmpty(symb);
+        }
+        //字串轉數值, 失敗回傳 def
+        public decimal StringToDecimal(string value, decimal def = 0m)
+        {
+            return decimal.TryParse((value ?? string.Empty).Replace(",", "").Trim(), out var result) ? result : def;
         }
         public virtual object ChangeSymbol(string code, string symb, string name)
         {

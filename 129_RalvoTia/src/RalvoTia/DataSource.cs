@@ -65,7 +65,7 @@ namespace RalvoTia
         /// </summary>
         public List<SSDCollection> RtsPop()
         {
-            return RtsQue.Pop();
+            return new List<SSDCollection>(RtsQue.Pop());
         }
         /// <summary>
         /// Fuzzy 문자열 검색 인덱스 반환

@@ -32,7 +32,7 @@ namespace TorneNex
 
         private readonly ConcurrentQueue<String> QueAlert = new ConcurrentQueue<string>();
 
-        private IContainer components;
+        protected IContainer components;
         private System.Windows.Forms.Timer timerStartup;
         private System.Windows.Forms.Timer timerMsg;
 
@@ -244,6 +244,11 @@ namespace TorneNex
                     if (sub_key[i] > 0 && !TxKeyRecycleExist(sub_key[i]))
                         TxKeyRecycleBin.Add(sub_key[i]);
                 }
+        }
+        //TAxForm.ReleaseTxKey 歸還訊息代碼
+        internal void TxKeyRecycle(byte key)
+        {
+            lock (_txkey_req_locked) onTxKeyRecycleEx(key, null);
         }
         //safe finding keyno in recyle bin
         private bool TxKeyRecycleExist(byte search_key)

@@ -36,7 +36,7 @@ namespace TS056198
         {
             base.onInitialize();
 
-            btnExcel.Image = TUtility.StreamTSImage(GetHome, "EXCEL.PNG");
+            btnExcel.Image = TAxUtility.StreamTSImage(GetHome, "EXCEL.PNG");
         }
 
 

@@ -23,13 +23,19 @@ namespace TorneNex
         accountCCx = 0x15,
         accountCCs = 0x16,
         acnameCC = 0x17,
-        passCCx = 0x18
+        passCCx = 0x18,
+        //畫面使用的其他寫法
+        Title = titleCC,
+        UserID = userCC,
     }
     public enum eventDLL : byte
     {
         evOnClick = 0x0b,
         evOnChange = 0x0c,
-        evOnDblClk = 0x0d
+        evOnDblClk = 0x0d,
+        //畫面使用的其他寫法
+        EVENT_DLL_SENDORDER = 14,
+        EVENT_DLL_ZOOMIN = 15,
     }
     public enum userTHstat : byte
     {
@@ -38,7 +44,21 @@ namespace TorneNex
         US_OOP = 0x02,
         US_PASS = 0x04,
         US_CA = 0x08,
-        US_KEY = 0x10
+        US_KEY = 0x10,
+        //畫面使用的其他寫法
+        Note = 17,
+        Push = 18,
+        uSecond = 19,
+        normal = 20,
+        Get = 21,
+        All = 22,
+        SendRecv = 23,
+        uds_Have = 24,
+        UI_OOF = 25,
+        F2_QUOTATION = 26,
+        Update = 27,
+        THS_JustRequest = US_NONE,
+        AP00 = 29,
     }
     public enum userWHtype : byte
     {
@@ -46,7 +66,31 @@ namespace TorneNex
         typeMODAL = 0x02,
         typePOPUP = 0x03,
         typePOPUPX = 0x04,
-        typeHIDE = 0x05
+        typeHIDE = 0x05,
+        //畫面使用的其他寫法
+        Login = 6,
+        Users = 7,
+        Dialog = 8,
+        OpenDialog = 9,
+        HW_CURSTOCK = 10,
+        WH = 11,
+        Screen = 12,
+        User = 13,
+        point = 14,
+        wUser = 15,
+        uTabSequential = 16,
+        View = 17,
+        tile右 = 18,
+        UT_system = 19,
+        DialogBox = 20,
+        CUSTOM = 21,
+        Child = 22,
+        Function = 23,
+        Modeless_Nocheck = 24,
+        Modeless_NoMemo = 25,
+        ww = 26,
+        BLK = 27,
+        Catch = 28,
     }
     public enum WizardFireDispatch : ushort
     {
@@ -120,6 +164,9 @@ namespace TorneNex
 
         FSEngineNewFunction = 0x0000000000100000,
 
-        LoadedComplete = 0x0000000000200000
+        LoadedComplete = 0x0000000000200000,
+        //畫面使用的其他寫法
+        StrABC = 2097153,
+        Int = 2097154,
     }
 }

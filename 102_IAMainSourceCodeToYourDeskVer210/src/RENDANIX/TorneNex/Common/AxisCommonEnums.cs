@@ -63,7 +63,18 @@ namespace TorneNex
         /// <summary>
         /// 주식선물옵션종목코드
         /// </summary>
-        stockfutureCODE = 110
+        stockfutureCODE = 110,
+        //畫面使用的其他寫法
+        index = 111,
+        CS_GROUP = 112,
+        AxCodeForeignFut = 113,
+        AxCodeForeignIdx = 114,
+        AxCodeFuture = 115,
+        AxCodeIndex = 116,
+        AxCodeOption = 117,
+        AxCodeOption1 = 118,
+        AxCodeOption2 = 119,
+        AxCodeStock = 120,
     }
 
     // 조회조건
@@ -82,7 +93,12 @@ namespace TorneNex
         /// <summary>
         /// 파생종목
         /// </summary>
-        typeEGM = 2
+        typeEGM = 2,
+        //畫面使用的其他寫法
+        stock = 3,
+        Future = 4,
+        normal = 5,
+        Option = 6,
     }
 
 
@@ -109,7 +125,45 @@ namespace TorneNex
         modeRefresh = 64,
 
         modeInside = 256,
-        modeOutside = 512
+        modeOutside = 512,
+        //畫面使用的其他寫法
+        None = modeNone,
+        Trigger = 0x400,
+        tmNone = modeNone,
+        Both = 0x800,
+        CanNotTrigger = 0xc00,
+        Disabled_Directly = 0x1000,
+        Asynchronous = 0x1400,
+        NotAllowed = 0x1800,
+        NULL = modeNone,
+        syncLinkage = 0x1c00,
+        SkipTrigger = 0x2000,
+        IgnoreAsk = 0x2400,
+        TRIGGER_AUTO = 0x2800,
+        XInitialReady = 0x2c00,
+        MasterSend = 0x3000,
+        Manually = 0x3400,
+        Rx = 0x3800,
+        TTM_DEFAULT = 0x3c00,
+        NONE = modeNone,
+        AtOnce = 0x4000,
+        OnlyOrderQtyGroup = 0x4400,
+        TX_TRIG_0 = 0x4800,
+        ForbidHistoryCodeTrigger = 0x4c00,
+        ForbidTriggerAcross = 0x5000,
+        TRIMODE_NONE = modeNone,
+        TriMode_None = modeNone,
+        PROCSYNC = 0x5400,
+        Auto = 0x5800,
+        XmlRo = 0x5c00,
+        XmlWt = 0x6000,
+        tmByClick = 0x6400,
+        NoTrigger = 0x6800,
+        trigAuto = 0x6c00,
+        Disable = 0x7000,
+        Manual = 0x7400,
+        TRI_TIMER_MODE = 0x7800,
+        TXTRIGGER = 0x7c00,
     }
 
     public enum modeSymbSync : ushort
@@ -117,7 +171,69 @@ namespace TorneNex
         syncAlways = 0,
         syncInternal = 1,
         syncNone = 2,
-        syncInternalMarket = 4
+        syncInternalMarket = 4,
+        //畫面使用的其他寫法
+        None = 5,
+        none = 6,
+        NONE = 7,
+        WithPage = 8,
+        Input = 9,
+        Unknown = 10,
+        Disable = 11,
+        SyncRemote = 12,
+        NoSymbSync = 13,
+        Sync = 14,
+        Local = 15,
+        GroupA = 16,
+        ssSync = 17,
+        Empty = 18,
+        On = 19,
+        NotifyCodesControl = 20,
+        Controlby = 21,
+        SyncOK = 22,
+        SYNC_NONE = syncNone,
+        NO = 23,
+        Find = 24,
+        AliasInput = 25,
+        OFF = 26,
+        NotSymbSync = 27,
+        ASYNC = 28,
+        Both = 29,
+        Receiver = 30,
+        NoSync = 31,
+        Remote = 32,
+        symbLOCAL = 33,
+        symbSYNC = 34,
+        AP_Symb = 35,
+        Follow = 36,
+        receive = 37,
+        AllByCode = 38,
+        RECV = 39,
+        TypeA = 40,
+        TypeB = 41,
+        Receive = 42,
+        SLAVE = 43,
+        modeCode = 44,
+        APPLY = 45,
+        Send = 46,
+        Subscribe = 47,
+        Active = 48,
+        modeSync = 49,
+        RTSOnly = 50,
+        USER = 51,
+        Independence = 52,
+        Synchronize = 53,
+        SYNC_None = syncNone,
+        otherplace = 54,
+        symbFromInit = 55,
+        symbNone = 56,
+        miNone = 57,
+        asSyncCode = 58,
+        ssNone = 59,
+        SymbSyncOff = 60,
+        Off = 61,
+        Listen = 62,
+        SYMB_SYNC_RECEIVE = 63,
     }
 
     public enum TabMember : byte
@@ -128,7 +244,25 @@ namespace TorneNex
         Remove = 2,
         Next = 3,
         Previous = 4,
-        Replace = 5
+        Replace = 5,
+        //畫面使用的其他寫法
+        tAll = 6,
+        tOrigin = 7,
+        Control = 8,
+        TSlot = 9,
+        Delete = 10,
+        Follow = 11,
+        TABMEMBER_ADD = 12,
+        TABMEMBER_REMOVE = 13,
+        TSeqAdd = 14,
+        TSeqChange = 15,
+        TSeqRemove = 16,
+        AddNewMember = 17,
+        RemoveCurMember = 18,
+        TabMember0 = 19,
+        TabMember2 = 20,
+        Remember = 21,
+        Restore = 22,
     }
 
     internal enum TabMode : byte

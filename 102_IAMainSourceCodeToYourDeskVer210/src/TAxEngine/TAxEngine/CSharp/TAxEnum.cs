@@ -19,6 +19,213 @@ namespace TorneNex
       , MARKET_ODD = 12
       , MARKET_CFUT = 13
       , MARKET_COPT = 14
+      //畫面使用的其他寫法
+      , Option = MARKET_OPT
+      , Future = MARKET_FUT
+      , None = MARKET_NONE
+      , Stock = MARKET_STOCK
+      , TWSE = MARKET_TSE
+      , Unknown = MARKET_NONE
+      , Futures = MARKET_FUT
+      , FUTURE = MARKET_FUT
+      , TAIFEX = MARKET_FUT
+      , TSE = MARKET_TSE
+      , FUT = MARKET_FUT
+      , OPTION = MARKET_OPT
+      , none = MARKET_NONE
+      , All = MARKET_ALL
+      , TWS = MARKET_TSE
+      , TW_Main = MARKET_TSE
+      , OPT = MARKET_OPT
+      , StockFuture = MARKET_FUT
+      , Index = MARKET_IDX
+      , NONE = MARKET_NONE
+      , Foreign = MARKET_FOREIGN_FUTURE
+      , TWESB = MARKET_EGM
+      , ODD = MARKET_ODD
+      , INDEX = MARKET_IDX
+      , OMKT_FUTURE = MARKET_FOREIGN_FUTURE
+      , TFUT = MARKET_FUT
+      , HSCEI = 15
+      , LocalStock = MARKET_STOCK
+      , DEL = 16
+      , Emg = MARKET_EGM
+      , WarrantStock = 17
+      , OVERSEA = MARKET_FOREIGN_FUTURE
+      , OMKT_OPTION = MARKET_OPT
+      , SYMB_MARKET_TSE = MARKET_TSE
+      , INTER = 18
+      , SOCK = MARKET_STOCK
+      , TAIEX = MARKET_IDX
+      , Emerging = MARKET_EGM
+      , TS = 19
+      , OMKT_STOCK = MARKET_STOCK
+      , EXOPTION = MARKET_OPT
+      , Dynamic = 20
+      , Total = MARKET_ALL
+      , EMO = 21
+      , OTC = MARKET_OTC
+      , Index_Taifex = MARKET_IDX
+      , SYMBMKT_STOCK = MARKET_STOCK
+      , LocalStockEmerging = MARKET_EGM
+      , smFuture = MARKET_FUT
+      , TW_Odd = MARKET_ODD
+      , STK = MARKET_STOCK
+      , Simulation = 22
+      , TradeSystem = 23
+      , FFuture = MARKET_FOREIGN_FUTURE
+      , ForeignFuture = MARKET_FOREIGN_FUTURE
+      , WAR = 24
+      , Index_Classified = MARKET_IDX
+      , 匯市現貨 = 25
+      , Stk = MARKET_STOCK
+      , HSI = 26
+      , HSTECH = 27
+      , TelProd = 28
+      , Forex = 29
+      , Currency = 30
+      , Auto = 31
+      , FOREIGN = MARKET_FOREIGN_FUTURE
+      , TW = 32
+      , EMG = MARKET_EGM
+      , OTCNV = MARKET_OTC
+      , AllMarket = MARKET_ALL
+      , Tse = MARKET_TSE
+      , Fut = MARKET_FUT
+      , Opt = MARKET_OPT
+      , HSCEI2 = 33
+      , GreTai = MARKET_OTC
+      , CASH_TW = 34
+      , ALL = MARKET_ALL
+      , EvmSTK = 35
+      , StockOTC = MARKET_OTC
+      , Null = MARKET_NONE
+      , Examination = 36
+      , id_Taifex = MARKET_FUT
+      , FTWTAIWAN = 37
+      , FCN = 38
+      , MKTALL = MARKET_ALL
+      , Index_Option = MARKET_OPT
+      , Stock_Tse = MARKET_TSE
+      , PSE = 39
+      , SymbEmerging = MARKET_EGM
+      , EQUITY_OPT = MARKET_OPT
+      , _FI = MARKET_FOREIGN_FUTURE
+      , _OP = MARKET_OPT
+      , _TT = 40
+      , MiscMarket = 41
+      , EAGLE = 42
+      , TWO = MARKET_OTC
+      , TAIEX_OPT = MARKET_OPT
+      , pibopoop = 43
+      , smFutOpt = MARKET_FUT
+      , SN_ASE = 44
+      , HNC_TWSE_Future_Option_Stock = 45
+      , ODDI = MARKET_ODD
+      , StockFutureEx = 46
+      , STOCK = MARKET_STOCK
+      , stkAll = MARKET_STOCK
+      , HKFUTURE = MARKET_FOREIGN_FUTURE
+      , FI = MARKET_FOREIGN_FUTURE
+      , TwseIndex = MARKET_IDX
+      , ESB = MARKET_EGM
+      , Emerge = MARKET_EGM
+      , EmgStock = MARKET_EGM
+      , Nation = 47
+      , StockTWSE = MARKET_TSE
+      , OverseaFuture = MARKET_FOREIGN_FUTURE
+      , Info = 48
+      , Align = 49
+      , SPMarket = 50
+      , WAR_INFO = 51
+      , WT = 52
+      , TSE_Line = MARKET_TSE
+      , 上市 = MARKET_TSE
+      , SymbStock = MARKET_STOCK
+      , TWA = MARKET_TSE
+      , MkOptionIM = 53
+      , Options = MARKET_OPT
+      , OptionQuotes = 54
+      , Taiwan = 55
+      , MixMexroute = 56
+      , SMKT_PY_ANSI = 57
+      , SMKT_STK_TAIEX = 58
+      , _FX = 59
+      , NullMarket = MARKET_NONE
+      , Nasdaq = 60
+      , TPEx = MARKET_OTC
+      , TAIEX_FUT = MARKET_FUT
+      , Commodity = 61
+      , ETF = 62
+      , GLOBEX = MARKET_FOREIGN_FUTURE
+      , TAIFEX_NIGHT = MARKET_FUT
+      , TAIMEX = MARKET_FUT
+      , STOCK_MARKET_ALL = MARKET_ALL
+      , TDCC = 63
+      , HNC_TWSE_All = MARKET_ALL
+      , Both = 64
+      , EM_TSE = MARKET_TSE
+      , MK_ALL = MARKET_ALL
+      , CASH_UNKNOWN = 65
+      , FUTURE_OVERSEA = MARKET_FOREIGN_FUTURE
+      , STOCK_EMG = MARKET_EGM
+      , TWFinanceRealTime = 66
+      , Master = 67
+      , UserDefine = 68
+      , NGTF = 69
+      , OptTAIFEX = MARKET_OPT
+      , OverseaSubject = MARKET_FOREIGN_FUTURE
+      , MKT_NONE = MARKET_NONE
+      , MKT_UNUSED = MARKET_NONE
+      , id_Stock = MARKET_STOCK
+      , id_Target = 70
+      , mkNull = MARKET_NONE
+      , mkTaiwan = 71
+      , HKFEO = 72
+      , FFut = MARKET_FOREIGN_FUTURE
+      , List = 73
+      , Listed = MARKET_TSE
+      , MKTHOT = 74
+      , MKTNONE = MARKET_NONE
+      , SEC = 75
+      , Warrant = 76
+      , Index_Taiex = MARKET_IDX
+      , FOrder = 77
+      , Taifex = MARKET_FUT
+      , Empty = MARKET_NONE
+      , OverseaFutures = MARKET_FOREIGN_FUTURE
+      , FUTURE_FUT = MARKET_FUT
+      , L3FutPend = MARKET_FUT
+      , L3OptPend = MARKET_OPT
+      , MkOptionFIM = 78
+      , MkTradeFIM = 79
+      , MkTradeIM = 80
+      , OptionsFut = 81
+      , OptionStkIdx = 82
+      , RCode = 83
+      , Quote = 84
+      , szse = 85
+      , tse = MARKET_TSE
+      , FOREIGN_FUTURE = MARKET_FOREIGN_FUTURE
+      , NotUse = MARKET_NONE
+      , CityBureau = 86
+      , Occur = 87
+      , MarketForeign = MARKET_FOREIGN_FUTURE
+      , MarketNone = MARKET_NONE
+      , Twf = MARKET_FUT
+      , Twse = MARKET_TSE
+      , ETEL = 88
+      , FutOption = 89
+      , SYMBM_ALL_EX = 90
+      , SYMBM_ALL = MARKET_ALL
+      , dmStock = MARKET_STOCK
+      , dmTaifexFut = MARKET_FUT
+      , AFutures = MARKET_FUT
+      , STOCK_MARKET_TWSE = MARKET_TSE
+      , 台灣期權 = 91
+      , SYMB_MARKET_MARKET_IDX = MARKET_IDX
+      , SYMB_MARKET_STOCK = MARKET_STOCK
+      , MARKET_OV = 92
     }
 
     public enum ProxyProperty : int
@@ -38,6 +245,21 @@ namespace TorneNex
 
         // System collection
         , Standard = OrdConfirmation | DelConfirmation | ErrResponse
+        //畫面使用的其他寫法
+        , FORD = 17
+        , ShowError = 18
+        , PM_STRY = 19
+        , ShowNew = 20
+        , PromptFirst = 21
+        , QueueNo = 22
+        , ECONFIRM = 23
+        , EINPUT = 24
+        , EMPTY = None
+        , MODULE_NULL = 25
+        , ShowChgPrice = 26
+        , ShowDel = 27
+        , ShowForce = 28
+        , Money = 29
     }
 
     public enum MktSession : long
@@ -67,7 +289,24 @@ namespace TorneNex
         [Description("第二盤開盤前試撮")]
         StopTrySecondOpen = 0X0400,
         [Description("第二盤收盤前試撮")]
-        StopTrySecondClose = 0X0800
+        StopTrySecondClose = 0X0800,
+        //畫面使用的其他寫法
+        preorder = 0x200000,
+        BeforeTrading = 0x400000,
+        FROM_1430 = 0x600000,
+        EAfterHour = 0x800000,
+        Farthings = 0xa00000,
+        Stop = 0xc00000,
+        IndexNo0 = 0xe00000,
+        LimitDown = 0x1000000,
+        LimitUp = 0x1200000,
+        PostClose = 0x1400000,
+        PostOpen = 0x1600000,
+        Default = 0x1800000,
+        PostMkt = 0x1a00000,
+        preopen = 0x1c00000,
+        tradeflag_down = 0x1e00000,
+        tradeflag_up = 0x2000000,
     }
 
     ///----------------------------------------------
@@ -94,6 +333,33 @@ namespace TorneNex
           Oversold_Bear = 7    // 現股賣出 or 先賣後補 or 融券賣出
         , [StringValue("A")][DescriptionValue("賣品")]
           ArticleForSale = 8 // 賣品 A
+        //畫面使用的其他寫法
+        , Cash = 9
+        , Lend = 10
+        , BeforeHours = 11
+        , OTYP_CASH = 12
+        , OTYP_CDAY = 13
+        , OTYP_DAYT = 14
+        , SellBail = 15
+        , Spot = 16
+        , Supply = 17
+        , DayTrade = 18
+        , FinancingBuy = 19
+        , ForwardRepo = 20
+        , LendingSell = 21
+        , LendingSell2 = 22
+        , LoanClose = 23
+        , LoanNew = 24
+        , MarginBuy = 25
+        , MarginClose = 26
+        , MarginNew = 27
+        , RepoSell = 28
+        , SellItem = 29
+        , ShortClose = 30
+        , ShortNew = 31
+        , ShortSell = 32
+        , Margin_purchase = 33
+        , Secur_sale = 34
     }
 
     public enum StkOrdKind : int                    // 盤別 (Position 24)
@@ -106,6 +372,26 @@ namespace TorneNex
           FractionalNormal = 2     // 盤中零股
         , [StringValue("2")][DescriptionValue("盤後零股")]
           Fractional = 3            // 盤後零股
+        //畫面使用的其他寫法
+        , Odd = 4
+        , Regular = 5
+        , CBFirst = 6
+        , FullStockAfterClose = 7
+        , OddStockAfterClose = 8
+        , OddLot = 9
+        , BFirst = 10
+        , Spot = 11
+        , FullStock = 12
+        , FixedPrice = 13
+        , FPOdd = 14
+        , OddClose = 15
+        , Specify = 16
+        , ORDKIND_RF = 17
+        , Lot = 18
+        , FOK = 19
+        , IOC = 20
+        , OddIntraday = 21
+        , Fixed = 22
     }
 
     public enum OrdPrcf : int                       // 價格旗標 (Position 28)
@@ -120,6 +406,47 @@ namespace TorneNex
           UpLimit = 3
         , [StringValue("M")][DescriptionValue("市價")]
           Market = 4
+        //畫面使用的其他寫法
+        , DnLMT = 5
+        , TM = 6
+        , UpLMT = 7
+        , Reference = 8
+        , call = 9
+        , market = Market
+        , point = 10
+        , stop = 11
+        , Up = 12
+        , Lower = 13
+        , Normal = 14
+        , Upper = 15
+        , Five = 16
+        , Order = 17
+        , Triple = 18
+        , Unit = 19
+        , PRCF_FIXED = 20
+        , PRCF_LMTD = 21
+        , PRCF_LMTU = 22
+        , PRCF_MARKET = 23
+        , BaseFlag = 24
+        , DnLimit = 25
+        , Indra = 26
+        , MarketPrice = 27
+        , Low = 28
+        , Mob = 29
+        , normal = 30
+        , [StringValue("0")] OMPrcfNormal = Limit
+        , [StringValue("2")] OMPrcfUseLastPrice = 32
+        , [StringValue("1")] OMPrcfUseMarketPrice = 33
+        , [StringValue("9")] OMPrcfUseSetPrice = 34
+        , Ceil = 35
+        , Dn = 36
+        , Eq = 37
+        , Floor = 38
+        , Mkt = 39
+        , Low_limit = 40
+        , Opening = 41
+        , Up_limit = UpLimit
+        , Magriket = 42
     }
 
     public enum OrdCP : int                         // 期權買賣權 (Position 25),用在期權海外
@@ -136,6 +463,16 @@ namespace TorneNex
         Buy = 0
         , [StringValue("S")][DescriptionValue("賣出")]
           Sell = 1
+        //畫面使用的其他寫法
+        , BUY = Buy
+        , B = 2
+        , S = 3
+        , BO_BS_B = 4
+        , BO_BS_S = 5
+        , SELL = Sell
+        , Bid = 6
+        , ORDBS_BUY = 7
+        , ORDBS_SELL = 8
     }
 
     public enum OrdCond : int                       // 價格條件 (Position 37)
@@ -146,6 +483,14 @@ namespace TorneNex
           IOC = 1                      // Immediate or Cancel
         , [StringValue("F")][DescriptionValue("FOK")][Description("全部成交否則取消")]
           FOK = 2                      // Fill or Kill
+        //畫面使用的其他寫法
+        , Normal = 3
+        , COND_DAYTRADE = 4
+        , IDC = 5
+        , [StringValue("F")] OMCondFOK = FOK
+        , [StringValue("I")] OMCondIOC = IOC
+        , [StringValue("R")] OMCondNormal = ROD
+        , Cash = 9
     }
 
     public enum OrdMarket : int                     // 市別代碼 (Position 22)
@@ -166,6 +511,24 @@ namespace TorneNex
           ForeignFuture = 6         // 海外期貨
         , [StringValue("V")][DescriptionValue("複委託")]
           SubBrokerage = 7               // 複委託
+        //畫面使用的其他寫法
+        , FutOpt = 8
+        , HOST = 9
+        , Emerging = 10
+        , FutOptT = 11
+        , TIF = 12
+        , TWSE = 13
+        , OMKT_NORMAL = 14
+        , OMKT_ODDLOT = 15
+        , F = 16
+        , Innovation = 17
+        , Sanction = 18
+        , Normal = 19
+        , FUTURE = Future
+        , EmgSTK = 20
+        , O = 21
+        , Auto = 22
+        , LocalStock = 23
     }
 
     public enum OrdFunc : int                       // 委託功能  (Position 1)
@@ -188,6 +551,26 @@ namespace TorneNex
           OSeqNewCancel_30 = 7
         , [StringValue("27")][DescriptionValue("刪單(帳號+委託別+股票代號+價格旗標+價格+價格委託種類+買賣別)")]
           OSeqDel_27 = 8
+        //畫面使用的其他寫法
+        , New = 9
+        , Delete = 10
+        , DEL = 11
+        , NEW = 12
+        , OP_Del = 13
+        , C_P = 14
+        , C_Q = 15
+        , [StringValue("01")] OF_New = NewOrder
+        , Change = 17
+        , ModifyPriceToMarket = 18
+        , Condition = 19
+        , DelByKey = 20
+        , NewByKey = 21
+        , DELETE = 22
+        , [StringValue("02")] OF_Change = ModifyQty
+        , [StringValue("03")] OF_Delete = CancelOrder
+        , Cancel = 25
+        , ModifyVolume = 26
+        , CHGPRICE = 27
     }
 
     #endregion 下單相關字串列舉
@@ -208,6 +591,38 @@ namespace TorneNex
       , Sell = 2
       , Current = 3
       , Name = 4
+      //畫面使用的其他寫法
+      , otm_Push = 5
+      , otm_Long = 6
+      , otm_Short = 7
+      , Ask = 8
+      , Bid = 9
+      , Market = 10
+      , ShowDataValid = 11
+      , BothTrigger = 12
+      , LeftTrigger = 13
+      , NameTrigger = 14
+      , NoTrigger = 15
+      , RightTrigger = 16
+      , OTM_BUY = 17
+      , OTM_NONE = 18
+      , OTM_PRIC = 19
+      , OTM_QTY = 20
+      , OTM_SELL = 21
+      , Last = 22
+      , Cancel = 23
+      , Deal = 24
+      , BS = 25
+      , OTM_Ask = 26
+      , OTM_Bid = 27
+      , OTM_Price = 28
+      , OTM_Refresh = 29
+      , OTM_SymbolName = 30
+      , NONE = None
+      , ORDER_BUY = 31
+      , ORDER_BUYSELL = 32
+      , ORDER_DEFAULT = 33
+      , ORDER_SELL = 34
     }
 
     public enum PopupMenuMergeInfo : int
@@ -216,5 +631,53 @@ namespace TorneNex
         , mergeTop = 1
         , mergeBottom = 2
         , mergeSeparator = 0x10000
+        //畫面使用的其他寫法
+        , PopupMenuMergeInfo_PopupMenu_InsertBeforePosition = 0x20000
+        , Last = 0x40000
+        , MergeToRight = 0x60000
+        , KEEP_ONCE = 0x80000
+        , ALL = 0xa0000
+        , PopupMenuSymbSyncOrder = 0xc0000
+        , GridEditor = 0xe0000
+        , Destination = 0x100000
+        , Index2Separator = 0x120000
+        , PopupMenuMerge_ScreenExcel_ColEditor = 0x140000
+        , 目錄 = 0x160000
+        , MergeAll = 0x180000
+        , merge_SendToBack = 0x1a0000
+        , PopupMenuMergeAfter = 0x1c0000
+        , PopupMenuMergeExtension = 0x1e0000
+        , PPM_CLONE_SECTION = 0x200000
+        , Export = 0x220000
+        , Top = mergeTop
+        , AxInter = 0x240000
+        , Delist = 0x260000
+        , PopupMenu = 0x280000
+        , pmmProxyAutoResort = 0x2a0000
+        , pmmTQuote = 0x2c0000
+        , MergeFirst = 0x2e0000
+        , Separator = mergeSeparator
+        , MERGE_TX_INTEGRATED_TRADE = 0x300000
+        , MergePopupMenuToBottom = 0x320000
+        , Default = 0x340000
+        , Standard = 0x360000
+        , NotElementOnly = 0x380000
+        , RemindMessage = 0x3a0000
+        , changeMenuItem = 0x3c0000
+        , LOCK_MENU = 0x3e0000
+        , 期貨未沖銷KEYin用 = 0x400000
+        , miBreak_Before = 0x420000
+        , PMMI_FOR_AXIS_GRID_POPUP = 0x440000
+        , IsMementExport = 0x460000
+        , IsMementImport = 0x480000
+        , Append_PrintItem = 0x4a0000
+        , Append_SwitchAccountItem = 0x4c0000
+        , ConstSeparator = 0x4e0000
+        , StartAdd = 0x500000
+        , StartAddBegin = 0x520000
+        , RightMouse = 0x540000
+        , Edit = 0x560000
+        , RunningFormAlert = 0x580000
+        , Replace = 0x5a0000
     }
 }

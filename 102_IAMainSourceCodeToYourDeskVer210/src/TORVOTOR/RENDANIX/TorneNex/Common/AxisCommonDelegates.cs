@@ -14,7 +14,17 @@ namespace TorneNex
     {
         rtnNone = 0,
         rtnHighlight = 1,
-        rtnFinish = 9999
+        rtnFinish = 9999,
+        //畫面使用的其他寫法
+        Finish = 10000,
+        NOP = rtnNone,
+        ok = 10001,
+        Handled = 10002,
+        Nothing = rtnNone,
+        //RalvoTia 使用的寫法
+        TX_DEFAULT = rtnHighlight
+        , SelectAll = rtnHighlight
+        , SendCode = rtnFinish
     }
     // HTS
     public delegate eventReturn eventPressEnter(Control sender);

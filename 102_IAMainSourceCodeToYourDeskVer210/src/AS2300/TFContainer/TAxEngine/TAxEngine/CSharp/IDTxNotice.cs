@@ -186,7 +186,714 @@ namespace TorneNex
         , KCLR_SYS220 = 220
 
 
+        // 其他版本的拼法 (QuaraNo 使用)
+
+
+        , None = KCLR_NONE
+
+
+        , NONE = KCLR_NONE
+
+
+        , clIndexNone = KCLR_NONE
+
+
+        , htsCI_Invalid = KCLR_NONE
+
+
+        , Default = KCLR_NONE
+
+
+        , UP = KCLR_TXTUP
+
+
+        , PriceUp = KCLR_TXTUP
+
+
+        , Paint06 = KCLR_TXTUP2
+
+
+        , DOWN = KCLR_TXTDOWN
+
+
+        , PriceDown = KCLR_TXTDOWN
+
+
+        , Paint07 = KCLR_TXTDOWN2
+
+
+        , PricePrvClose = KCLR_TXTSTAY
+
+
+        , Paint08 = KCLR_TXTSTAY2
+
+
+        , Red = KCLR_RED
+
+
+        , hcRed = KCLR_RED
+
+
+        , Green = KCLR_GREEN
+
+
+        , hcGreen = KCLR_GREEN
+
+
+        , blue = KCLR_BLUE
+
+
+        , Background = KCLR_BGFORM
+
+
+        , SYSTEM_BACK = KCLR_BGFORM
+
+
+        , SYSTEM_FORE = KCLR_TXTNORMAL
+
+
+        , TEXT_LABEL = KCLR_TXTNORMAL
+
+
+        , SYSTEM_HEAD = KCLR_TXTGRIDHEAD
+
+
+        , Col_Title = KCLR_TXTGRIDHEAD
+
+
+        , BG_GRID = KCLR_BGGRIDROWODD
+
+
+        , SYSTEM_BACK_OSCILLATE = KCLR_BGGRIDROWEVEN
+
+
+        , TABLELIST_BACK_OSCILLATE = KCLR_BGGRIDROWEVEN
+
+
+        , TABLELIST_SELECT = KCLR_BGGRIDROWSEL
+
+
+        , BFL_Body = KCLR_BGDEPTHBUY
+
+
+        , Ask_Body = KCLR_BGDEPTHSELL
+
+
+        , Attribute04 = 300
+
+
+        , Attribute05 = 301
+
+
+        , Attribute18 = 302
+
+
+        , Attribute23 = 303
+
+
+        , BG_MARKET_INDICES = 304
+
+
+        , Black = 305
+
+
+        , DarkGreen = 306
+
+
+        , Delete = 307
+
+
+        , FlatDown = 308
+
+
+        , FlatUp = 309
+
+
+        , GreenUp = 310
+
+
+        , LightGreen = 311
+
+
+        , LightYellow = 312
+
+
+        , MosaicBlue = 313
+
+
+        , Paint04 = 314
+
+
+        , Price01 = 315
+
+
+        , PwPrice = 316
+
+
+        , RedDn = 317
+
+
+        , Refresh = 318
+
+
+        , SYSTEM_STEEL = 319
+
+
+        , TX_TITLE = 320
+
+
+        , White = 321
+
+
+        , Yellow = 322
+
+
+        , dark_blue = 323
+
+
+        , hcMainDelimiterBg = 324
+
+
+        , hcMainDelimiterFg = 325
+
+
+        , hcRedStop = 326
+
+
+        , hcWhite = 327
+
+
+        , white = 328
+
+
         , KCLR_NONE = -1    // 不選擇
+        //畫面使用的其他寫法
+        , Invalid = KCLR_NONE
+        , ApplyFullSetting = 256
+        , Unchecked = 257
+        , none_Color = KCLR_NONE
+        , Not_Use = KCLR_NONE
+        , UnDefine = KCLR_NONE
+        , EMPTY = KCLR_NONE
+        , Dummy = KCLR_NONE
+        , DefaultBackgroundParent = KCLR_NONE
+        , BCRE = 258
+        , AxUnset = KCLR_NONE
+        , PALETTE_NA = KCLR_NONE
+        , Extend = 259
+        , tstTransparent = 260
+        , CI_NONE = KCLR_NONE
+        , Text = 261
+        , HTS_COLOR_INDEX_UNDEFINE = KCLR_NONE
+        , DEFAULT = KCLR_NONE
+        , eNone = KCLR_NONE
+        , SystemIndex = 262
+        , NotDefine = KCLR_NONE
+        , DefaultColor = KCLR_NONE
+        , NotSpecific = KCLR_NONE
+        , ADJ = 263
+        , Transparent = KCLR_NONE
+        , Default_Background = 264
+        , Default_Foreground = 265
+        , UNDEFINED = KCLR_NONE
+        , SAME_AS_PARENT = KCLR_NONE
+        , Color_System = 266
+        , Color_Unknown = KCLR_NONE
+        , HT_COL_FONT = 267
+        , color242 = KCLR_BGRPTPANEL
+        , SysColor1 = KCLR_TXTEDIT
+        , Label = 268
+        , CONTENT_FOREGROUND_ALERT_NEGATIVE = 269
+        , Background1 = 270
+        , Foreground = 271
+        , cBackblack = 272
+        , ScreenBack = 273
+        , ActiveTitleTxt = 274
+        , cDefault = KCLR_NONE
+        , HeadBackground = 275
+        , color1 = KCLR_TXTEDIT
+        , LightBlue = 276
+        , xDefault = KCLR_NONE
+        , SysColor140 = KCLR_BGNORMAL
+        , TITLE = TX_TITLE
+        , CUST1_SELECTED = 277
+        , PANWordColour = 278
+        , Bg191 = KCLR_BGRTSFLASH
+        , DLG_BACK = 279
+        , BtnForeground = 280
+        , CONTENT_BACKGROUND = 281
+        , CI_8 = KCLR_TXTSTAY
+        , tstPriceUp = 282
+        , TAXIS = 283
+        , Back = 284
+        , Neutral = 285
+        , FFFFFF = 286
+        , TableTitleBackColor = 287
+        , TSAUTOCOLOR = 288
+        , Color141 = KCLR_BGEDIT
+        , ColorID34 = 34
+        , ACIVITY_BACKGROUND_ALERT_POSITIVE = 289
+        , CONTENT_FOREGROUND_5 = 290
+        , SysColor204 = KCLR_SYS204
+        , TSCI_ITEMSELBK = 291
+        , LabelFg = 292
+        , Silver = 293
+        , HILIGHT_FR_NORMAL = 294
+        , InputLabelKey = 295
+        , NORMAL = 296
+        , BG21 = KCLR_LNBOX
+        , GridBack = 297
+        , BackGround = Background
+        , SysColor141 = KCLR_BGEDIT
+        , SysColor8 = KCLR_TXTSTAY
+        , Title = TX_TITLE
+        , ToolstripLabel = 298
+        , COLOR1 = KCLR_TXTEDIT
+        , Disable = 299
+        , HTS_COLOR_INDEX_MAGENTA = 329
+        , 标题数值边框 = 330
+        , STCD = 331
+        , COLOR005 = KCLR_TXTGRIDHEAD
+        , QUOTE_BASE_COLOR3 = 332
+        , QUOTE_BASE_COLOR5 = 333
+        , HeadBack = 334
+        , Color_White = 335
+        , HTS_MAIN_BK = 336
+        , ForeColor = 337
+        , ColorID28 = KCLR_TXTSTAY2
+        , Name = 338
+        , eColor3 = 339
+        , FONT_02_White = 340
+        , HILIGHT_BK_NORMAL = 341
+        , ACIVITY_BACKGROUND_ALERT_NEGATIVE = 342
+        , SysColor193 = KCLR_SYS193
+        , PriceCell = 343
+        , PriceText = 344
+        , PALETTE_8 = KCLR_TXTSTAY
+        , ACF_Black = 345
+        , Color08 = KCLR_TXTSTAY
+        , COL_WHITE = 346
+        , COLORWHITE = 347
+        , Color140 = KCLR_BGNORMAL
+        , ColorDefault = 348
+        , HT_COL_CONTENT_BG = 349
+        , HT_COL_GRID = 350
+        , EvenRowBack = 351
+        , InfoBack = 352
+        , LightWhite = 353
+        , clScrBackground = 354
+        , GridBackground = 355
+        , Normal = 356
+        , EvenRowBackground = 357
+        , OddRowBackground = 358
+        , OUTTABLE_COL_AMP_FR = 359
+        , Lime = 360
+        , Tomato = 361
+        , SysColor151 = KCLR_BGGRIDROWODD
+        , Param3 = 362
+        , Frame = 363
+        , Toolstrip = 364
+        , COLOR141 = KCLR_BGEDIT
+        , Up = UP
+        , Color242 = KCLR_BGRPTPANEL
+        , PALETTE_23 = KCLR_LNGRID
+        , 灰色字 = 365
+        , ACF_NULL = 366
+        , CID_140 = 367
+        , CID_152 = 368
+        , InitDefault = 369
+        , HighlightBack = 370
+        , RankListBack = 371
+        , Blank = KCLR_NONE
+        , LIST_EVEN_BACK = 372
+        , Color94 = KCLR_BLUE
+        , FormBackColor = 373
+        , HT_COL_GRID_ODD_LINE = 374
+        , BARC = 375
+        , LTGR = 376
+        , LTRE = 377
+        , clPanel_卡片底 = 378
+        , clWhite = 379
+        , BgWithDealLow = 380
+        , BgWithDealNone = 381
+        , StateBg = 382
+        , COLOR146 = KCLR_BGLABEL
+        , QUOTE_BASE_COLOR1 = 383
+        , OddRowBack = 384
+        , BackgroundColor146 = 385
+        , TextColor8 = 386
+        , TX_BG_DLG = 387
+        , TX_DATA_2 = 388
+        , clNone = 389
+        , Grid = 390
+        , GridEvenRow = 391
+        , GridOddRow = 392
+        , FOREGROUND_A21 = 393
+        , NoPositive = 394
+        , GRID_BACK = 395
+        , NORMAL_TEXT = 396
+        , Auto = 397
+        , OddRow = 398
+        , Plain = 399
+        , Flat = 400
+        , CONTENT_BACKGROUND_3 = 401
+        , Div5 = 402
+        , AxWhite = 403
+        , FF000000 = 404
+        , SysColor146 = KCLR_BGLABEL
+        , SysColor94 = KCLR_BLUE
+        , BLACK_FF4 = 405
+        , TableBackColor = 406
+        , Param = 407
+        , Param1 = 408
+        , Param2 = 409
+        , StatusBackground = 410
+        , StatusBar = 411
+        , COLOR140 = KCLR_BGNORMAL
+        , CAXIS = 412
+        , Down = DOWN
+        , Gray = 413
+        , Blue = blue
+        , PALETTE_24 = 24
+        , PALETTE_28 = KCLR_TXTSTAY2
+        , PALETTE_54 = 54
+        , PALETTE_55 = 55
+        , BackWhite = 414
+        , CAPTION_TEXT = 415
+        , TABLE_BGND = 416
+        , DefaultFore = 417
+        , PriceStatusA1 = 418
+        , PriceStatusA2 = 419
+        , Bg146 = KCLR_BGLABEL
+        , Bg8 = KCLR_TXTSTAY
+        , TxtRed = 420
+        , ZORDER_PRICE_DOWN = 421
+        , ZORDER_PRICE_UP = 422
+        , MSHTS_COLOR_INDEX_BUY = 423
+        , MSHTS_COLOR_INDEX_ORDER_BODY = 424
+        , HT_COL_ALERT = 425
+        , WHITE = white
+        , BARD = 426
+        , BCRD = 427
+        , WHCL = 428
+        , HighlightFg = 429
+        , COLOR031 = KCLR_TXTTAB
+        , COLOR094 = KCLR_BLUE
+        , COLOR151 = KCLR_BGGRIDROWODD
+        , COLOR152 = KCLR_BGGRIDROWEVEN
+        , PC_BUY_FORE = 430
+        , PC_SEL_FORE = 431
+        , Highlight = 432
+        , TX_FG_GENERAL = 433
+        , PALETTECOLOR_MINIDP_M_REFCOLOR = 434
+        , PALETTECOLOR_MINIDP_N_REFCOLOR = 435
+        , PALETTECOLOR_MINIDP_R_REFCOLOR = 436
+        , BACKGROUND_A1 = 437
+        , BACKGROUND_A20 = 438
+        , Warning = 439
+        , Zebra1 = 440
+        , NoData = 441
+        , x2Name = 442
+        , xRTSMessage = 443
+        , xRtsTIMDeal = 444
+        , xWsStock = 445
+        , ClamDown = 446
+        , Emerge = 447
+        , Nation = 448
+        , Unkn0D = 449
+        , Unkn8C = 450
+        , Unkn8D = 451
+        , Unkn9A = 452
+        , EvenRow = 453
+        , PosPrice = 454
+        , B20_Blue = 455
+        , eColor16 = 456
+        , eInfoBar = 457
+        , Text_Update = 458
+        , TQUOTEDISP_BK_EVERY = 459
+        , TQUOTEDISP_BK_ODD = 460
+        , TQUOTEDISP_BK_SAMP = 461
+        , CONTENT_ALERT_NEGATIVE = 462
+        , CONTENT_BACKGROUND_8 = 463
+        , CONTENT_BACKGROUND_9 = 464
+        , tstAccent2 = 465
+        , AxBluery = 466
+        , AxFieldery = 467
+        , MemoFore = 468
+        , SysColor0 = KCLR_TXTNORMAL
+        , SysColor152 = KCLR_BGGRIDROWEVEN
+        , SysColor195 = KCLR_SYS195
+        , CLI_Static = 469
+        , BLACK2 = 470
+        , RED_DDD = 471
+        , Negative = 472
+        , Positive = 473
+        , DownColor = 474
+        , UpColor = 475
+        , Control = 476
+        , Value = 477
+        , Cell2 = 478
+        , Cell3 = 479
+        , RSymbol = 480
+        , COLOR92 = KCLR_RED
+        , FuncColumn = 481
+        , FuncPriceCell = 482
+        , _PCOLOR11 = 483
+        , _PCOLOR6 = 484
+        , _PCOLOR7 = 485
+        , sys_back = 486
+        , sys_notSet = 487
+        , PALETTE_138 = KCLR_TXTSELL
+        , PALETTE_26 = KCLR_TXTUP2
+        , CI_Unknow = 488
+        , HTS_COLOR_INDEX_BLACK = 489
+        , BackDarkGrey = 490
+        , BlueB_0080FF = 491
+        , CAPTION_BGND = 492
+        , GridEvenRowBack = 493
+        , GridHeadBack = 494
+        , GridOddRowBack = 495
+        , CID_161 = 496
+        , CID_200 = 497
+        , undefined = KCLR_NONE
+        , eBuyXColor = 498
+        , eSellXColor = 499
+        , CaptionBack = 500
+        , MakCont = 501
+        , MakEven = 502
+        , MakOdd = 503
+        , Press_YellowDeepLight = 504
+        , Bg140 = KCLR_BGNORMAL
+        , Bg151 = KCLR_BGGRIDROWODD
+        , Bg152 = KCLR_BGGRIDROWEVEN
+        , BUY = 505
+        , COL_DETAIL = 506
+        , COL_LIGHT_BLUE = 507
+        , COLORBLACK = 508
+        , COLORLOGO = 509
+        , DlgEdit = 510
+        , FillBlue = 511
+        , HTS_LIST_UNSELECTBAR = 512
+        , LIST_ODD_BACK = 513
+        , MaxValue = 514
+        , SELL = 515
+        , ZORDER_DIR = 516
+        , ZORDER_QTY_PART = 517
+        , Color26 = KCLR_TXTUP2
+        , MSHTS_COLOR_INDEX_ORDER_LINE2 = 518
+        , MSHTS_COLOR_INDEX_ORDER_LINE3 = 519
+        , MSHTS_COLOR_INDEX_SOB_BG = 520
+        , HT_COL_GRID_EVEN_LINE = 521
+        , HT_COL_GRID_HEAD = 522
+        , WindowBackground = 523
+        , color146 = KCLR_BGLABEL
+        , color8 = KCLR_TXTSTAY
+        , BARH = 524
+        , BCRA = 525
+        , BCRF = 526
+        , FTCR = 527
+        , BgWithDealUp = 528
+        , HighlightBg = 529
+        , DEFAULT_EVEN_ROW = 530
+        , DEFAULT_ODD_ROW = 531
+        , 天空藍 = 532
+        , 白色 = 533
+        , 黑色 = 534
+        , Input = 535
+        , BackgroundColor140 = 536
+        , BackgroundColor151 = 537
+        , DefaultNiceText5 = 538
+        , Color_Background = 539
+        , Color_EvenBackground = 540
+        , Color_FunctionBarBackground = 541
+        , Color_OddBackground = 542
+        , HTS_MAIN_BK_BMP = 543
+        , HTS_MAIN_WHITE = 544
+        , TX_DATA_1 = 545
+        , TX_GRID_HEAD = 546
+        , GridHead = 547
+        , Color_Caption = 548
+        , Color_EvenRowBG = 549
+        , Color_HeaderBG = 550
+        , Color_OddRowBG = 551
+        , PALETTECOLOR_TABLE_BODYBACK = 552
+        , PALETTECOLOR_TABLE_FOCUSBACK = 553
+        , PALETTECOLOR_TABLE_ROW = 554
+        , FOREGROUND_A22 = 555
+        , BUY_TINT = 556
+        , GRID_HEAD_BACK = 557
+        , SELL_TINT = 558
+        , Buy = 559
+        , GridHeader = 560
+        , Sell = 561
+        , Unkn08 = 562
+        , Unkn92 = 563
+        , Unkn97 = 564
+        , Unkn98 = 565
+        , Gainer = 566
+        , HeaderRow = 567
+        , Loser = 568
+        , B02_Gray = 569
+        , B11_White = 570
+        , B12_Black = 571
+        , Downward = 572
+        , eColor23 = 573
+        , eColor24 = 574
+        , eColor69 = 575
+        , List_EvenRow = 576
+        , List_Head = 577
+        , List_OddRow = 578
+        , Upward = 579
+        , Window_FormBack = 580
+        , HQC_Background = 581
+        , FormBack = 582
+        , SymbolBack = 583
+        , OUTTABLE_COL_AMP_BK = 584
+        , OUTTABLE_COL_NAME_BK = 585
+        , TQUOTEDISP_BK_CENTER = 586
+        , TQUOTEDISP_FR_CURRENT = 587
+        , CONTENT_BACKGROUND_2 = 588
+        , clDefault = 589
+        , TAB_CONTROL_BKGND = 590
+        , AltCBoxItems = 591
+        , EvenRowColor = 592
+        , LteZZ = 593
+        , TWD = 594
+        , YellowU = 595
+        , C00_BLACK2 = 596
+        , C01_WHITE = 597
+        , C12_HEADBK = 598
+        , C13_DEEPFRONT = 599
+        , C14_DEEPBACK = 600
+        , tstAccent1 = 601
+        , tstCandleMax = 602
+        , tstCandleMaxMinus = 603
+        , AxBlue = 604
+        , AxGrayly = 605
+        , AxUnsetlery = 606
+        , AxUnsetluery = 607
+        , BlueViolet = 608
+        , SysColor161 = KCLR_BGTAB
+        , BLACK_FF = 609
+        , BLACK_GDD = 610
+        , BLACK3 = 611
+        , DN_P = 612
+        , DN = 613
+        , BackColor = 614
+        , EqualColor = 615
+        , Preview = 616
+        , RTime = 617
+        , COLOR8 = KCLR_TXTSTAY
+        , COLOR94 = KCLR_BLUE
+        , CI_CURRENT = 618
+        , fcBackGrn = 619
+        , fcBackMark = 620
+        , fcForeGrp = 621
+        , fcGreen = 622
+        , fcGridLine = 623
+        , fcRed = 624
+        , HSEPARATE = 625
+        , PHead = 626
+        , PriceCellFgG = 627
+        , PriceCellFgR = 628
+        , PriceDel = 629
+        , PriceFrame = 630
+        , Stay = 631
+        , StockKVol = 632
+        , StockListTag = 633
+        , B3_Color = 634
+        , LightGray = 635
+        , ControlBack = 636
+        , PriceZeroBackground = 637
+        , PriceZeroForeground = 638
+        , System = 639
+        , INIT_COLOR = 640
+        , TS_YELLOW = 641
+        , CI_140 = KCLR_BGNORMAL
+        , CI_146 = KCLR_BGLABEL
+        , CI_151 = KCLR_BGGRIDROWODD
+        , CI_152 = KCLR_BGGRIDROWEVEN
+        , _CELLS_BACK = 642
+        , _CELLS_TX1 = 643
+        , _CELLS_TX2 = 644
+        , _MAIN = 645
+        , _PCOLOR5 = 646
+        , HTS_COLOR_NONE = 647
+        , HTS_COLOR_WINDOW_BK_LIST = 648
+        , Color146 = KCLR_BGLABEL
+        , Color151 = KCLR_BGGRIDROWODD
+        , Color152 = KCLR_BGGRIDROWEVEN
+        , Color161 = KCLR_BGTAB
+        , TEXT = 649
+        , PALETTE_146 = KCLR_BGLABEL
+        , PALETTE_151 = KCLR_BGGRIDROWODD
+        , PALETTE_152 = KCLR_BGGRIDROWEVEN
+        , PALETTE_PANE = 650
+        , CI_Back_Default = 651
+        , CI_Text_2 = 652
+        , Black_3C3C3C = 653
+        , BlackA_181818 = 654
+        , preclose = 655
+        , CID_006 = 656
+        , CID_101 = 657
+        , CID_102 = 658
+        , CID_138 = 659
+        , CID_195 = 660
+        , DataGridView_AlternatingRowBackgroundColor = 661
+        , DataGridView_BackgroundColor = 662
+        , DataGridView_BorderColor = 663
+        , HighlightFore = 664
+        , FixedTransparentBack = 665
+        , Pink = 666
+        , TextBack = 667
+        , htsciBackgroundPage = 668
+        , htsciDefaultValue = 669
+        , TickPriceUp = 670
+        , hciFormBackground = 671
+        , axWhite = 672
+        , ClrNormal = 673
+        , Bg21 = KCLR_LNBOX
+        , Bg6 = KCLR_TXTUP
+        , Bg7 = KCLR_TXTDOWN
+        , COL_BROWN = 674
+        , COL_LIGHT_GRAY = 675
+        , COL_SYS_GRAY = 676
+        , COLORFORMEVENROW = 677
+        , COLORFORMODDROW = 678
+        , COLORFORMVARBACK = 679
+        , DlgBKGD1 = 680
+        , DlgClient = 681
+        , DlgStaticText = 682
+        , TitleBar = 683
+        , TxtBlue = KCLR_TXTBLUE
+        , TxtGreen = 684
+        , TxtWhite = 685
+        , ub_dn = 686
+        , ub_eq = 687
+        , ub_up = 688
+        , clBlack = 689
+        , clGreen = 690
+        , clLightYellowGreen = 691
+        , HTS_CTRL_BACKGROUND = 692
+        , CLR_INDEX_NONE = 693
+        , CLR_INDEX00 = 694
+        //RalvoTia 使用的寫法
+        , INVALID = KCLR_NONE
+        , lastEmpty = KCLR_NONE
+        , Unknown = KCLR_NONE
+        , Automatic = KCLR_NONE
+        , htsNull = KCLR_NONE
+        , clrDefBack = KCLR_BGNORMAL
+        , clrDefFore = KCLR_TXTNORMAL
+        , WHTINB = KCLR_TXTNORMAL
+        , WHT00F = KCLR_BGRTSFLASH
+        , UiControlFont = KCLR_TXTNORMAL
+        , TabControlFG = KCLR_TXTTAB
+        , htsIsBlue = KCLR_TXTBLUE
+        , htsLightBlue = LightBlue
+        , Index26_Maroon = KCLR_TXTUP2
+        , Index27_Green = KCLR_TXTDOWN2
+        , Index28_DarkBlue = KCLR_TXTSTAY2
     };
 
     public enum HTSTxMode : int
@@ -195,6 +902,155 @@ namespace TorneNex
         , TX_IN = 1
         , TX_OUT = 2
         , TX_BOTH = 3
+        //畫面使用的其他寫法
+        , None = TX_NONE
+        , Prohibited = 0x4
+        , Receive = TX_OUT
+        , Request = TX_IN
+        , Modeless = 0x8
+        , Set = TX_IN
+        , Input = TX_IN
+        , Tx = TX_BOTH
+        , InputOnly = TX_IN
+        , Output = TX_OUT
+        , Normal = 0xc
+        , Transaction = TX_BOTH
+        , Send = TX_IN
+        , Receiver = TX_OUT
+        , Notice = 0x10
+        , ALL = TX_BOTH
+        , TEXT = 0x14
+        , NOP = TX_NONE
+        , Unknown = TX_NONE
+        , Rts = 0x18
+        , NONE = TX_NONE
+        , tsLabel = 0x1c
+        , OneShot = 0x20
+        , DataLink = 0x24
+        , 非從功能樹啟動 = 0x28
+        , tx_Outcoming = 0x2c
+        , Recv = TX_OUT
+        , Attribute = 0x30
+        , tsOutput = TX_OUT
+        , Null = TX_NONE
+        , OutputAndInput = TX_BOTH
+        , Rx = TX_OUT
+        , tmNone = TX_NONE
+        , TSeq = 0x34
+        , TxQuery = 0x38
+        , Table = 0x3c
+        , Local = 0x40
+        , TW_SF_CL = 0x44
+        , ReadOnly = TX_OUT
+        , NULL = TX_NONE
+        , Mid = 0x48
+        , Static = 0x4c
+        , RxPTS = 0x50
+        , MODE_TX = 0x54
+        , Private = 0x58
+        , PreRcvEnabled = 0x5c
+        , Read = TX_OUT
+        , From0040 = 0x60
+        , MODE_NONE = 0x64
+        , Manual = 0x68
+        , Response = TX_OUT
+        , Both = TX_BOTH
+        , HTS_TX_INPUT_OUTPUT = TX_BOTH
+        , ReceiveTx = 0x6c
+        , ReceiveOnly = TX_OUT
+        , CHANGE = 0x70
+        , Tx_Receive = TX_OUT
+        , Pure = 0x74
+        , TxRx = TX_BOTH
+        , Send_Recv = TX_BOTH
+        , PLAY = 0x78
+        , MODE_RTS_SHOW = 0x7c
+        , Out_TS = TX_OUT
+        , BINDIN_ONLY = 0x80
+        , Declare_Type_Req = 0x84
+        , CELLMODE_UPDATE = 0x88
+        , EveryRun = 0x8c
+        , Custom = 0x90
+        , TxPTX = 0x94
+        , MODE_TX_RTS_SELF = 0x98
+        , WriteOnly = TX_IN
+        , LOT = 0x9c
+        , Tx_Send = TX_IN
+        , TXM_DISABLE = 0xa0
+        , TXM_USER = 0xa4
+        , Declare_And_Usage_Qry = 0xa8
+        , CELLMODE_NONE = TX_NONE
+        , Default = 0xac
+        , eNone = TX_NONE
+        , eOutput = TX_OUT
+        , InOut = TX_BOTH
+        , Txn_A = 0xb0
+        , SendRecv = TX_BOTH
+        , TxRequest = TX_IN
+        , Search = 0xb4
+        , RxPMX = 0xb8
+        , None_TS = TX_NONE
+        , RECEIVE = TX_OUT
+        , TxMode_None = TX_NONE
+        , TxMode_Recv = TX_OUT
+        , SendOnly = TX_IN
+        , SelectTable = 0xbc
+        , RtsCode = 0xc0
+        , RETRIEVE = 0xc4
+        , Change = 0xc8
+        , Auto = 0xcc
+        , RequestAndResponse = TX_BOTH
+        , ResponseOnly = TX_OUT
+        , DEF = 0xd0
+        , LISTMODE_FORMULA = 0xd4
+        , eInput = TX_IN
+        , Write = TX_IN
+        , Subscribe = 0xd8
+        , Sync = 0xdc
+        , TX_SEND_ONCE = 0xe0
+        , List = 0xe4
+        , GET = TX_OUT
+        , SET = TX_IN
+        , tsOutputable = 0xe8
+        , SendRecvAll = TX_BOTH
+        , OFF = 0xec
+        , Recv_Only_Always = 0xf0
+        , Recv_Only = TX_OUT
+        , Send_Recv_Always = 0xf4
+        , Received = TX_OUT
+        , ATTRIBUTE = 0xf8
+        , Generate = 0xfc
+        , Get = TX_OUT
+        , Time = 0x100
+        , MultiTx = 0x104
+        , OneTx = 0x108
+        , fmRead = 0x10c
+        , fmReadBeginCalculate = 0x110
+        , Sub = 0x114
+        , NoHeader = 0x118
+        , TxReadOnly = TX_OUT
+        , TxRts = 0x11c
+        , Trigger = 0x120
+        , HTS_TX_INPUT = TX_IN
+        , HTS_TX_NONE = TX_NONE
+        , SendTx = TX_IN
+        , SEND = TX_IN
+        , S = 0x124
+        , Sender = TX_IN
+        , Sortable = 0x128
+        , Parallel = 0x12c
+        , DataOub = TX_OUT
+        , DataOubAutoConnect = 0x130
+        , TxMode_Send = TX_IN
+        , Single = 0x134
+        , CommID = 0x138
+        , RealtimeSimple = 0x13c
+        //RalvoTia 使用的寫法
+        , Inp = TX_IN
+        , OUTPUT = TX_IN
+        , Out = TX_OUT
+        , UPDATE = TX_OUT
+        , TX_RCV = TX_OUT
     }
 
     public enum HTSTxPath : byte
@@ -202,6 +1058,101 @@ namespace TorneNex
           TX_NONE = 99
         , TX_AXIS = 0
         , TX_BP = 1
+        //畫面使用的其他寫法
+        , Default = 100
+        , Auto = 101
+        , None = TX_NONE
+        , IO = 102
+        , Client = 103
+        , Internal = 104
+        , Normal = 105
+        , tpNone = TX_NONE
+        , Primary = 106
+        , Local = 107
+        , Requery = 108
+        , NEW = 109
+        , D2LocMarket = 110
+        , KPR = 111
+        , DealServer = 112
+        , HTS = 113
+        , OwnLine = 114
+        , Delegated = 115
+        , Inherit = 116
+        , NONE = TX_NONE
+        , Z7Mono = 117
+        , MainSite = 118
+        , OverseaSrv = 119
+        , RssGate = 120
+        , DllTo = 121
+        , ToMainFrame = 122
+        , Remote = 123
+        , ModeB = 124
+        , UNIWEB = 125
+        , Direct = 126
+        , Quote = 127
+        , Trade = 128
+        , PTX_NONE = TX_NONE
+        , UseSysTxPath = 129
+        , HTS_TX_WAY_ONLINE = 130
+        , Async = 131
+        , SERVER2 = 132
+        , csp = 133
+        , OPTPath = 134
+        , tpLocal = 135
+        , tpServer = 136
+        , SubSite = 137
+        , ECHO_AND_PUSH = 138
+        , Agent = 139
+        , TXTOHTS = 140
+        , INTERNAL_RST = 141
+        , Win32 = 142
+        , ER = 143
+        , TXCLIENT = 144
+        , TxCode = 145
+        , Idle = 146
+        , Custom = 147
+        , DEFAULT = 148
+        , ACR = 149
+        , NULL = TX_NONE
+        , TX = 150
+        , Both = 151
+        , eOnline = 152
+        , HTXP_USEOPTION = 153
+        , pathCurrent = 154
+        , ToWW = 155
+        , Off = 156
+        , tsIsIndiPath = 157
+        , BUS = 158
+        , KLB = 159
+        , Main = TX_AXIS
+        , REDIS = 161
+        , Middle = 162
+        , Ip = 163
+        , POPU = 164
+        , HTS_PATH_QUOTE = 165
+        , DCE = 166
+        , Type_TCP = 167
+        , PATH_NOT_USED = TX_NONE
+        , Filter = 168
+        , State = 169
+        , Tx = 170
+        , MainScreen = 171
+        , PUBLIC = 172
+        , TxPath_None = 173
+        , Queue = 174
+        , TheLastMile = 175
+        , Proxy = 176
+        , Index = 177
+        , Simple = 178
+        , stTXForm = 179
+        , txFolder = 180
+        , Infocenter = 181
+        , DLL = 182
+        , Indirect = 183
+        , Public = 184
+        , Hiber = 185
+        , TX_PATH_UNDEFINED = TX_NONE
+        , TXPATH_USER = 186
     };
 
     public enum HTSAttribute : ulong
@@ -220,6 +1171,47 @@ namespace TorneNex
         , AT_TIME_MilliSecond = 0x0800
         , AT_ACCEPT_EMPTY = 0x1000 //200140605 [99] idTXBAR設定選項
         , AT_TIME_MINUTE = 0x2000
+        //畫面使用的其他寫法
+        , suffix = 128
+        , UpDownColor = 16384
+        , Comma = AT_COMMA
+        , _decimal1 = 32768
+        , Color = 65536
+        , DecimalPoint = 131072
+        , RtsPaintDown = 262144
+        , RtsPaintUp = 524288
+        , _decimal11 = 1048576
+        , ymd = 2097152
+        , FgRed = 4194304
+        , UpDownType = 8388608
+        , ATTR_MONEY = 16777216
+        , ComparedWithPrevious = 33554432
+        , ATTR_ColorCompare = AT_CONDITION
+        , ATTR_NUMBER = 134217728
+        , AllowMinus = 268435456
+        , HTS_EditInt = 536870912
+        , LeftAll = 1073741824
+        , bold = 2147483648
+        , Normal = 4294967296
+        , CONTRACT = 8589934592
+        , NONE = AT_NONE
+        , PRICE = 17179869184
+        , ATTR_NOUPDATE = 34359738368
+        , Avg = 68719476736
+        , TimeFormat = 137438953472
+        , AlignRight = 274877906944
+        , Bold = 549755813888
+        , FgGreen = 1099511627776
+        , ModeFgRedNum = 2199023255552
+        , C60Precision = 4398046511104
+        , TA_LEFT = 8796093022208
+        , DECIMAL_WITH_RTS_ADDITION = 17592186044416
+        , DECIMAL = 35184372088832
+        , Private = 70368744177664
+        //RalvoTia 使用的寫法
+        , ZERO_HIDE = AT_IGNORE_ZERO
+        , NUMERIC = 0x4000
+        , SHOW_SHOW = 0x8000
     };
 
     public enum HTSZoomMode : byte
@@ -229,6 +1221,36 @@ namespace TorneNex
        , zoomDefault
        , zoomFont
        , zoomLoadSetting
+       //畫面使用的其他寫法
+       , ZoomIn = zoomIn
+       , ZoomOut = zoomOut
+       , HTSZOOM_IN = 6
+       , HTSZOOM_INIT = 7
+       , HTSZOOM_OUT = 8
+       , Default = 9
+       , Enlarge = 10
+       , Reduce = 11
+       , ZoomReset = 12
+       , zoomout_h = 13
+        //RalvoTia 使用的寫法
+        , FONT_INCR = zoomIn
+        , FONT_DECR = zoomOut
+        , FONT_DEFAULT = zoomDefault
+        , FONT_CHANGE = zoomFont
+        , ZoomDefault = zoomDefault
+        , ZoomFont = zoomFont
+        , ShrinkUp = zoomIn
+        , ShrinkDown = zoomOut
+        , ShrinkDefault = zoomDefault
+        , ShrinkSpecific = zoomFont
+        , emZoomSmall = zoomIn
+        , emZoomBig = zoomOut
+        , emZoomDefault = zoomDefault
+        , emZoomUser = zoomFont
+        , modeBigger = zoomIn
+        , modeSmaller = zoomOut
+        , modeDefault = zoomDefault
+        , modeResetFont = zoomFont
     };
 
     public enum HTSMember: ushort
@@ -263,6 +1285,41 @@ namespace TorneNex
        , MB_AUET = MB_CODE_SUB_BROKERAGE
        , MB_GPSI = MB_GROUP_ACC
        , USER_TSR2_PERSON = MB_ACC
+       //畫面使用的其他寫法
+       , None = MB_NONE
+       , P0902 = 32769
+       , NOTARGATE = 32770
+       , Blank = MB_NONE
+       , CODE = MB_CODE
+       , RichString = 32771
+       , NONE = MB_NONE
+       , ERROR = 32772
+       , Invalid = MB_NONE
+       , BOTH = 32773
+       , DataCell = 32774
+       , Stocks = MB_CODE_STOCK
+       , Prac = 32775
+       , Empty = MB_NONE
+       , Plain = 32776
+       , Normal = 32777
+       , Common = 32778
+       , Default = 32779
+       , tAllType = 32780
+       , UNDEF = MB_NONE
+       , BGN = 32781
+       , StockPrior = 32782
+       , AxComboItem = 32783
+       , Null = MB_NONE
+       , Link1 = 32784
+       , xModule = 32785
+       , StockGroupAccount = 32786
+       , AllMember = MB_GROUP_ACC
+       , Future = MB_CODE_FUTURE
+       , Stock = MB_CODE_STOCK
+        //RalvoTia 使用的寫法
+        , Subscriber = MB_CODE
+        , kID = MB_CODE
+        , M_SYCOD = MB_CODE
     };
 
     public enum HTSSelectionStyle : byte
@@ -270,6 +1327,53 @@ namespace TorneNex
           selBar = 1
         , selLine = 2
         , selFrame = 4
+        //畫面使用的其他寫法
+        , FullRow = 5
+        , Row = 6
+        , Highlight = 7
+        , None = 8
+        , RowFocusOnly = 9
+        , SINGLE = 10
+        , RowSelect = 11
+        , DPW = 12
+        , Nature = 13
+        , Blue = 14
+        , FlatRow = 15
+        , BACKGROUND = 16
+        , FullRowSelect = 17
+        , Default = 18
+        , ByRow = 19
+        , Entire = 20
+        , Sunken = 21
+        , SingleRow = 22
+        , CellNone = 23
+        , DarkBlue = 24
+        , TX_SELECT = 25
+        , BorderStyle = 26
+        , DEF = 27
+        , FRAME = selFrame
+        , FullRowFrame = 28
+        , TitleTxt = 29
+        , eSolidRectangle = 30
+        , Not_Use = 31
+        , Both = 32
+        , UnderBar = 33
+        , Mouse = 34
+        , FocusRow = 35
+        , RowOdd = 36
+        , Symb = 37
+        , SS_HIGHLIGHT_ALL = 38
+        , RowHeaderAndCurRow = 39
+        , LikeOutlook2007 = 40
+        , Single = 41
+        , RowHand = 42
+        , OFF = 43
+        , HTS_SELECTION_DEFAULT = 44
+        , Rows = 45
+        , WhiteRounded = 46
+        , RowAndHeader = 47
+        , RowSelection = 48
+        , Style_Row = 49
     };
 
     public enum HTSRtsShowyMode : byte
@@ -278,6 +1382,119 @@ namespace TorneNex
         , modeFrame = 1
         , modeFlash = 2
         , modeFull = 3
+        //畫面使用的其他寫法
+        , None = modeNone
+        , RtsShowyMode_不受控制 = modeNone
+        , Flash = modeFlash
+        , eNothing = modeNone
+        , Normal = 4
+        , Default = 5
+        , Single = 6
+        , NONE = modeNone
+        , tsNone = modeNone
+        , DEFAULT = 7
+        , Symbol = 8
+        , eBothSide = 9
+        , AlwaysShow = 10
+        , NoUpdateNoRts = 11
+        , NoFlash = 12
+        , Always = 13
+        , Selected = 14
+        , FixColor = 15
+        , 紅綠 = 16
+        , UPDATE_ON_ALERT = 17
+        , TEXT = 18
+        , Show = 19
+        , CellFocus = 20
+        , UnDefine = modeNone
+        , RealTimeData = 21
+        , RTS_SHOWY_FORM = 22
+        , DCE = 23
+        , HTS_RTS_SHOWY_REPATTERN = 24
+        , Colorized = 25
+        , SHOWY_DEFAULT = 26
+        , NoRTS = 27
+        , NORMAL_SHOW = 28
+        , Blink = 29
+        , eFloat = 30
+        , UNKNOWN_STATUS = modeNone
+        , SAME = 31
+        , rsmNone = modeNone
+        , RtsCodeField = 32
+        , Value = 33
+        , FIVE_STEP_CHANGE_COLOR = 34
+        , Cell = 35
+        , RawOne = 36
+        , NormalUpdate = 37
+        , Stop = 38
+        , Replace = 39
+        , BlackRedBlue = 40
+        , RTS_NONE = 41
+        , Null = modeNone
+        , TRUE = 42
+        , Time = 43
+        , RtsNoBc = 44
+        , FastReceive = 45
+        , XB = 46
+        , XF = 47
+        , AllTime = 48
+        , ColorVibrate = 49
+        , CLR_B = 50
+        , COLOR = 51
+        , CutFieldByFluch = 52
+        , RtsBcColorFullShowy = 53
+        , Global = 54
+        , Symbolized = 55
+        , Append = 56
+        , Color_F = 57
+        , tsNow = 58
+        , ShowyOnly = 59
+        , Delivery = 60
+        , 紅綠倒數 = 61
+        , Highlight = 62
+        , Showy = 63
+        , RTS_TX_ONLY = 64
+        , AlwaysCoverd = 65
+        , Tx = 66
+        , PastTime = 67
+        , rsmNormal = 68
+        , Focus = 69
+        , Refresh = 70
+        , Basically = 71
+        , Disabled = 72
+        , GrayOut2 = 73
+        , PushModifyOnly = 74
+        , ModifyOmit = 75
+        , OnlyShowValueExistSymbol = 76
+        , DEF = 77
+        , OneMode = 78
+        , FLASH = modeFlash
+        , NormalUpdateContinueFlash = 79
+        , Focused = 80
+        , TEXT_AND_FORECOLOR = 81
+        , Neutral = 82
+        , OnlyRowRts = 83
+        , ShowyAndSound = 84
+        , Auto = 85
+        , All = 86
+        , Category1 = 87
+        , Protection = 88
+        , Color = 89
+        , OnlyReceiveRecord = 90
+        , USE_NATURE_SHOWY = 91
+        , Top = 92
+        , UnderLine = 93
+        , RECV = 94
+        , RtsShowyMode_Data = 95
+        , FadeOut = 96
+        , backColor = 97
+        , Back = 98
+        , Overlay = 99
+        , Name = 100
+        , ReceivedOrUnReceivedVisible = 101
+        //RalvoTia 使用的寫法
+        , FLASHY = modeFlash
+        , BORDER = modeFrame
     };
 
     /// <summary>

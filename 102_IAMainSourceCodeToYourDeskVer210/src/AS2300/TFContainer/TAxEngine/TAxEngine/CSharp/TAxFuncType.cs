@@ -15,6 +15,79 @@ namespace TorneNex
          applyNone = 0
        , applyAll
        , applyHtsZoomInterface
+       //畫面使用的其他寫法
+       , None = applyNone
+       , All = 3
+       , Both = 4
+       , Auto = 5
+       , Enabled = 6
+       , AutoModeNone = 7
+       , zmNone = applyNone
+       , FormataSizeRatioApplyUserZoomFactor = 8
+       , AllAvailable = 9
+       , Form = 10
+       , AllowSync = 11
+       , Full = 12
+       , xAuto = 13
+       , Custom = 14
+       , ApplyParent = 15
+       , AutoZoomAlways = 16
+       , NoApply = 17
+       , Automation = 18
+       , KeepIndexWH = 19
+       , AutoZoomNever = 20
+       , Zoom_In_Out = 21
+       , Apply = 22
+       , Always = 23
+       , InitZoom = 24
+       , hzmNone = applyNone
+       , ByButton = 25
+       , LastLayout = 26
+       , WH_Auto = 27
+       , FormApplied = 28
+       , Font = 29
+       , ZOOM_VARAIBLE = 30
+       , Desktop = 31
+       , ByRatio = 32
+       , Disabled = 33
+       , TabDisplayToForm = 34
+       , ZAM_Both = 35
+       , KeepSizeAndZoom100 = 36
+       , NFont1k = 37
+       , Balance = 38
+       , FONT = 39
+       , HEIGHT = 40
+       , zmPixel = 41
+       , AllChildAndSelf = 42
+       , Default = 43
+       , Normal = 44
+       , Override = 45
+       , Player = 46
+       , Invalid = applyNone
+       , MasterDpiOnly = 47
+       , FontSizeZoomEnabled = 48
+       , ByScalarSize = 49
+       , Reposition = 50
+       , Resize = 51
+       , Manual = 52
+       , HZ_SIZE_ONLY = 53
+       , Fill = 54
+       , ZoomNotChanged = 55
+       , ZOOM_APPLY_DEFAULT = 56
+       , AutoZoom = 57
+       , ALL_BUT_GRID = 58
+       , NonSet = applyNone
+       , Legacy = 59
+       , Control = 60
+       , Target = 61
+       , ByDefault = 62
+       , Fast = 63
+       , haNone = applyNone
+       , ALWAYS = 64
+       , NEVER = 65
+       , Enable = 66
+       , ZOOM_DIRECT = 67
+       , ZOOM_NONE = 68
     }
 
     public enum MfcAlertMode : byte
@@ -22,6 +95,9 @@ namespace TorneNex
          None = 0
        , Alert
        , AlertX
+       //畫面使用的其他寫法
+       , AlertNew = 3
+       , Normal = 4
     }
 
     public enum RptKind : byte
@@ -34,6 +110,28 @@ namespace TorneNex
         , FutureMulti = 4
         , Option = 5
         , OptionMulti = 6
+        //畫面使用的其他寫法
+        , All = kindALL
+        , Fixed = kindFixing
+        , Odd = kindOdd
+        , Stock = kindNormal
+        , Deal = 104
+        , SP_KIND_FUTURE = 105
+        , SP_KIND_OPTION = 106
+        , SP_KIND_STOCK = 107
+        , Odar = 108
+        , FNormal = Future
+        , FSpread = FutureMulti
+        , ONormal = Option
+        , OSpread = OptionMulti
+        , ALL = 113
+        , COND = 114
+        , CONT = 115
+        , F_Spd = 116
+        , F_Vanilla = 117
+        , NORMAL = 118
+        , O_Spd = 119
+        , O_Vanilla = 120
     }
 
     public enum RptState : byte
@@ -43,7 +141,21 @@ namespace TorneNex
       , stateDeal = 2               // 已成交
       , stateCancel = 3             // 已取消
       , stateFailure = 4            // 失敗單
-      , statePreOrder = 5           // 預約單（在預約單報價中）  
+      , statePreOrder = 5           // 預約單（在預約單報價中）
+      //畫面使用的其他寫法
+      , All = stateALL
+      , ALL = 7
+      , MODIFIABLE = 8
+      , CallAuc = 9
+      , Cancel = stateCancel
+      , Deal = stateDeal
+      , Reject = stateFailure
+      , Work = stateNormal
+      , Alter = 14
+      , BALANCE = 15
+      , DONE = 16
+      , KILLED = 17
+      , PENDING = 18
     }
 
     public enum RptDataFlag : int
@@ -52,10 +164,53 @@ namespace TorneNex
       , OrderALL = SOrder | FOrder, DealALL = SDeal | FDeal // [用於 AxRptEngine.RptRequest 參數] 請勿輕易更動值
       , Eagle_1_0 = 256, Eagle_2_0 = 512 // [用於 DataFlag 狀態] 請勿輕易更動值
       , None = 0
+      //畫面使用的其他寫法
+      , Eagle2 = Eagle_2_0
+      , EagleAll = Eagle | Eagle_2_0
+      , Future = FOrder
+      , Stock = SOrder
+      , RtsCurrency = 0x1400
+      , RtsSymbol = 0x1800
+      , One_Eagle = 0x1c00
+      , Init = 0x2000
+      , LastInit = 0x2400
+      , RPT_BASE_IsReady = 0x2800
+      , RPT_DATE_IsReady = 0x2c00
+      , SP = 0x3000
+      , AccnDataFlag = 0x3400
+      , PDataFlag = 0x3800
+      , Fut_Deal = 0x3c00
+      , Fut_Report = 0x4000
+      , Sym_Deal = 0x4400
+      , Sym_Report = 0x4800
+      , Deal = 0x4c00
+      , Order = 0x5000
+      , AllDeal = DealALL
+      , AllOrder = OrderALL
+      , ONEAGLERPT = 0x5c00
+      , DealRpt = 0x6000
+      , EagleFund = 0x6400
+      , Rpt = 0x6800
     }
 
     public enum SpecFilter : int
     {
-        CFlag = 1, Symbol = 2, Future = 4, Option = 8, Odno = 16, Time = 32, None = 0   // Mask関連, OR added
+        CFlag = 1, Symbol = 2, Future = 4, Option = 8, Odno = 16, Time = 32, None = 0,  // Mask関連, OR added,
+        //畫面使用的其他寫法
+        DR_Commodity = Symbol,
+        DR_OrdTime = Time,
+        DR_SrvCode = Odno,
+        DR_SrvFuture = Future,
+        DR_SrvOption = Option,
+        DR_Validity = CFlag,
+        Normal = 0x1c0,
+        SP_FILTER_SJ = 0x200,
+        DELREG = 0x240,
+        ReportOnly = 0x280,
+        OnlyFut = 0x2c0,
+        OnlyModifiable = 0x300,
+        OnlyOpt = 0x340,
+        SpecSymb = 0x380,
+        TimeRange = 0x3c0,
     }
 }

@@ -1,0 +1,84 @@
+namespace TorneNex
+{
+    //**********************************************************************
+    // 畫面使用的其他視窗訊息與屬性型別 (TorneNex 版本的寫法)
+    //**********************************************************************
+    #region window messages
+    //主程式延伸訊息 (m.Msg 比對)
+    public static class HTSWM
+    {
+        public const int Tfb_Dll_Notice = (int)DLLDefine.WM_USER + 0x0300;
+        public const int Com_InquireHotKey = (int)DLLDefine.WM_USER + 0x0301;
+    }
+    public enum TAXWM : int
+    {
+        WM_Extend = (int)DLLDefine.WM_USER + 0x0302
+    }
+    //送給主框架 (AxisMainWindow) 的訊息
+    public enum KeyEx : uint
+    {
+        TAX_MSGID_FormActive = (uint)DLLDefine.WM_USER + 0x0310,
+        TAX_MSGID_SelectSymbol = (uint)DLLDefine.WM_USER + 0x0311
+    }
+    //DLL_INVOKE 狀態
+    public enum HTSInvokeStat : ushort
+    {
+        None = 0,
+        WndReady = 1
+    }
+    #endregion
+
+    #region designer property types
+    //表格預設色
+    public static class HTSTable
+    {
+        public const HTSColorIndex ForeTitle = HTSColorIndex.KCLR_TXTGRIDHEAD;
+        public const HTSColorIndex BackTitle = HTSColorIndex.KCLR_BGPANEL;
+        public const HTSColorIndex OddForeRow = HTSColorIndex.KCLR_BGGRIDROWODD;
+        public const HTSColorIndex EvenForeRow = HTSColorIndex.KCLR_BGGRIDROWEVEN;
+    }
+    public enum HTSEditAttribute : int
+    {
+        NONE = 0,
+        ONLY_READ = 1
+    }
+    public enum HtsEditAttributes : int
+    {
+        Never = 0,
+        NoEdit = Never
+    }
+    public enum EnumDataAttribute : int
+    {
+        None = 0
+    }
+    public enum HTSGradient : int
+    {
+        None = 0
+    }
+    public enum HTSGradientStyle : int
+    {
+        NONE = 0
+    }
+    public enum HTSColorGradient : int
+    {
+        GRADIENT_0 = 0,
+        GRADIENT_60 = 60
+    }
+    public enum GradientMode : int
+    {
+        None = 0
+    }
+    public enum AxTriggerScope : int
+    {
+        TS_LAYOUT = 0
+    }
+    #endregion
+
+    //公用常數與轉換 (using static 匯入)
+    public static class HPublic
+    {
+    }
+    public static class TAxConvert
+    {
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Axis;
+using TorneNex;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Program.Tests
+{
+    // 從程式的起點開啟畫面: 主程式替身 AxisHost, 資料夾裡的回覆檔
+    public static class AxisStart
+    {
+        public static string Data(string name)
+        {
+            return Path.GetFullPath(Path.Combine(AxisHost.BinDir, "..", "tests", "data", name));
+        }
+        //開啟畫面 NAME, 等到第一批查詢回覆
+        public static AxisView Open(string name, string data, out Form form)
+        {
+            var host = new AxisHost(data);
+            form = new Form();
+            var view = host.Open(name, form);
+            form.Show();
+            AxisHost.Pump(1500);
+            return view;
+        }
+        public static T Find<T>(Control container, string name) where T : Control
+        {
+            return container.Controls.Find(name, true).OfType<T>().First();
+        }
+        public static string[] Column(DataGridView grid, int col)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();
+        }
+    }
+}
