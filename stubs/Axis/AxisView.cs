@@ -114,7 +114,10 @@ namespace Axis
             var form = Marshal.PtrToStringAnsi(lParam, tab);
             var th = (_userTH)Marshal.PtrToStructure(lParam + tab + 1, typeof(_userTH));
             var trc = Encoding.ASCII.GetString(th.trc).TrimEnd('\0').Trim();
-            var file = Path.Combine(Host.DataDir, trc);
+            //a TR whose requests differ in their first byte (orders "A" / deals "B") may have a file "<tr>.<byte>"
+            var first = th.size > 0 ? (char)Marshal.ReadByte(lParam + tab + 1 + Marshal.SizeOf(typeof(_userTH))) : ' ';
+            var file = Path.Combine(Host.DataDir, $"{trc}.{first}");
+            if (!File.Exists(file)) file = Path.Combine(Host.DataDir, trc);
             if (!File.Exists(file)) file = Path.Combine(Host.DataDir, trc.ToLower());
             if (!File.Exists(file))
             {

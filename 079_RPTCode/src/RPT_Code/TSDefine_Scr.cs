@@ -199,6 +199,7 @@ namespace RPTORDER
             {
                 if (NoticeUpdate(notice))
                     TraceLog(string.Format("主動回報 [{0}]", data));
+                NoticeDispatch(notice);
             }
             else if (value.Equals("SIGL"))
             {

@@ -821,6 +821,14 @@ namespace TorneNex
                 if (chc is IHtsPaletteInterface pal) pal.onHtsColorRequest += onHtsColorRequestNotify;
                 if (chc is IHtsStartInterface start) start.onInitialize(this);
                 if (chc is IHtsTxSendInterface send) send.onTxSendRequest += () => TxSend();
+                if (chc is IHtsTriggerInterface trigger)
+                {
+                    onAddSyncCode += trigger.onAddSyncCode;
+                    var member = TAxUtility.MemberType((chc as IHtsTxInterface)?.TxId);
+                    if (member.HasFlag(HTSMember.MB_CODE)) SetHistoryCodes(((IHtsTxInterface)chc).TxId, trigger, member);
+                    else if (member.HasFlag(HTSMember.MB_ACC)) TAxPanel.SetAccountCombo(GetAccountx(((IHtsTxInterface)chc).TxId), trigger, member);
+                    else if (member.HasFlag(HTSMember.MB_GROUP_ACC)) onRefreshGAccItems += trigger.onRefreshGAccItems;
+                }
                 SubscribeEvents(chc);
             }
         }

@@ -353,15 +353,15 @@ namespace TorneNex
 
         private void SetAccountComboEx(string Id, IHtsTriggerInterface axTriggrt, HTSMember member)
         {
-            this.SetAccountCombo(this.TxOwner.GetAccountx(Id), axTriggrt, member);
+            SetAccountCombo(this.TxOwner.GetAccountx(Id), axTriggrt, member);
         }
 
-        private void SetAccountCombo(string acclist, IHtsTriggerInterface axTrigger, HTSMember member)
+        internal static void SetAccountCombo(string acclist, IHtsTriggerInterface axTrigger, HTSMember member)
         {
             string account = TAxUtility.Parser(ref acclist, '\t');
             string bhno;
             string acno;
-            if (string.IsNullOrEmpty(acclist) || !this.AccParser(account, out bhno, out acno))
+            if (string.IsNullOrEmpty(acclist) || !AccParser(account, out bhno, out acno))
                 return;
             string[] strArray = acclist.Split('\n');
             for (int index = 0; index < strArray.Length; ++index)
@@ -370,12 +370,12 @@ namespace TorneNex
                 account = TAxUtility.Parser(ref str, '\t');
                 string str1;
                 string str2;
-                if (this.AccParser(account, out str1, out str2))
+                if (AccParser(account, out str1, out str2))
                     axTrigger.AddItem(new TAxAccountItem(str1, str2, str, member), str1.Equals(bhno) && str2.Equals(acno));
             }
         }
 
-        private bool AccParser(string account, out string bhno, out string acno)
+        private static bool AccParser(string account, out string bhno, out string acno)
         {
             bhno = acno = string.Empty;
             if (!string.IsNullOrEmpty(account))
