@@ -197,19 +197,19 @@ namespace QuaraNo
                         foreach (XmlNode node in section.ChildNodes)
                         {
                             // 判斷鍵盤動作是否啟用
-                            if (TAxUtility.TryGetXmlNodeAttr(node, "Check", ref attr))
+                            if (TAxUtility.TryGetXmlNodeAttr(node, "Check", out attr))
                             {
                                 if (attr.ToLower().Equals("true"))
                                 {
                                     Int32 cmp_combine = 0, cmp_vkey = 0;
-                                    if (TAxUtility.TryGetXmlNodeAttr(node, "Combine", ref attr))
+                                    if (TAxUtility.TryGetXmlNodeAttr(node, "Combine", out attr))
                                         cmp_combine = Convert.ToInt32(RtsDecimal(attr, 0));
-                                    if (TAxUtility.TryGetXmlNodeAttr(node, "Key", ref attr))
+                                    if (TAxUtility.TryGetXmlNodeAttr(node, "Key", out attr))
                                         cmp_vkey = Convert.ToInt32(RtsDecimal(attr, 0));
                                     if ((vkey == cmp_vkey) && (combine == cmp_combine) && (cmp_vkey != 0))
                                     {
                                         func = node.Name;
-                                        if (TAxUtility.TryGetXmlNodeAttr(node, "Param", ref attr))
+                                        if (TAxUtility.TryGetXmlNodeAttr(node, "Param", out attr))
                                             param = attr;
                                         return true;
                                     }

@@ -353,7 +353,7 @@ namespace QuaraNo
                     if (r != null)
                     {
                         //全刪之後有剩餘的量以最後一筆回補
-                        SOrdReq req = new SOrdReq();
+                        req = new SOrdReq();
                         if (req != null)
                         {
                             string prck = r.o_prck.Equals("9") ? StringEnum.GetStringValue(OrdPrcf.Limit_Down) :
@@ -416,7 +416,7 @@ namespace QuaraNo
                 if (r != null)
                 {
                     //全刪之後有剩餘的量以最後一筆回補
-                    FOrdReq req = new FOrdReq();
+                    req = new FOrdReq();
                     if (req != null)
                     {
                         string cond = r.s_kind.IndexOf("IOC") >= 0 ? StringEnum.GetStringValue(OrdCond.ImmediateOrCancel) :

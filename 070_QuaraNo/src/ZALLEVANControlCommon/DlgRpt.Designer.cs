@@ -250,7 +250,7 @@ namespace QuaraNo
       this.tAxGridExButtonColumn1.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.tAxGridExButtonColumn1.BaseFont = baseFontInfo2;
       this.tAxGridExButtonColumn1.ButtonText = "刪";
-      this.tAxGridExButtonColumn1.EditAttribute = TorneNex.HTSAttribute.None;
+      this.tAxGridExButtonColumn1.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.tAxGridExButtonColumn1.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.tAxGridExButtonColumn1.HeaderImage = null;
       this.tAxGridExButtonColumn1.HeaderText = "刪";
@@ -268,7 +268,7 @@ namespace QuaraNo
       dataGridViewCellStyle5.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
       dataGridViewCellStyle5.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle3.NullValue")));
       this.colDel.DefaultCellStyle = dataGridViewCellStyle5;
-      this.colDel.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colDel.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colDel.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colDel.HeaderImage = null;
       this.colDel.HeaderText = "刪";
@@ -278,13 +278,13 @@ namespace QuaraNo
       // colOdno
       // 
       this.colOdno.Adjustment = RalvoTia.modeColumnWidthAdjustment.autoHeader;
-      this.colOdno.Attributes = ((TorneNex.HTSAttribute)(0L));
+      this.colOdno.Attributes = ((ulong)((TorneNex.HTSAttribute)(0L)));
       this.colOdno.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOdno.BaseFont = baseFontInfo4;
       dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
       dataGridViewCellStyle6.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.colOdno.DefaultCellStyle = dataGridViewCellStyle6;
-      this.colOdno.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colOdno.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colOdno.Filter = "";
       this.colOdno.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOdno.HeaderImage = null;
@@ -302,13 +302,13 @@ namespace QuaraNo
       // colOTime
       // 
       this.colOTime.Adjustment = RalvoTia.modeColumnWidthAdjustment.autoHeader;
-      this.colOTime.Attributes = ((TorneNex.HTSAttribute)(0L));
+      this.colOTime.Attributes = ((ulong)((TorneNex.HTSAttribute)(0L)));
       this.colOTime.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOTime.BaseFont = baseFontInfo5;
       dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
       dataGridViewCellStyle7.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.colOTime.DefaultCellStyle = dataGridViewCellStyle7;
-      this.colOTime.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colOTime.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colOTime.Filter = "";
       this.colOTime.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOTime.HeaderImage = null;
@@ -326,12 +326,12 @@ namespace QuaraNo
       // colKind
       // 
       this.colKind.Adjustment = RalvoTia.modeColumnWidthAdjustment.autoHeader;
-      this.colKind.Attributes = ((TorneNex.HTSAttribute)(0L));
+      this.colKind.Attributes = ((ulong)((TorneNex.HTSAttribute)(0L)));
       this.colKind.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colKind.BaseFont = baseFontInfo6;
       dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
       this.colKind.DefaultCellStyle = dataGridViewCellStyle8;
-      this.colKind.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colKind.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colKind.Filter = "";
       this.colKind.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colKind.HeaderImage = null;
@@ -349,13 +349,13 @@ namespace QuaraNo
       // colOQty
       // 
       this.colOQty.Adjustment = RalvoTia.modeColumnWidthAdjustment.autoHeader;
-      this.colOQty.Attributes = ((TorneNex.HTSAttribute)(0L));
+      this.colOQty.Attributes = ((ulong)((TorneNex.HTSAttribute)(0L)));
       this.colOQty.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOQty.BaseFont = baseFontInfo7;
       dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
       dataGridViewCellStyle9.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.colOQty.DefaultCellStyle = dataGridViewCellStyle9;
-      this.colOQty.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colOQty.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colOQty.Filter = "";
       this.colOQty.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOQty.HeaderImage = null;
@@ -373,13 +373,13 @@ namespace QuaraNo
       // colOPrc
       // 
       this.colOPrc.Adjustment = RalvoTia.modeColumnWidthAdjustment.autoHeader;
-      this.colOPrc.Attributes = ((TorneNex.HTSAttribute)(0L));
+      this.colOPrc.Attributes = ((ulong)((TorneNex.HTSAttribute)(0L)));
       this.colOPrc.BackColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOPrc.BaseFont = baseFontInfo8;
       dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
       dataGridViewCellStyle10.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.colOPrc.DefaultCellStyle = dataGridViewCellStyle10;
-      this.colOPrc.EditAttribute = TorneNex.HTSAttribute.None;
+      this.colOPrc.EditAttribute = (int)TorneNex.HTSAttribute.None;
       this.colOPrc.Filter = "";
       this.colOPrc.ForeColorIndex = TorneNex.HTSColorIndex.NONE;
       this.colOPrc.HeaderImage = null;

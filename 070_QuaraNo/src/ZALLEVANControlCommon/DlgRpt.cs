@@ -36,7 +36,7 @@ namespace QuaraNo
     /// </summary>
     /// <param name="cell"></param>
     /// <returns></returns>
-    public bool ShowRpt(PGCell cell)
+    public bool ShowRpt(PGCell cell = null)
     {
       if (cell == null || !OpenRpt(cell))
       {

@@ -55,7 +55,7 @@ namespace ORDERMGM
     {
         public string passport = String.Empty;
         public PromptModule module = PromptModule.MODULE_NULL;
-        public SymbMarket mkt = null;
+        public SymbMarket mkt = SymbMarket.None;
         public System.Windows.Forms.IWin32Window owner = null;
     }
 }

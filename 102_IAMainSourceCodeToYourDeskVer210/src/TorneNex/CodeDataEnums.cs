@@ -214,7 +214,6 @@ namespace TorneNex
         TXF, EXF, FXF, MXF, T5F, CPF, GBF, TXO, TEO, TFO, GDF, MSF, XIF, GTF, TGF, RHF, RTF, TJF, I5F, XEF, XJF,
         UDF, SPF, XAF, XBF, BRF, UNF, G2F, TAX, BTF, E4F, F1F, M1F, SHF, SOF, SXF, ZEF, ZFF, TMF, TXD,
         FIF, FIN,
-        MTX = MXF,                      // 小型台指
         AllFutures,                     // 個股期貨(全部到期)
         Stk712,                         // 個股期貨(712群結算)
         Option,
@@ -222,6 +221,7 @@ namespace TorneNex
         FK_Minis,
         FutW1Pm,
         FutWqPm,
+        MTX = MXF,                      // 小型台指
     }
 
     /// <summary>

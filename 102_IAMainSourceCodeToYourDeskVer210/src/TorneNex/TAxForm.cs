@@ -64,7 +64,7 @@ namespace TorneNex
         [DllImport("user32.dll")]
         public static extern IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent);
         [DllImport("user32.dll")]
-        public static extern bool GetWindowRect(IntPtr hWnd, out Rect lpRect);
+        public static extern int GetWindowRect(IntPtr hWnd, ref Rect lpRect);
         [DllImport("user32.dll")]
         public static extern bool MoveWindow(IntPtr hWnd, int X, int Y, int nWidth, int nHeight, bool bRepaint);
         [DllImport("user32.dll")]
@@ -312,6 +312,10 @@ namespace TorneNex
             var rgb = SendMessage(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(WizardFireDispatch.getPALETTE, (UInt16)index), IntPtr.Zero);
             return ColorTranslator.FromWin32(rgb);
         }
+        public Color GetIndexColor(HTSColorIndex index)
+        {
+            return GetIndexColor((int)index);
+        }
         //字型 "name\tpoint"
         public object SelectAxFont()
         {
@@ -364,6 +368,10 @@ namespace TorneNex
         public string GetJCodeByDlg(axisCode kind, axisCodeType type, int x, int y)
         {
             return GetJCodeByDlg((int)kind, type, x, y);
+        }
+        public string GetJCodeByDlg(int kind, int type, int x, int y)
+        {
+            return GetJCodeByDlg(kind, (axisCodeType)type, x, y);
         }
         //歷史商品載入下拉選單: "code name\tcode name..."
         public void SetHistoryCodes(string Id, IHtsTriggerInterface axTriggrt, HTSMember member)

@@ -185,8 +185,8 @@ namespace RalvoTia
                 color = onHtsColorRequest(idx);
             else if (Owner != null)
                 color = Owner.GetIndexColor((int)idx);
-            else
-                color = TAxUtility.GetDesignPaletteColor(idx);
+            else if (!(c = TAxUtility.GetDesignPaletteColor(idx)).IsEmpty)
+                color = c;                                  //索引不在設計色盤(White=321...)時保留原色, DataGridView 不接受 Color.Empty
         }
 
         protected Color PaletteColor(HTSColorIndex idx, Color def)
@@ -420,7 +420,9 @@ namespace RalvoTia
         /// </summary>
         protected virtual void NewCellValue(int rowIndex, int colIndex)
         {
-            if (Rows[rowIndex].Cells[colIndex] is TAxGridExCommonCell ex) ex.Value = ex.Value;
+            var cell = Rows[rowIndex].Cells[colIndex];
+            if (cell is TAxGridExCommonCell ex) ex.Value = ex.Value;
+            else if (cell is DataGridViewTextBoxCell && cell.Value == null) cell.Value = string.Empty;      //新列文字欄為空字串
         }
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)

@@ -507,7 +507,7 @@ namespace RalvoTia
         /// <summary>
         /// 電文回覆填入儲存格: FML 每個欄位以 '\t' 分隔(依 MakeFMLReqs 順序); 固定長度依各儲存格 TxLength (TxSeqNo 順序)
         /// </summary>
-        public void OubUpdate(ref IntPtr oub, ref int len_oub, bool isFMLMode)
+        public void OubUpdate(ref IntPtr oub, ref int len_oub, bool isFMLMode = true)
         {
             if (oub == IntPtr.Zero || len_oub <= 0) return;
             if (isFMLMode)

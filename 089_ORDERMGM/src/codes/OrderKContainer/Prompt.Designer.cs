@@ -141,7 +141,7 @@ namespace ORDERMGM
             this.gridSummary.SortDir = ((byte)(0));
             this.gridSummary.TabIndex = 0;
             this.gridSummary.TxId = "";
-            this.gridSummary.TxIOSeqNo = ((uint)(0u));
+            this.gridSummary.TxIOSeqNo = ((int)(0u));
             this.gridSummary.TxMode = TorneNex.HTSTxMode.NoHeader;
             this.gridSummary.VisibleRows = 30;
             this.gridSummary.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.gridSummary_CellPainting);
@@ -154,7 +154,7 @@ namespace ORDERMGM
             this.colAcno.BaseFont = baseFontInfo1;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colAcno.DefaultCellStyle = dataGridViewCellStyle4;
-            this.colAcno.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colAcno.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colAcno.ExcelHeaderText = "";
             this.colAcno.Filter = "";
             this.colAcno.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -177,7 +177,7 @@ namespace ORDERMGM
             this.colSymb.BaseFont = baseFontInfo2;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colSymb.DefaultCellStyle = dataGridViewCellStyle5;
-            this.colSymb.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colSymb.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colSymb.ExcelHeaderText = "";
             this.colSymb.Filter = "";
             this.colSymb.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -198,7 +198,7 @@ namespace ORDERMGM
             this.colOdno.Attributes = ((ulong)(0ul));
             this.colOdno.BackColorIndex = ((TorneNex.HTSColorIndex)(-1));
             this.colOdno.BaseFont = baseFontInfo3;
-            this.colOdno.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colOdno.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colOdno.ExcelHeaderText = "";
             this.colOdno.Filter = "";
             this.colOdno.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -221,7 +221,7 @@ namespace ORDERMGM
             this.colBS.BaseFont = baseFontInfo4;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colBS.DefaultCellStyle = dataGridViewCellStyle6;
-            this.colBS.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colBS.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colBS.ExcelHeaderText = "";
             this.colBS.Filter = "";
             this.colBS.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -244,7 +244,7 @@ namespace ORDERMGM
             this.colKind.BaseFont = baseFontInfo5;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colKind.DefaultCellStyle = dataGridViewCellStyle7;
-            this.colKind.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colKind.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colKind.ExcelHeaderText = "";
             this.colKind.Filter = "";
             this.colKind.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -267,7 +267,7 @@ namespace ORDERMGM
             this.colType.BaseFont = baseFontInfo6;
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colType.DefaultCellStyle = dataGridViewCellStyle8;
-            this.colType.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colType.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colType.ExcelHeaderText = "";
             this.colType.Filter = "";
             this.colType.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -291,7 +291,7 @@ namespace ORDERMGM
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle9.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOldPrc.DefaultCellStyle = dataGridViewCellStyle9;
-            this.colOldPrc.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colOldPrc.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colOldPrc.ExcelHeaderText = "";
             this.colOldPrc.Filter = "";
             this.colOldPrc.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -316,7 +316,7 @@ namespace ORDERMGM
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle10.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPrc.DefaultCellStyle = dataGridViewCellStyle10;
-            this.colPrc.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colPrc.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colPrc.ExcelHeaderText = "";
             this.colPrc.Filter = "";
             this.colPrc.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -339,7 +339,7 @@ namespace ORDERMGM
             this.colQty.BaseFont = baseFontInfo9;
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colQty.DefaultCellStyle = dataGridViewCellStyle11;
-            this.colQty.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colQty.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colQty.ExcelHeaderText = "";
             this.colQty.Filter = "";
             this.colQty.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));
@@ -363,7 +363,7 @@ namespace ORDERMGM
             dataGridViewCellStyle12.ForeColor = System.Drawing.Color.Red;
             dataGridViewCellStyle12.SelectionForeColor = System.Drawing.Color.Red;
             this.colMsg.DefaultCellStyle = dataGridViewCellStyle12;
-            this.colMsg.EditAttribute = RalvoTia.modeEditAttribute.Null;
+            this.colMsg.EditAttribute = (int)RalvoTia.modeEditAttribute.Null;
             this.colMsg.ExcelHeaderText = "";
             this.colMsg.Filter = "";
             this.colMsg.ForeColorIndex = ((TorneNex.HTSColorIndex)(-1));

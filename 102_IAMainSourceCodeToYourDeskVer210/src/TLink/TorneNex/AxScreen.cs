@@ -783,7 +783,7 @@ namespace TorneNex
         {
             try
             {
-                GetWindowRect(AxHwnd, out var rect);
+                var rect = new Rect(); GetWindowRect(AxHwnd, ref rect);
                 var width = rect.Right - rect.Left - 4;
                 var height = rect.Bottom - rect.Top - 4;
                 if (this.Width != width || this.Height != height)

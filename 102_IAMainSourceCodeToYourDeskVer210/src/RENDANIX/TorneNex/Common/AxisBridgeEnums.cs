@@ -59,6 +59,10 @@ namespace TorneNex
         Update = 27,
         THS_JustRequest = US_NONE,
         AP00 = 29,
+        //QuaraNo 使用的寫法
+        Normal = US_NONE,
+        Inquiry = US_NONE,
+
     }
     public enum userWHtype : byte
     {

@@ -164,6 +164,9 @@ namespace TorneNex
         Manual = 0x7400,
         TRI_TIMER_MODE = 0x7800,
         TXTRIGGER = 0x7c00,
+        //QuaraNo 使用的寫法
+        normal = modeNone,
+
     }
 
     public enum modeSymbSync : ushort
@@ -234,6 +237,10 @@ namespace TorneNex
         Off = 61,
         Listen = 62,
         SYMB_SYNC_RECEIVE = 63,
+        //QuaraNo 使用的寫法
+        kSymbSyncReceive = Receive,
+        modeClick = 100,
+
     }
 
     public enum TabMember : byte

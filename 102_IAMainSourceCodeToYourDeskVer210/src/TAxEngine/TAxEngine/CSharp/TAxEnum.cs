@@ -226,6 +226,34 @@ namespace TorneNex
       , SYMB_MARKET_MARKET_IDX = MARKET_IDX
       , SYMB_MARKET_STOCK = MARKET_STOCK
       , MARKET_OV = 92
+        //QuaraNo 使用的寫法
+      , kSymbMktNull = MARKET_NONE
+      , kSymbMktTse = MARKET_STOCK
+      , kSymbMktOtc = MARKET_OTC
+      , kSymbMktTaifex = MARKET_FUT
+      , kSymbMktOsp = MARKET_OPT
+      , htsMktTWSE = MARKET_STOCK
+      , htsMktOTC = MARKET_OTC
+      , htsMktFutures = MARKET_FUT
+      , htsMktOption = MARKET_OPT
+      , htsMktProductFutures = MARKET_FOREIGN_FUTURE
+      , mkFutures = MARKET_FUT
+      , mkOption = MARKET_OPT
+      , mktStock = MARKET_STOCK
+      , mktFuture = MARKET_FUT
+      , mktOption = MARKET_OPT
+      , mktForeign = MARKET_FOREIGN_FUTURE
+      , TAI = MARKET_FUT
+      , FITX = MARKET_FUT
+      , HKF = MARKET_FOREIGN_FUTURE
+      , Hongkong = MARKET_FOREIGN_FUTURE
+      , OOPT = MARKET_FOREIGN_FUTURE
+      , FOPTION = MARKET_FOREIGN_FUTURE
+      , ForeignStock = MARKET_FOREIGN_FUTURE
+      , CMBT = 201
+      , OVERSEA_OPTION = 202
+      , BondDual = 203
+
     }
 
     public enum ProxyProperty : int
@@ -247,19 +275,25 @@ namespace TorneNex
         , Standard = OrdConfirmation | DelConfirmation | ErrResponse
         //畫面使用的其他寫法
         , FORD = 17
-        , ShowError = 18
+        , ShowError = ErrResponse
         , PM_STRY = 19
-        , ShowNew = 20
+        , ShowNew = OrdConfirmation
         , PromptFirst = 21
         , QueueNo = 22
         , ECONFIRM = 23
         , EINPUT = 24
         , EMPTY = None
-        , MODULE_NULL = 25
-        , ShowChgPrice = 26
-        , ShowDel = 27
-        , ShowForce = 28
+        , MODULE_NULL = None
+        , ShowChgPrice = ChgPrcConfirmation
+        , ShowDel = DelConfirmation
+        , ShowForce = ChgQtyConfirmation
         , Money = 29
+          //QuaraNo 使用的寫法
+        , OF_PROMPT = 0x10000
+        , OF_PRCALERT = 0x20000
+        , MessageBox = 0x40000
+        , AxDialogTW = 0x80000
+
     }
 
     public enum MktSession : long
@@ -307,6 +341,38 @@ namespace TorneNex
         preopen = 0x1c00000,
         tradeflag_down = 0x1e00000,
         tradeflag_up = 0x2000000,
+        //QuaraNo 使用的寫法
+        Trial = StopTry,
+        Closed = Close,
+        MktClose = Close,
+        MktOpen = Normal,
+        Call = 0x100000000,
+        AfterHours = 0x200000000,
+        AfterRegular = AfterHours,
+        sessTFE = 0x400000000,
+        sessAFE = 0x800000000,
+        kMktSessionUnknown = None,
+        kMktSessionUnload = 0x1000000000,
+        kMktSessionInNormal = 0x2000000000,
+        kMktSessionNormal = kMktSessionInNormal,
+        kMktSessionOpen = 0x4000000000,
+        kMktSessionTradingHalt = 0x8000000000,
+        kMktSessionBeforeTrading = kMktSessionTradingHalt,
+        kMktSessionAtDark = 0x10000000000,
+        kMktSessionDarkHalt = 0x20000000000,
+        kMktSessionDarkOpen = 0x40000000000,
+        kMktSessionDarkClose = 0x80000000000,
+        kMktSessionDarkShtSell = 0x100000000000,
+        kMktSessionATSHalt = kMktSessionDarkHalt,
+        kMktSessionATSOpen = kMktSessionDarkOpen,
+        kMktSessionATSClose = kMktSessionDarkClose,
+        kMktSessionATSShtSell = kMktSessionDarkShtSell,
+        kMktSessionTseCalmDown0 = 0x200000000000,
+        kMktSessionTseCalmDown1 = 0x400000000000,
+        kMktSessionTseCalmDown2 = 0x800000000000,
+        kMktSessionTseCalmDown3 = 0x1000000000000,
+        kMktSessionTseDelistEtf = 0x2000000000000,
+
     }
 
     ///----------------------------------------------
@@ -334,7 +400,7 @@ namespace TorneNex
         , [StringValue("A")][DescriptionValue("賣品")]
           ArticleForSale = 8 // 賣品 A
         //畫面使用的其他寫法
-        , Cash = 9
+        , Cash = SpotStock
         , Lend = 10
         , BeforeHours = 11
         , OTYP_CASH = 12
@@ -345,7 +411,7 @@ namespace TorneNex
         , Supply = 17
         , DayTrade = 18
         , FinancingBuy = 19
-        , ForwardRepo = 20
+        , ForwardRepo = Oversold_Bear
         , LendingSell = 21
         , LendingSell2 = 22
         , LoanClose = 23
@@ -353,13 +419,16 @@ namespace TorneNex
         , MarginBuy = 25
         , MarginClose = 26
         , MarginNew = 27
-        , RepoSell = 28
-        , SellItem = 29
+        , RepoSell = Oversold_Bear
+        , SellItem = ArticleForSale
         , ShortClose = 30
         , ShortNew = 31
         , ShortSell = 32
         , Margin_purchase = 33
         , Secur_sale = 34
+          //QuaraNo 使用的寫法
+        , Oversold = Oversold_Bear
+
     }
 
     public enum StkOrdKind : int                    // 盤別 (Position 24)
@@ -373,8 +442,8 @@ namespace TorneNex
         , [StringValue("2")][DescriptionValue("盤後零股")]
           Fractional = 3            // 盤後零股
         //畫面使用的其他寫法
-        , Odd = 4
-        , Regular = 5
+        , Odd = FractionalNormal
+        , Regular = Normal
         , CBFirst = 6
         , FullStockAfterClose = 7
         , OddStockAfterClose = 8
@@ -382,16 +451,19 @@ namespace TorneNex
         , BFirst = 10
         , Spot = 11
         , FullStock = 12
-        , FixedPrice = 13
-        , FPOdd = 14
-        , OddClose = 15
-        , Specify = 16
+        , FixedPrice = Fixing
+        , FPOdd = Fractional
+        , OddClose = Fractional
+        , Specify = Fixing
         , ORDKIND_RF = 17
         , Lot = 18
         , FOK = 19
         , IOC = 20
-        , OddIntraday = 21
+        , OddIntraday = FractionalNormal
         , Fixed = 22
+          //QuaraNo 使用的寫法
+        , Stock = Normal
+
     }
 
     public enum OrdPrcf : int                       // 價格旗標 (Position 28)
@@ -415,7 +487,7 @@ namespace TorneNex
         , market = Market
         , point = 10
         , stop = 11
-        , Up = 12
+        , Up = UpLimit
         , Lower = 13
         , Normal = 14
         , Upper = 15
@@ -438,15 +510,25 @@ namespace TorneNex
         , [StringValue("2")] OMPrcfUseLastPrice = 32
         , [StringValue("1")] OMPrcfUseMarketPrice = 33
         , [StringValue("9")] OMPrcfUseSetPrice = 34
-        , Ceil = 35
-        , Dn = 36
-        , Eq = 37
-        , Floor = 38
-        , Mkt = 39
+        , Ceil = UpLimit
+        , Dn = DownLimit
+        , Eq = Flat
+        , Floor = DownLimit
+        , Mkt = Market
         , Low_limit = 40
         , Opening = 41
         , Up_limit = UpLimit
         , Magriket = 42
+          //QuaraNo 使用的寫法
+        , None = Limit
+        , Price = Limit
+        , LimitUp = UpLimit
+        , Limit_Up = UpLimit
+        , LimitDown = DownLimit
+        , Limit_Down = DownLimit
+        , Down = DownLimit
+        , Market_Limit = Market
+
     }
 
     public enum OrdCP : int                         // 期權買賣權 (Position 25),用在期權海外
@@ -465,14 +547,25 @@ namespace TorneNex
           Sell = 1
         //畫面使用的其他寫法
         , BUY = Buy
-        , B = 2
-        , S = 3
-        , BO_BS_B = 4
-        , BO_BS_S = 5
+        , B = Buy
+        , S = Sell
+        , BO_BS_B = Buy
+        , BO_BS_S = Sell
         , SELL = Sell
-        , Bid = 6
-        , ORDBS_BUY = 7
-        , ORDBS_SELL = 8
+        , Bid = Buy
+        , ORDBS_BUY = Buy
+        , ORDBS_SELL = Sell
+          //QuaraNo 使用的寫法
+        , Buys = Buy
+        , OrdB = Buy
+        , OrdBuy = Buy
+        , bsBuy = Buy
+        , ordBuy = Buy
+        , OrdS = Sell
+        , Selling = Sell
+        , bsSell = Sell
+        , ordSell = Sell
+
     }
 
     public enum OrdCond : int                       // 價格條件 (Position 37)
@@ -491,6 +584,11 @@ namespace TorneNex
         , [StringValue("I")] OMCondIOC = IOC
         , [StringValue("R")] OMCondNormal = ROD
         , Cash = 9
+          //QuaraNo 使用的寫法
+        , None = ROD
+        , ImmediateOrCancel = IOC
+        , FillOrKill = FOK
+
     }
 
     public enum OrdMarket : int                     // 市別代碼 (Position 22)
@@ -512,23 +610,29 @@ namespace TorneNex
         , [StringValue("V")][DescriptionValue("複委託")]
           SubBrokerage = 7               // 複委託
         //畫面使用的其他寫法
-        , FutOpt = 8
+        , FutOpt = Future
         , HOST = 9
         , Emerging = 10
-        , FutOptT = 11
-        , TIF = 12
+        , FutOptT = Option
+        , TIF = EmgStock
         , TWSE = 13
         , OMKT_NORMAL = 14
         , OMKT_ODDLOT = 15
-        , F = 16
-        , Innovation = 17
+        , F = Future
+        , Innovation = EmgStock
         , Sanction = 18
         , Normal = 19
         , FUTURE = Future
         , EmgSTK = 20
-        , O = 21
+        , O = Option
         , Auto = 22
         , LocalStock = 23
+          //QuaraNo 使用的寫法
+        , TFE = Future
+        , OTFE = ForeignFuture
+        , OVERSEA_FUT = ForeignFuture
+        , CMBT = Stock
+
     }
 
     public enum OrdFunc : int                       // 委託功能  (Position 1)
@@ -554,11 +658,11 @@ namespace TorneNex
         //畫面使用的其他寫法
         , New = 9
         , Delete = 10
-        , DEL = 11
-        , NEW = 12
+        , DEL = CancelOrder
+        , NEW = NewOrder
         , OP_Del = 13
-        , C_P = 14
-        , C_Q = 15
+        , C_P = ModifyPrice
+        , C_Q = ModifyQty
         , [StringValue("01")] OF_New = NewOrder
         , Change = 17
         , ModifyPriceToMarket = 18
@@ -568,9 +672,14 @@ namespace TorneNex
         , DELETE = 22
         , [StringValue("02")] OF_Change = ModifyQty
         , [StringValue("03")] OF_Delete = CancelOrder
-        , Cancel = 25
-        , ModifyVolume = 26
+        , Cancel = CancelOrder
+        , ModifyVolume = ModifyQty
         , CHGPRICE = 27
+          //QuaraNo 使用的寫法
+        , Modify = ModifyPrice
+        , ReduceQty = ModifyQty
+        , SpecificCancel = CancelOrder
+
     }
 
     #endregion 下單相關字串列舉

@@ -1051,6 +1051,11 @@ namespace TorneNex
         , Out = TX_OUT
         , UPDATE = TX_OUT
         , TX_RCV = TX_OUT
+          //QuaraNo 使用的寫法
+        , Snd = TX_IN
+        , Rcv = TX_OUT
+        , WithOutHeader = 0x1000
+
     }
 
     public enum HTSTxPath : byte
@@ -1153,6 +1158,13 @@ namespace TorneNex
         , Hiber = 185
         , TX_PATH_UNDEFINED = TX_NONE
         , TXPATH_USER = 186
+          //QuaraNo 使用的寫法
+        , kHTSTxPathNormal = TX_AXIS
+        , Tr = TX_AXIS
+        , Unspecified = TX_NONE
+        , NoCertAPC = 200
+        , WinLocalDir = 201
+
     };
 
     public enum HTSAttribute : ulong
@@ -1212,6 +1224,16 @@ namespace TorneNex
         , ZERO_HIDE = AT_IGNORE_ZERO
         , NUMERIC = 0x4000
         , SHOW_SHOW = 0x8000
+          //QuaraNo 使用的寫法
+        , None = AT_NONE
+        , Price = PRICE
+        , htsAttrDateValue = AT_DATE
+        , Bit31 = 0x80000000
+        , Last = 0x4000000000000
+        , TEXT_COLOR_VALUE = 0x8000000000000
+        , htsAttrNum0 = 0x10000000000000
+        , F8B_AB1All = 0x20000000000000
+
     };
 
     public enum HTSZoomMode : byte
@@ -1251,6 +1273,10 @@ namespace TorneNex
         , modeSmaller = zoomOut
         , modeDefault = zoomDefault
         , modeResetFont = zoomFont
+          //QuaraNo 使用的寫法
+        , Custom = zoomLoadSetting
+        , ExtFullScreen = 100
+
     };
 
     public enum HTSMember: ushort
@@ -1374,6 +1400,10 @@ namespace TorneNex
         , RowAndHeader = 47
         , RowSelection = 48
         , Style_Row = 49
+          //QuaraNo 使用的寫法
+        , Hide = None
+        , bgcolorIndex = 100
+
     };
 
     public enum HTSRtsShowyMode : byte
@@ -1495,6 +1525,12 @@ namespace TorneNex
         //RalvoTia 使用的寫法
         , FLASHY = modeFlash
         , BORDER = modeFrame
+          //QuaraNo 使用的寫法
+        , rtsForeAndBack = modeFull
+        , Dynamic = 100
+        , Light = 101
+        , flag = 102
+
     };
 
     /// <summary>

@@ -88,6 +88,9 @@ namespace TorneNex
        , Enable = 66
        , ZOOM_DIRECT = 67
        , ZOOM_NONE = 68
+         //QuaraNo 使用的寫法
+       , Options = 100
+
     }
 
     public enum MfcAlertMode : byte
@@ -132,6 +135,11 @@ namespace TorneNex
         , NORMAL = 118
         , O_Spd = 119
         , O_Vanilla = 120
+          //QuaraNo 使用的寫法
+        , STOCK = kindNormal
+        , FUT = Future
+        , OVERSEA_FUT = 130
+
     }
 
     public enum RptState : byte
@@ -191,6 +199,11 @@ namespace TorneNex
       , DealRpt = 0x6000
       , EagleFund = 0x6400
       , Rpt = 0x6800
+        //QuaraNo 使用的寫法
+      , All = OrderALL | DealALL
+      , BCanRead = OrderALL
+      , LocalLite = OrderALL
+
     }
 
     public enum SpecFilter : int
@@ -212,5 +225,8 @@ namespace TorneNex
         OnlyOpt = 0x340,
         SpecSymb = 0x380,
         TimeRange = 0x3c0,
+        //QuaraNo 使用的寫法
+        OnlyOrderTimeTDay = 0x400,
+
     }
 }
