@@ -41,6 +41,14 @@ namespace Axis
             DataDir = Path.GetFullPath(string.IsNullOrEmpty(dataDir) ? Path.Combine(Environment.CurrentDirectory, "data") : dataDir);
             Home = Path.GetFullPath(Path.Combine(BinDir, "..", "stubs", "Axis", "home"));
             Directory.CreateDirectory(Path.Combine(Home, "user", User, "ext"));
+            //the code files that the host hands out at log-in (home/tab) come from the data folder's tab/
+            var tab = Path.Combine(DataDir, "tab");
+            if (Directory.Exists(tab))
+            {
+                Directory.CreateDirectory(Path.Combine(Home, "tab"));
+                foreach (var file in Directory.GetFiles(tab))
+                    File.Copy(file, Path.Combine(Home, "tab", Path.GetFileName(file)), true);
+            }
             User32.Register();
         }
 

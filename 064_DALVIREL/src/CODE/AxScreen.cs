@@ -330,7 +330,7 @@ namespace DALVIREL
                     {
                         commodity.Code = ToByteArray(_com.ccod, 8).Trim();
                     }
-                    commodity.Kind = Convert.ToString(_com.kind);
+                    commodity.Kind = Convert.ToString((char)_com.kind);
                     try
                     {
                         commodity.Ticks = Convert.ToDecimal(ToByteArray(_com.plus1, 4).Trim());

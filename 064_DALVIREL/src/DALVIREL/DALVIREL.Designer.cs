@@ -551,7 +551,7 @@ namespace DALVIREL {
                         if (newAlarm.Alarm[j].Checked) {
                             newAlarm.Alarm[j].Value = System.Convert.ToDecimal(tmpAlarms[j].a_value);
                             if (j == 7 || j == 8) {
-                                newAlarm.Alarm[j].Direction = '2';
+                                newAlarm.Alarm[j].Direction = (byte)'2';
                             }
                             else {
                                 newAlarm.Alarm[j].Direction = tmpAlarms[j].a_condition;

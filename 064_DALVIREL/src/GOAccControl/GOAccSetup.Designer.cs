@@ -345,7 +345,7 @@ namespace DALVIREL
             this.gridAcc.SortDir = ((byte)(0));
             this.gridAcc.TabIndex = 0;
             this.gridAcc.TxId = "";
-            this.gridAcc.TxIOSeqNo = 0U;
+            this.gridAcc.TxIOSeqNo = 0;
             this.gridAcc.TxMode = TorneNex.HTSTxMode.Txn_A;
             this.gridAcc.VisibleRows = 30;
             this.gridAcc.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.gridAcc_CellDoubleClick);
@@ -355,7 +355,7 @@ namespace DALVIREL
             this.colAccCheck.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colAccCheck.BaseFont = baseFontInfo1;
             this.colAccCheck.Check = RalvoTia.CheckFlagEx.Unchecked;
-            this.colAccCheck.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colAccCheck.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colAccCheck.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colAccCheck.HeaderImage = null;
             this.colAccCheck.HeaderText = "";
@@ -373,7 +373,7 @@ namespace DALVIREL
             this.colAcc.Attributes = 0;
             this.colAcc.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colAcc.BaseFont = baseFontInfo2;
-            this.colAcc.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colAcc.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colAcc.ExcelHeaderText = "";
             this.colAcc.Filter = "";
             this.colAcc.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
@@ -395,7 +395,7 @@ namespace DALVIREL
             this.colAccName.Attributes = 0;
             this.colAccName.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colAccName.BaseFont = baseFontInfo3;
-            this.colAccName.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colAccName.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colAccName.ExcelHeaderText = "";
             this.colAccName.Filter = "";
             this.colAccName.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
@@ -495,7 +495,7 @@ namespace DALVIREL
             this.gridGAcc.SortDir = ((byte)(0));
             this.gridGAcc.TabIndex = 0;
             this.gridGAcc.TxId = "";
-            this.gridGAcc.TxIOSeqNo = 0U;
+            this.gridGAcc.TxIOSeqNo = 0;
             this.gridGAcc.TxMode = TorneNex.HTSTxMode.Txn_A;
             this.gridGAcc.VisibleRows = 30;
             this.gridGAcc.onValueManualChanged += new RalvoTia.TAxGrid.eventValueManualChanged(this.gridGAcc_onValueManualChanged);
@@ -513,7 +513,7 @@ namespace DALVIREL
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle7.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle6.NullValue")));
             this.colGAccCheck.DefaultCellStyle = dataGridViewCellStyle7;
-            this.colGAccCheck.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAccCheck.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAccCheck.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAccCheck.HeaderImage = null;
             this.colGAccCheck.HeaderText = "";
@@ -531,7 +531,7 @@ namespace DALVIREL
             this.colGAcc.Attributes = 0;
             this.colGAcc.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAcc.BaseFont = baseFontInfo5;
-            this.colGAcc.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAcc.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAcc.ExcelHeaderText = "";
             this.colGAcc.Filter = "";
             this.colGAcc.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
@@ -553,7 +553,7 @@ namespace DALVIREL
             this.colGAccName.Attributes = 0;
             this.colGAccName.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAccName.BaseFont = baseFontInfo6;
-            this.colGAccName.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAccName.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAccName.ExcelHeaderText = "";
             this.colGAccName.Filter = "";
             this.colGAccName.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
@@ -578,7 +578,7 @@ namespace DALVIREL
             dataGridViewCellStyle8.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             dataGridViewCellStyle8.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle7.NullValue")));
             this.colGAccRatio.DefaultCellStyle = dataGridViewCellStyle8;
-            this.colGAccRatio.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAccRatio.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAccRatio.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAccRatio.HeaderImage = null;
             this.colGAccRatio.HeaderText = "比例%";
@@ -607,7 +607,7 @@ namespace DALVIREL
             this.colGAccTimes.BackColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAccTimes.BaseFont = baseFontInfo8;
             this.colGAccTimes.DecimalPlaces = 0;
-            this.colGAccTimes.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAccTimes.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAccTimes.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;
             this.colGAccTimes.HeaderImage = null;
             this.colGAccTimes.HeaderText = "倍數";
@@ -642,7 +642,7 @@ namespace DALVIREL
             dataGridViewCellStyle9.ForeColor = System.Drawing.Color.Red;
             dataGridViewCellStyle9.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(196)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.colGAccMain.DefaultCellStyle = dataGridViewCellStyle9;
-            this.colGAccMain.EditAttribute = TorneNex.EnumDataAttribute.None;
+            this.colGAccMain.EditAttribute = (int)TorneNex.EnumDataAttribute.None;
             this.colGAccMain.ExcelHeaderText = "";
             this.colGAccMain.Filter = "";
             this.colGAccMain.ForeColorIndex = TorneNex.HTSColorIndex.Color_Unknown;

@@ -304,7 +304,8 @@ namespace RalvoTia
             if ((int)idx < 0) return def;
             Color c;
             if (ManualPalette.TryGetValue(idx, out c)) return c;
-            return onHtsColorRequest != null ? onHtsColorRequest(idx) : TAxUtility.GetDesignPaletteColor(idx);
+            c = onHtsColorRequest != null ? onHtsColorRequest(idx) : TAxUtility.GetDesignPaletteColor(idx);
+            return c.IsEmpty ? def : c;     //索引不在設計調色盤內(如 Div5): 保留原色
         }
 
         private void SetCellColor(DataGridViewCell cell, HTSColorIndex fg, HTSColorIndex bg)

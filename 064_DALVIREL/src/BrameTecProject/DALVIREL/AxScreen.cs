@@ -36,6 +36,8 @@ namespace DALVIREL
 
         private string TFlashDocName = "FlashSetting";
 
+        private static readonly System.Text.Encoding DefaultEncoding = System.Text.Encoding.Default;
+
         private readonly List<IntPtr> MfcResp = null;
 
         private readonly List<string> DiyDelFiles = null;

@@ -205,14 +205,5 @@ namespace DALVIREL
 			if (!btnDownload.Enabled)
 				btnDownload.Enabled = true;
 		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

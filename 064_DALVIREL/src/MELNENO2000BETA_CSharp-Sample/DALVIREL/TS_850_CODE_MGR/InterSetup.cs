@@ -28,7 +28,6 @@ namespace DALVIREL {
 
         readonly TorneNex.Inter InterTmp;
 
-        IContainer components;
         TabControl tabSetup;
         TabPage pgInter;
         TabPage pgWarning;
