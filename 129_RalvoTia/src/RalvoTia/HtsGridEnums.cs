@@ -12,6 +12,7 @@ namespace RalvoTia
         modeAutoBalanced = 0,           // 依內容自動平衡
         modeFixed = 1,                  // 固定寬度
         modeAverage = 2,                // 平均分配(填滿)
+        填滿 = modeAverage, 適合內容 = modeAutoBalanced,
         modeMaxSuitableVsHoriMid = 3,   // 內容與表頭取大者
 
         AutoSize = modeAutoBalanced, AutoFit = modeAutoBalanced, Adjust = modeAutoBalanced, All = modeAutoBalanced,
@@ -49,6 +50,7 @@ namespace RalvoTia
     {
         modeAuto = 0,
         modeFixed = 1,
+        填滿 = modeAuto,
 
         Auto = modeAuto, AutoSize = modeAuto, AutoModeNone = modeAuto, PERCENT = modeAuto, Adjust = modeAuto,
         Same = modeAuto, HideAndFill = modeAuto, Star = modeAuto, Internal = modeAuto, Percentage = modeAuto,
@@ -73,6 +75,7 @@ namespace RalvoTia
         Transparent = 5,
         Invisible = 6,
         ExSunken = 7,
+        被選取 = 8,          // 被選取的外觀
 
         Normal = styleNormal, None = styleNormal, Default = styleNormal, saNormal = styleNormal, STYLE_INITIAL = styleNormal,
         Show = styleNormal, Enabled = styleNormal, Cell = styleNormal, Raw = styleNormal, TS = styleNormal, Fill = styleNormal,
@@ -87,9 +90,11 @@ namespace RalvoTia
     public enum AxButtonTextAlignment
     {
         alignNone = 0,      // 置中(預設繪製)
+        正中央 = alignNone,
         alignRight = 1,     // 圖在左, 文字在右
         alignBottom = 2,    // 圖在上, 文字在下
         alignLeft = 3,
+        正左方 = alignLeft,
         alignTopLeft = 4,
         NoText = 5,
         ImageOnly = NoText,
@@ -171,6 +176,7 @@ namespace RalvoTia
     {
         None = 0,               // 不更新
         Update = 1,             // 更新既有列
+        定時更新 = Update,
         Insert = 2,             // 新增於首列
         Append = 3,             // 新增於末列
 
