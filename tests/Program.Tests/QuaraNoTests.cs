@@ -77,7 +77,7 @@ namespace Program.Tests
 
                 //3692 試撮開始時間 132500 晚於 3292 一般交易時間 90000: 試撮中
                 Assert.Equal(MktSession.kMktSessionOpen, sess.Sess);
-                Assert.Equal(new[] { MktSession.kMktSessionOpen }, changed);
+                Assert.Equal(MktSession.kMktSessionOpen, Assert.Single(changed));
             }
         }
 

@@ -24,7 +24,7 @@ namespace TorneNex
       , Future = MARKET_FUT
       , None = MARKET_NONE
       , Stock = MARKET_STOCK
-      , TWSE = MARKET_TSE
+      , TWSE = MARKET_STOCK
       , Unknown = MARKET_NONE
       , Futures = MARKET_FUT
       , FUTURE = MARKET_FUT
