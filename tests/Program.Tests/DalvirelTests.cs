@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Axis;
 using TorneNex;
@@ -11,14 +16,9 @@ namespace Program.Tests
         [Fact]
         public void CodeFilesLoadAndTheServiceAnswersLookupsAndTicks()
         {
-            var host = new AxisHost(AxisStart.Data("dalvirel"));
             using (var form = new Form())
             {
-                host.Open("DALVIREL", form, "", true);
-                form.Show();
-                AxisHost.Pump(2000);
-                var code = new TAxForm().ProxyHandle(AxisHost.Store["HtsAxisCodeDataProxy"]) as ITAxCodeInterface;
-                Assert.NotNull(code);
+                var code = Open(form);
 
                 Assert.Equal("台積電", code.CommNrmCode("2330").Name.Trim());
                 Assert.Equal("TXFL6", code.CommNrmCode("TXFL6").Code.Trim());
@@ -31,6 +31,102 @@ namespace Program.Tests
                 Assert.Equal(5.00m, code.StockTickPrice("2330", 4.993m, true));
                 Assert.Equal(4.99m, code.StockTickPrice("2330", 4.993m, false));
                 Assert.Equal(1m, code.FutureTickUnit("TXFL6", 23000m));
+            }
+        }
+
+        //開啟商品資料服務 (如主程式開機時), 回傳它的 AxisCode 介面
+        private static ITAxCodeInterface Open(Form form)
+        {
+            var host = new AxisHost(AxisStart.Data("dalvirel"));
+            host.Open("DALVIREL", form, "", true);
+            form.Show();
+            AxisHost.Pump(2000);
+            var code = new TAxForm().ProxyHandle(AxisHost.Store["HtsAxisCodeDataProxy"]) as ITAxCodeInterface;
+            Assert.NotNull(code);
+            return code;
+        }
+        //模擬使用者: 每次計時器觸發, 對最上層開啟的對話框做下一個動作
+        private static Timer Drive(params Action<Form>[] steps)
+        {
+            var queue = new Queue<Action<Form>>(steps);
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dlg == null || queue.Count == 0) return;
+                timer.Stop();
+                try { queue.Dequeue()(dlg); }
+                finally { timer.Start(); }
+            };
+            timer.Start();
+            return timer;
+        }
+        private static T Field<T>(Form dlg, string name) where T : class
+        {
+            return dlg.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg) as T;
+        }
+        //在商品表上點選一列 (滑鼠點擊的 CellClick)
+        private static void ClickRow(Form dlg, string symb)
+        {
+            var grid = Field<DataGridView>(dlg, "gridSymbList");
+            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == symb);
+            grid.CurrentCell = row.Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+        }
+
+        [Fact]
+        public void KindsTicksAndMarginsFollowTheContractAndTheMarginTable()
+        {
+            using (var form = new Form())
+            {
+                var code = Open(form);
+                Assert.Equal(AxStockKind.國內股票, code.DecodeStkKind("2330"));
+                Assert.Equal(AxStockKind.ETF, code.DecodeStkKind("0050"));
+                Assert.Equal(AxStockKind.興櫃股票, code.DecodeStkKind("7566"));
+                Assert.Equal(AxFutureKind.TXF, code.DecodeFutKind("TXFL6"));
+                Assert.Equal(AxFutureKind.Stk712, code.DecodeFutKind("CDFL6"));
+                Assert.Equal(AxOptionKind.TXO, code.DecodeOptKind("TXO18000L6"));
+                Assert.Equal(AxOptionKind.Stk712, code.DecodeOptKind("CDO01000L6"));
+
+                //臺指選擇權: 500 點以上 5, 10~50 點 0.5; 個股選擇權 15~50 元 0.1
+                Assert.Equal(5m, code.OptionTickUnit("TXO18000L6", 600m));
+                Assert.Equal(-0.5m, code.OptionTickUnit("TXO18000L6", 50m, false));
+                Assert.Equal(0.1m, code.OptionTickUnit("CDO01000L6", 20m));
+
+                //FMARGIN.XML: 臺指期原始保證金 184000 / 口, 個股期貨 13.5% x 價 x 契約單位; 平倉不需保證金
+                Assert.Equal(368000m, code.CalculateFutureMargin("TXFL6", 23000m, 2m, FutOrdKind.New));
+                Assert.Equal(270000m, code.CalculateFutureMargin("CDFL6", 1000m, 1m, FutOrdKind.New, 2000m));
+                Assert.Equal(0m, code.CalculateFutureMargin("TXFL6", 23000m, 2m, FutOrdKind.Close));
+                Assert.Equal(0m, code.CalculateFutureMargin("GDFL6", 2000m, 1m, FutOrdKind.New));
+
+                //賣方: max(A 值 - 價外值, B 值) + 權利金; 買方: 權利金
+                Assert.Equal(188000m, code.CalculateOptionMargin("TXO18000L6", OrdBS.Sell, FutOrdKind.New, 120m, 2m, 18100m, 88000m, 44000m, out var premium, 50m));
+                Assert.Equal(6000m, premium);
+                Assert.Equal(178000m, code.CalculateOptionMargin("TXO18000X6", OrdBS.Sell, FutOrdKind.New, 120m, 2m, 18100m, 88000m, 44000m, out _, 50m));
+                Assert.Equal(12000m, code.CalculateOptionMargin("TXO18000L6", OrdBS.Buy, FutOrdKind.New, 120m, 2m, 18100m, 88000m, 44000m, out _, 50m));
+            }
+        }
+
+        [Fact]
+        public void TheSymbolPickerListsTheMarketsCodesAndReturnsThePickedOne()
+        {
+            using (var form = new Form())
+            {
+                var code = Open(form);
+                var listed = new List<string>();
+                Action<Form> look = dlg => listed.AddRange(AxisStart.Column(Field<DataGridView>(dlg, "gridSymbList"), 0));
+                string picked;
+                using (Drive(look, dlg => ClickRow(dlg, "2317")))
+                    picked = code.GetCodeByDlg(new Point(10, 10), SymbMarket.Stock, CodeDataKind.All, form);
+                Assert.Equal("2317\t鴻海", picked);
+                Assert.Contains("2330", listed);
+                Assert.DoesNotContain("TXFL6", listed);
+
+                listed.Clear();
+                using (Drive(look, dlg => ClickRow(dlg, "TXFA7")))
+                    picked = code.GetCodeByDlg(new Point(10, 10), SymbMarket.Future, CodeDataKind.Future, form);
+                Assert.Equal("TXFA7\t臺指期01", picked);
+                Assert.DoesNotContain("2330", listed);
             }
         }
     }

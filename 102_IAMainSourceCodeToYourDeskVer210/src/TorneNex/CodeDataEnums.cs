@@ -233,7 +233,9 @@ namespace TorneNex
         TXO, TEO, TFO, MSO, XIO, GTO, TGO, RHO, RTO,
         AllOptions,
         Stk712,
-        Option1, Option2, Option3, Option4, Option5, Option7, Option8, Option9, Option10, Option11,
+        //OptionTickUnit 的跳動點表 = 台灣契約 (TXO 指數, TEO 電子, TFO 金融, 個股, 人民幣匯率)
+        Option1 = TXO, Option2 = TEO, Option3 = TFO, Option7 = Stk712, Option10 = RHO, Option11 = RTO,
+        Option4 = 100, Option5, Option8, Option9,
         FOption2,
         A, B, E, F, G, H, I, J, K,
         FutE,
