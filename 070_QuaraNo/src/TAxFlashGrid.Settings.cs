@@ -7,22 +7,22 @@ namespace QuaraNo
     {
         #region 設定值管理
         /// <summary>[設定值管理] 讀取功能屬性(依預設值型別轉交 string/bool/int 版本)</summary>
-        public T GetSettingValue<T>(TFSetCategory category, string name, T defaultValue, TFSetCategory sub_cate = TFSetCategory.Empty)
+        public T GetSettingValue<T>(TFSetCategory category, string name, T defValue, TFSetCategory sub_cate = TFSetCategory.Empty)
         {
             object value;
-            if (defaultValue is bool b)
+            if (defValue is bool b)
                 value = this.GetSettingValue(category, name, b, sub_cate);
-            else if (defaultValue is int i)
+            else if (defValue is int i)
                 value = this.GetSettingValue(category, name, i, sub_cate);
             else
-                value = this.GetSettingValue(category, name, Convert.ToString(defaultValue), sub_cate);
+                value = this.GetSettingValue(category, name, Convert.ToString(defValue), sub_cate);
             try
             {
                 return (T)Convert.ChangeType(value, typeof(T));
             }
             catch
             {
-                return defaultValue;
+                return defValue;
             }
         }
         #endregion

@@ -62,6 +62,9 @@ namespace Axis
                     return Host.Result($"{Font.Name}\t{Font.SizeInPoints}");
                 case WizardFireDispatch.codeDLL:
                     return Host.Result(Host.CodeName(arg));
+                case WizardFireDispatch.procDLL:        //Proc: handed on to the other screens as DLL_TRIGGER, HIWORD = 1
+                    Host.Broadcast(this, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 1), arg);
+                    return IntPtr.Zero;
                 case WizardFireDispatch.viewDLL:
                     var map = arg;
                     var name = TAxUtility.Parser(ref map, '\t');

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -34,10 +35,11 @@ namespace Program.Tests
             }
         }
 
-        //開啟商品資料服務 (如主程式開機時), 回傳它的 AxisCode 介面
-        private static ITAxCodeInterface Open(Form form)
+        //開啟商品資料服務 (如主程式開機時), 回傳它的 AxisCode 介面; prepare 先整理主程式的 home 資料夾
+        private static ITAxCodeInterface Open(Form form, Action<AxisHost> prepare = null)
         {
             var host = new AxisHost(AxisStart.Data("dalvirel"));
+            prepare?.Invoke(host);
             host.Open("DALVIREL", form, "", true);
             form.Show();
             AxisHost.Pump(2000);
@@ -64,6 +66,30 @@ namespace Program.Tests
         private static T Field<T>(Form dlg, string name) where T : class
         {
             return dlg.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg) as T;
+        }
+        //按下對話框的按鈕; Later: 按鈕會先跳出詢問, 稍後再按, 讓計時器能回答詢問
+        private static void Press(Form dlg, string button)
+        {
+            Field<Button>(dlg, button).PerformClick();
+        }
+        private static Action<Form> Later(string button)
+        {
+            return dlg => dlg.BeginInvoke(new Action(() => Press(dlg, button)));
+        }
+        //回答 MessageBox: 按下它的 是/確定
+        private static void Yes(Form box)
+        {
+            box.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+        }
+        //在表格上選取代碼所在的列 (第 col 欄為代碼)
+        private static void Select(DataGridView grid, string col, params string[] codes)
+        {
+            grid.ClearSelection();
+            foreach (var row in grid.Rows.Cast<DataGridViewRow>().Where(r => codes.Contains(Convert.ToString(r.Cells[col].Value)) && !Convert.ToString(r.Cells[1].Value).Contains("(HOT)")))
+            {
+                grid.CurrentCell = row.Cells[col];
+                row.Selected = true;
+            }
         }
         //在商品表上點選一列 (滑鼠點擊的 CellClick)
         private static void ClickRow(Form dlg, string symb)
@@ -127,6 +153,55 @@ namespace Program.Tests
                     picked = code.GetCodeByDlg(new Point(10, 10), SymbMarket.Future, CodeDataKind.Future, form);
                 Assert.Equal("TXFA7\t臺指期01", picked);
                 Assert.DoesNotContain("2330", listed);
+            }
+        }
+
+        [Fact]
+        public void TheWatchlistSetupEditsSavesUploadsAndDownloadsGroups()
+        {
+            using (var form = new Form())
+            {
+                string ins = null;
+                var code = Open(form, host => File.Delete(ins = Path.Combine(host.Home, "tab", host.User + ".ins")));
+                var log = new StringWriter();
+                var stderr = Console.Error;
+                Action<Form> newGroup = dlg => Press(dlg, "btnGpNew");
+                Func<string, string[], Action<Form>> add = (pattern, codes) => dlg =>
+                {
+                    Field<TextBox>(dlg, "txtPattern").Text = pattern;
+                    Select(Field<DataGridView>(dlg, "gridSymbList"), "商品代碼", codes);
+                    Press(dlg, "btnIntNew");
+                };
+                //新增群組 電子 (2330 2317, 再刪 2317) 與 群組1 (TXFL6, 全部刪除後加 TXFA7); 群組2 新增後刪除
+                using (Drive(newGroup, dlg => { var g = Field<DataGridView>(dlg, "gridGroup"); g.EditingControl.Text = "電子"; g.EndEdit(); },
+                    add("23", new[] { "2330", "2317" }),
+                    dlg => { Select(Field<DataGridView>(dlg, "gridInter"), "colICode", "2317"); Press(dlg, "btnIntDel"); },
+                    newGroup, add("TXF", new[] { "TXFL6" }), Later("btnIntDelAll"), Yes, add("TXF", new[] { "TXFA7" }),
+                    newGroup, Later("btnGpDel"), Yes,
+                    dlg => Press(dlg, "btnOK")))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
+                Console.WriteLine(File.ReadAllText(ins));
+
+                //下載: 雲端群組取代畫面上的群組; 上傳: 每個群組一包, 再一包尾包
+                string[] groups = null, symbols = null;
+                Console.SetError(log);
+                try
+                {
+                    using (Drive(Later("btnDownload"), Yes, dlg => AxisHost.Pump(500), Later("btnUpload"), Yes, dlg => AxisHost.Pump(1000),
+                        dlg =>
+                        {
+                            groups = AxisStart.Column(Field<DataGridView>(dlg, "gridGroup"), 0);
+                            symbols = AxisStart.Column(Field<DataGridView>(dlg, "gridInter"), 2);
+                            Press(dlg, "btnCancel");
+                        }))
+                        code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
+                }
+                finally
+                {
+                    Console.SetError(stderr);
+                }
+                Console.WriteLine(string.Join(",", groups) + " / " + string.Join(",", symbols));
+                Console.WriteLine(log.ToString());
             }
         }
     }

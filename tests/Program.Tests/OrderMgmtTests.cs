@@ -89,5 +89,61 @@ namespace Program.Tests
                 Assert.Contains("ErrPrompt:1", seen);
             }
         }
+
+        [Fact]
+        public void FutureOrdersGoOutAndTheReplyIsParsedForTheSender()
+        {
+            using (var form = new Form())
+            {
+                var om = Open("ordermgm", form);
+                AxisHost.Store["ORDER_STATUS"] = "0";                  //不需確認
+                var responses = new List<FOrdResp>();
+                om.onFutureOrderResponse += r => responses.Add(r);
+                var req = new FOrdReq { passport = "F1" };
+                var a = req.NewReqRec(); a.brno = "9A95"; a.accn = "0012345"; a.buys = "B"; a.symb = "TXFL6"; a.oprc = "23000"; a.oqty = "2"; a.udertag = "F1-a";
+                var b = req.NewReqRec(); b.brno = "9A95"; b.accn = "0012345"; b.buys = "B"; b.symb = "TXFL6"; b.oprc = "23010"; b.oqty = "1"; b.udertag = "F1-b";
+                var sent = (List<string>)om.FutureSendOrder(req, form, 50, false);
+                AxisHost.Pump(800);
+                AxisHost.Store.Remove("ORDER_STATUS");
+                Assert.Equal(new[] { "F1-a", "F1-b" }, sent);
+                var resp = Assert.Single(responses);
+                Assert.Equal("F1", resp.passport);
+                Assert.Equal(new[] { "F0001", "F0002" }, resp.Select(r => r.odno.Trim()));
+                Assert.Equal(new[] { "23000", "23010" }, resp.Select(r => r.oprc.Trim()));
+            }
+        }
+
+        [Fact]
+        public void ConditionOrdersAreSentWithTheAccountOwnersId()
+        {
+            var host = new AxisHost(AxisStart.Data("ordermgm-eeye"));
+            using (var log = new ServiceScreenTests.TraceLines())
+            using (var form = new Form())
+            {
+                host.Open("DALVIREL", form, "", true);
+                var om = (ITAxOrderInterface)host.Open("ORDERMGM", form, "", true).Screen;
+                form.Show();
+                AxisHost.Pump(2000);
+                var id = "A123456789".PadRight(14);
+
+                Assert.True(om.EEyeNewOrder(new EEyeOrdReqRec { account = "9A95-0012345", monitor_code = "2330", order_code = "2330", buysell = "S", order_volume = "2", cond = "1003,P,2,598", usertag = "E1" }, form, false));
+                var v1 = Assert.Single(log.Find("鷹眼通下單[1.0] mid(vsboscpx,eagleeye,E1)="));
+                Assert.Contains("09eagleeye9A95-0012345S2330", v1);
+                Assert.Contains("N" + "A123456789".PadRight(20), v1);
+
+                var req = new EEyeOrdReqRec_2_0 { symbol = "2330" };
+                var order = req.NewEEyeOrderReqRec(); order.account = "9A95-0012345"; order.orderSymbol = "2330"; order.buySell = "S"; order.qty = "2"; order.specialMark = "E2";
+                var cond = req.NewEEyeCondReqRec(); cond.condtId = "1001"; cond.compareType1 = "2"; cond.numValue1 = "598.0000";
+                Assert.True(om.EEyeNewOrder(req, form, false));
+                Assert.Contains("0Xeeyesett" + id + "g N", Assert.Single(log.Find("鷹眼通下單[2.0] mid(wsboscpx,eeyesett,E2)=")));
+
+                var del = new EEyeDelReq_2_0();
+                var d1 = del.NewReqRec(); d1.acno = "9A95-0012345"; d1.symbol = "2330"; d1.combinationId = "20261210-00000001"; d1.status = "1";
+                var d2 = del.NewReqRec(); d2.acno = "###9A95-0012345"; d2.symbol = "2317"; d2.combinationId = "20261210-00000002"; d2.status = "1";
+                Assert.True(om.EEyeDelOrder(del, form, false));
+                var line = Assert.Single(log.Find("鷹眼通刪單[2.0] mid(wsboscpx,eeyedele,2筆)="));
+                Assert.Contains("0Xeeyedele" + id + "g N2  S9A95-0012345", line);
+            }
+        }
     }
 }

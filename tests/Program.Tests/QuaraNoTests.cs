@@ -26,6 +26,21 @@ namespace Program.Tests
             return screen;
         }
 
+        //服務畫面 (DALVIREL 代碼資料 ...) 先於畫面啟動, 如主程式登入時
+        private static TAxScreen StartWithServices(string data, Form form, params Control[] controls)
+        {
+            var host = new AxisHost(AxisStart.Data(data));
+            host.StartServices(form);
+            var view = new AxisView(host, 92, "QUARANO", false) { Dock = DockStyle.Fill };
+            form.Controls.Add(view);
+            var screen = new TAxScreen { Dock = DockStyle.Fill };
+            screen.Controls.AddRange(controls);
+            form.Show();
+            screen.axCreate(view.Handle);
+            AxisHost.Pump(800);
+            return screen;
+        }
+
         [Fact]
         public void IDAcnoListsTheAccountsOfTheIDAndRaisesTheSelection()
         {
@@ -108,6 +123,56 @@ namespace Program.Tests
                 qty.SetQty(1);
                 box.DownButton();                                       //不低於最小數值
                 Assert.Equal(1m, qty.GetQty());
+            }
+        }
+
+        [Fact]
+        public void PriceStepsByTheStockTicksWithinTheQuoteLimitsAndTakesTheFlags()
+        {
+            using (var form = new Form())
+            {
+                //設計工具屬性取自 043_TXStkOrder 的 axPrice
+                var price = new TAxPrice
+                {
+                    AutoZoom = HtsZoomApplyMode.None, BackColorIndex = HTSColorIndex.Background, DLLInitialLoad = true, ExtAttribute = MktExtAttribute.Normal,
+                    KeepPriceFlag = false, Location = new Point(776, 60), Name = "axPrice", ProxyProp = 3, Size = new Size(291, 27),
+                    SymbSync = modeSymbSync.Sync, SymbSyncId = "$.ORDER.PRICE.$", SymbSyncMarket = SymbMarket.TWSE, SymbSyncMarketEx = SymbMarket.TWSE,
+                    TPriceFlagButton = 863ul, TriggerMode = TriMode.None, TxCode = "", TxPath = HTSTxPath.None, TxState = 2,
+                };
+                StartWithServices("quarano/price", form, price);
+                var box = AxisStart.Find<TickPriceUpDown>(price, "TPrice");
+
+                //下單匣換商品: 以 SymbSyncId 通知價格元件 (043 ChangeSymbol), 元件自送 pibopoop 取得現價與漲跌停
+                price.NoticeTxMessageRecursive(price.SymbSyncId, string.Format("{0}\t{1}", TAxUtility.MarketToSyncId(SymbMarket.TWSE), "2330"));
+                AxisHost.Pump(800);
+                Assert.Equal(TPriceFlag.Current, price.GetPrice(out var current));
+                Assert.Equal(1000m, current);
+
+                box.UpButton();                                         //1000 以上每檔 5 元
+                Assert.Equal("1,005", box.Text);
+                box.DownButton();
+                box.DownButton();                                       //1000 以下每檔 1 元
+                Assert.Equal(TPriceFlag.None, price.GetPrice(out var stepped));
+                Assert.Equal(999m, stepped);
+
+                price.SetPrice(TPriceFlag.None, 1100m);
+                box.UpButton();                                         //不超過漲停 1100
+                Assert.Equal("1,100", box.Text);
+                price.SetPrice(TPriceFlag.None, 900m);
+                box.DownButton();                                       //不低於跌停 900
+                Assert.Equal("900", box.Text);
+
+                price.SetPrice(TPriceFlag.ULimited, 0m);                //股票漲停: 旗標價格, 輸入盒顯示按鈕說明且不可調整
+                Assert.Equal(TPriceFlag.ULimited, price.GetPrice(out _));
+                Assert.Equal("漲停價", box.Text);
+                Assert.False(box.Enabled);
+                Assert.Equal(1100m, price.GetPrice(TPriceFlag.ULimited));
+                price.SetPrice(TPriceFlag.DLimited, 0m);
+                Assert.Equal("跌停價", box.Text);
+                Assert.Equal(900m, price.GetPrice(TPriceFlag.DLimited));
+                price.SetPrice(TPriceFlag.Market, 0m);
+                Assert.Equal(TPriceFlag.Market, price.GetPrice(out _));
+                Assert.Equal("市價", box.Text);
             }
         }
     }

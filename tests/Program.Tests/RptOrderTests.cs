@@ -37,5 +37,36 @@ namespace Program.Tests
                 Assert.Equal(2, rpt.GetDealRpt(mine).Count);
             }
         }
+
+        [Fact]
+        public void ConditionOrdersAreListedByAccountAndStateAndDescribed()
+        {
+            var host = new AxisHost(AxisStart.Data("rpteagle"));
+            AxisHost.Store["PUBLIC_PF"] = "VST";
+            try
+            {
+                using (var form = new System.Windows.Forms.Form())
+                {
+                    var view = host.Open("RPTORDER", form, "", true);
+                    form.Show();
+                    AxisHost.Pump(1500);
+                    var rpt = (ITAxRptInterface)view.Screen;
+
+                    //有效(狀態 1)的條件單, 條件單號大的在前
+                    var list = rpt.GetEagleRpt(new EagleRptReqParam { acc = "9A95-0012345", state = "0" });
+                    Assert.Equal(new[] { "00000002", "00000001" }, list.Select(r => r.CondID));
+                    Assert.Equal("2317", list[0].Order_Code);
+                    Assert.Equal(3, rpt.GetEagleRpt(new EagleRptReqParam { acc = "9A95-0012345", state = "2" }).Count);
+
+                    Assert.Equal("P大於等於600 V外盤大於等於10 ", rpt.GetCondDescription("9A95-0012345", "00000001"));
+                    Assert.Equal("P小於等於市價 ", rpt.GetCondDescription("9A95-0012345", "00000002"));
+                    Assert.Equal(string.Empty, rpt.GetCondDescription("9A95-0012345", "00000009"));
+                }
+            }
+            finally
+            {
+                AxisHost.Store.Remove("PUBLIC_PF");
+            }
+        }
     }
 }

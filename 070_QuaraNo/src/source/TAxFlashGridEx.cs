@@ -254,9 +254,10 @@ namespace QuaraNo
               else return defaultValue;
             }
 
-            /// <summary>[設定值管理] 更新功能屬性</summary>
-            public bool SetSettingValue(TFSetCategory category, string name, string value, TFSetCategory sub_cate = TFSetCategory.Empty, bool save = true)
+            /// <summary>[設定值管理] 更新功能屬性 (refersh/FlushNow: 畫面對立即存檔 save 的其他寫法)</summary>
+            public bool SetSettingValue(TFSetCategory category, string name, string value, TFSetCategory sub_cate = TFSetCategory.Empty, bool save = true, bool refersh = true, bool FlushNow = true)
             {
+                save &= refersh && FlushNow;
                 if (this.AxisCode != null && this.AxisCode.TFDoc != null && !string.IsNullOrEmpty(this.GuidDoc))
                 {
                     if (category == TFSetCategory.Empty)

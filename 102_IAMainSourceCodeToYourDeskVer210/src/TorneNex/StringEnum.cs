@@ -51,3 +51,11 @@ namespace TorneNex
         }
     }
 }
+
+namespace TorneNex.Attributes
+{
+    /// <summary>
+    /// 畫面以 using TorneNex.Attributes 引用列舉屬性 (030 OSet); [StringValue]/[DescriptionValue] 與 GetStringValue() 在 TorneNex
+    /// </summary>
+    internal static class AttributesNamespace { }
+}

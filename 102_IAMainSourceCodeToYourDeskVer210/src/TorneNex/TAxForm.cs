@@ -45,6 +45,11 @@ namespace TorneNex
         public const int AXI_NOTIFY_MOUSEMSG = (int)DLLDefine.AXI_NOTIFY_MOUSEMSG;
         public const int NOTICE_SC_CLOSE = 0xF060;                      //SC_CLOSE
         public const char TAB_CHAR = '\t';                               //電文欄位分隔
+        public const ushort DLLENCODE_TRIGGER = 1;                       //DLL_TRIGGER 的 Stat: 畫面間的文字通知 (procDLL, "ID\t內容")
+        public const ushort TSTRIGGER = DLLENCODE_TRIGGER;
+        public const ushort DLLENCODE_NOTICE = 2;                        //DLL_DOMINO 的 Stat: 啟動參數通知
+        public const int WM_SPECNOTICE_WIN_NEEDACKNOWLEDGE = 20;         //21039 特殊通知 wParam: 主程式要求畫面回覆確認
+        public const int DIYRESULT_SUCCESS = 1;                          //確認成功的回覆值
         //送給主程式視窗的訊息
         public enum Msg : uint
         {
@@ -111,7 +116,7 @@ namespace TorneNex
         private HTSColorIndex FgIdx = HTSColorIndex.KCLR_NONE;
         private static readonly object _push_rts_locked = new object();
         protected readonly ProxyQueueEx<string> RtsRawQue = new ProxyQueueEx<string>();
-        private readonly Dictionary<string, string> RtsSymbMap = new Dictionary<string, string>();
+        protected readonly Dictionary<string, string> RtsSymbMap = new Dictionary<string, string>();
         private readonly List<TAxForm> LoadedForms = new List<TAxForm>();
         private Timer timerProxy;
         protected List<Control> _InMems = new List<Control>();
@@ -596,6 +601,10 @@ namespace TorneNex
             foreach (var item in items)
                 menu.Items.Insert(pos++, item);
         }
+        public void PopupMenuMergeTo(ref ContextMenuStrip menu, PopupMenuMergeInfo info, PopupMenuMergeInfo info2)
+        {
+            PopupMenuMergeTo(ref menu, info | info2, 0);
+        }
         public void PopupMenuMergeTo(ref ContextMenuStrip menu)
         {
             PopupMenuMergeTo(ref menu, PopupMenuMergeInfo.mergeBottom | PopupMenuMergeInfo.mergeSeparator, 0);
@@ -756,6 +765,15 @@ namespace TorneNex
             for (var ctrl = Parent; ctrl != null; ctrl = ctrl.Parent)
                 if (ctrl is TAxScreen parent) screen = parent;
             return screen;
+        }
+        //畫面的外框視窗 (主畫面的父視窗的父視窗)
+        protected IntPtr HWNDFrame()
+        {
+            var screen = GetMainScreen();
+            IntPtr parent;
+            if (screen != null && screen.Handle != IntPtr.Zero && (parent = GetParent(screen.Handle)) != IntPtr.Zero)
+                return GetParent(parent);
+            return IntPtr.Zero;
         }
         #endregion
 
@@ -919,6 +937,9 @@ namespace TorneNex
 
         public virtual object onNoticeTxMessage(string id, object message)
         {
+            //畫面以 SymbSyncId 通知的商品連動 "市場代碼\t商品[@商品2]"
+            if (!string.IsNullOrEmpty(SymbSyncId) && id == SymbSyncId && message is string sync && SyncSymbol(sync, out var exch, out var symb, out var name))
+                ChangeSymbol(exch, symb, name);
             return onMiscNotice(id, message);
         }
         public virtual object onMiscNotice(string id, object message = null) { return null; }

@@ -163,13 +163,16 @@ namespace RalvoTia
         /// 依位置參數設定目前選項
         /// </summary>
         /// <param name="pos">位置參數</param>
-        void SelectHighlight(int pos)
+        void SelectHighlight(int pos, bool raiseIndexChanged = true)
         {
             if (pos >= 0)
             {
+                NoIndexChanged = !raiseIndexChanged;
                 SelectedIndex = pos;
+                NoIndexChanged = false;
             }
         }
+        private bool NoIndexChanged;                    //選擇項目時不發出 SelectedIndexChanged/SelectedValueChanged
 
         /// <summary>
         /// 依背景色索引值更新背景色
@@ -418,9 +421,17 @@ namespace RalvoTia
         /// </summary>
         /// <param name="item">欲加入的物件項目</param>
         /// <param name="select">是否選擇該項目</param>
+        /// <param name="raiseIndexChanged">選擇時是否發出選項變更事件</param>
+        /// <param name="clear">加入前是否清除原有項目</param>
         /// <returns>加入的成敗狀態</returns>
         public bool AddItem(TAxComboItem item, bool select)
         {
+            return AddItem(item, select, true);
+        }
+
+        public bool AddItem(TAxComboItem item, bool select = true, bool raiseIndexChanged = true, bool clear = false)
+        {
+            if (clear) Items.Clear();
             int index;
             if ((index = Find(item)) == -1)
             {
@@ -436,7 +447,7 @@ namespace RalvoTia
                 }
                 if (select)
                 {
-                    SelectHighlight(index);
+                    SelectHighlight(index, raiseIndexChanged);
                 }
                 return true;
             }
@@ -444,7 +455,7 @@ namespace RalvoTia
             {
                 if (select)
                 {
-                    SelectHighlight(index);
+                    SelectHighlight(index, raiseIndexChanged);
                 }
                 return false;
             }
@@ -1275,8 +1286,14 @@ namespace RalvoTia
         /// 當目前選擇項目變更時，所發出的事件控制
         /// </summary>
         /// <param name="e">事件參數</param>
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (!NoIndexChanged) base.OnSelectedIndexChanged(e);
+        }
+
         protected override void OnSelectedValueChanged(EventArgs e)
         {
+            if (NoIndexChanged) return;
             base.OnSelectedValueChanged(e);
             onSetHtsCodeHistory?.Invoke(this);
             onValueChangedTrigger?.Invoke(this);

@@ -195,6 +195,15 @@ namespace RalvoTia
             return def;
         }
 
+        //色盤變更: 以目前色盤重設使用 idx 的儲存格顏色
+        public void SetPaletteColor(HTSColorIndex idx)
+        {
+            foreach (DataGridViewRow row in Rows)
+                foreach (DataGridViewCell cell in row.Cells)
+                    if (cell is IHtsGridCellInterface htsCell && (htsCell.ForeColorIndex == idx || htsCell.BackColorIndex == idx))
+                        UpdateCellPalette(cell, htsCell.ForeColorIndex, htsCell.BackColorIndex, false);
+        }
+
         public void ManualUpdatePalette(Dictionary<HTSColorIndex, Color> palette)
         {
             if (palette == null) return;
@@ -297,7 +306,7 @@ namespace RalvoTia
         /// <summary>
         /// 以資料顯示屬性更新儲存格 (漲跌色, 千分位, 時間/日期格式)
         /// </summary>
-        public void DataUpdate(int row, int col, HTSAttribute attr, string value, bool flash = false)
+        public void DataUpdate(int row, int col, HTSAttribute attr, string value, bool flash = false, bool autoCellWidth = false)
         {
             if (row < 0 || row >= Rows.Count || col < 0 || col >= Columns.Count) return;
             DataGridViewColumn column = Columns[col];
@@ -350,6 +359,9 @@ namespace RalvoTia
                 cell.Value = value;
                 UpdateCellPalette(cell, fg, bg, flash);
             }
+            if (autoCellWidth && IsHandleCreated)         //依新值加寬欄位
+                using (Graphics g = CreateGraphics())
+                    column.Width = Math.Max(column.Width, (int)Math.Ceiling(ColumnCalcCellSize(column, cell, g, CellPaddingSize).Width) + 4);
 
             if (flash)
             {
@@ -475,7 +487,7 @@ namespace RalvoTia
         /// <summary>
         /// 清除所有列; clear = true 時一併清除排序與RTS時間
         /// </summary>
-        public void DisposeRows(bool clear)
+        public void DisposeRows(bool clear = true)
         {
             foreach (DataGridViewRow row in Rows)
                 DisposeRowImages(row);

@@ -350,14 +350,23 @@ namespace RalvoTia
         // data
         //**********************************************************************
         #region data
-        public void DataUpdate(int row, int col, string value, bool flash = false)
+        public void DataUpdate(int row, int col, string value, bool flash = false, bool evenRow = false)
+        {
+            DataUpdate(row, col, value, (HTSAttribute)(FindTCell(row, col)?.Attributes ?? 0UL), flash, evenRow);
+        }
+
+        /// <summary>
+        /// 以指定的資料顯示屬性 attr 更新儲存格 (取代儲存格設定的屬性); evenRow 時未指定底色的儲存格用偶數列底色
+        /// </summary>
+        public void DataUpdate(int row, int col, string value, HTSAttribute attr, bool flash, bool evenRow = false)
         {
             FTbCell tc = FindTCell(row, col);
             if (tc == null || !IsReady()) return;
             string raw = value ?? string.Empty;
             value = raw;
             HTSColorIndex fg = tc.ForeColorIndex, bg = tc.BackColorIndex;
-            TAxUtility.MakeColorValue((HTSAttribute)tc.Attributes, ref fg, ref bg, ref value);
+            if (evenRow && (int)bg < 0) bg = EvenBgIdx;
+            TAxUtility.MakeColorValue(attr, ref fg, ref bg, ref value);
             tc.Raw = raw;
             tc.Text = value;
             DataGridViewCell cell = Rows[row].Cells[col];
@@ -372,17 +381,17 @@ namespace RalvoTia
             }
         }
 
-        public void ClearCell(int row, int col)
+        public void ClearCell(int row, int c)
         {
-            FTbCell tc = FindTCell(row, col);
+            FTbCell tc = FindTCell(row, c);
             if (tc == null) return;
             tc.Text = string.Empty;
             tc.Raw = string.Empty;
             tc.AxUpdateTime = string.Empty;
-            if (row < RowCount && col < ColumnCount)
+            if (row < RowCount && c < ColumnCount)
             {
-                Rows[row].Cells[col].Tag = null;
-                UpdateCell(row, col);
+                Rows[row].Cells[c].Tag = null;
+                UpdateCell(row, c);
             }
         }
 

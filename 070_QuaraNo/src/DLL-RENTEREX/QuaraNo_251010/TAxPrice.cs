@@ -528,7 +528,7 @@ namespace QuaraNo
         /// </summary>
         /// <param name="flag">指定的價格旗標</param>
         /// <param name="value">數值</param>
-        public void SetPrice(TPriceFlag flag, decimal value)
+        public void SetPrice(TPriceFlag flag, decimal value = 0.0m)
         {
             if (flag == TPriceFlag.Current)
             {

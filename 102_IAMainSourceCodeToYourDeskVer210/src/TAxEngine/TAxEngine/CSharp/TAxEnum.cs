@@ -108,7 +108,7 @@ namespace TorneNex
       , Index_Option = MARKET_OPT
       , Stock_Tse = MARKET_TSE
       , PSE = 39
-      , SymbEmerging = MARKET_EGM
+      , SymbEmerging = MARKET_STOCK
       , EQUITY_OPT = MARKET_OPT
       , _FI = MARKET_FOREIGN_FUTURE
       , _OP = MARKET_OPT
@@ -325,27 +325,27 @@ namespace TorneNex
         [Description("第二盤收盤前試撮")]
         StopTrySecondClose = 0X0800,
         //畫面使用的其他寫法
-        preorder = 0x200000,
-        BeforeTrading = 0x400000,
-        FROM_1430 = 0x600000,
-        EAfterHour = 0x800000,
-        Farthings = 0xa00000,
-        Stop = 0xc00000,
-        IndexNo0 = 0xe00000,
-        LimitDown = 0x1000000,
-        LimitUp = 0x1200000,
-        PostClose = 0x1400000,
-        PostOpen = 0x1600000,
-        Default = 0x1800000,
-        PostMkt = 0x1a00000,
-        preopen = 0x1c00000,
-        tradeflag_down = 0x1e00000,
-        tradeflag_up = 0x2000000,
+        preorder = 0x20,
+        BeforeTrading = 0x1000,
+        FROM_1430 = 0x2000,
+        EAfterHour = 0x4000,
+        Farthings = 0x8000,
+        Stop = 0x200000,
+        IndexNo0 = 0x400000,
+        LimitDown = 0x800000,
+        LimitUp = 0x1000000,
+        PostClose = 0x2000000,
+        PostOpen = 0x4000000,
+        Default = None,
+        PostMkt = 0x8000000,
+        preopen = 0x10000000,
+        tradeflag_down = 0x20000000,
+        tradeflag_up = 0x40000000,
         //QuaraNo 使用的寫法
         Trial = StopTry,
         Closed = Close,
-        MktClose = Close,
-        MktOpen = Normal,
+        MktClose = kMktSessionBeforeTrading,
+        MktOpen = kMktSessionInNormal,
         Call = 0x100000000,
         AfterHours = 0x200000000,
         AfterRegular = AfterHours,

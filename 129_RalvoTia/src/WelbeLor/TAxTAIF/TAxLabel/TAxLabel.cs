@@ -402,7 +402,7 @@ namespace RalvoTia
             }
         }
 
-        public void DataUpdate(string value, bool flash)
+        public void DataUpdate(string value, bool flash = false)
         {
             string rawdata = value;
             HTSColorIndex bkcolor = BackColorIndex;

@@ -1066,12 +1066,12 @@ namespace TorneNex
         //畫面使用的其他寫法
         , Default = 100
         , Auto = 101
-        , None = TX_NONE
+        , None = TX_AXIS                      //畫面設計的「無指定」路由: 主程式預設 (TxCode pibopoop 的價格元件照常查詢)
         , IO = 102
         , Client = 103
         , Internal = 104
         , Normal = 105
-        , tpNone = TX_NONE
+        , tpNone = TX_AXIS
         , Primary = 106
         , Local = 107
         , Requery = 108

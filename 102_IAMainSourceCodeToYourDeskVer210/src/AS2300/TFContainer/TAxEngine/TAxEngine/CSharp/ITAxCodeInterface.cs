@@ -89,7 +89,7 @@ namespace TorneNex
         NrmCode CommNrmCode(string code, SymbMarket mkt = SymbMarket.MARKET_ALL);
 
         //system command interface
-        bool AddInterSymbol(string group, SymbMarket mkt, string code, bool top);            //加入/置頂自選
+        bool AddInterSymbol(string group, SymbMarket mkt, string code, bool top = false);    //加入/置頂自選
         bool DelInterSymbol(string group, string code);
 
         TAxXmlDoc TryGetSharedDoc(string name);
