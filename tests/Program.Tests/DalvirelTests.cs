@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Axis;
+using RalvoTia;
 using TorneNex;
 using Xunit;
 
@@ -76,10 +77,19 @@ namespace Program.Tests
         {
             return dlg => dlg.BeginInvoke(new Action(() => Press(dlg, button)));
         }
-        //回答 MessageBox: 按下它的 是/確定
+        //關閉對話框; 先清掉群組的選取: Mono 的 DataGridView.Dispose 會清選取而觸發 SelectionChanged, 那時其他表格已被釋放
+        private static Action<Form> Close(string button)
+        {
+            return dlg =>
+            {
+                Field<DataGridView>(dlg, "gridGroup").ClearSelection();
+                Press(dlg, button);
+            };
+        }
+        //回答 MessageBox: 按下它的 是/確定 (Mono 的 MessageBoxForm 以按鈕文字區分)
         private static void Yes(Form box)
         {
-            box.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK).PerformClick();
+            box.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.Yes || b.DialogResult == DialogResult.OK || b.Text == "Yes" || b.Text == "OK").PerformClick();
         }
         //在表格上選取代碼所在的列 (第 col 欄為代碼)
         private static void Select(DataGridView grid, string col, params string[] codes)
@@ -163,45 +173,81 @@ namespace Program.Tests
             {
                 string ins = null;
                 var code = Open(form, host => File.Delete(ins = Path.Combine(host.Home, "tab", host.User + ".ins")));
-                var log = new StringWriter();
-                var stderr = Console.Error;
                 Action<Form> newGroup = dlg => Press(dlg, "btnGpNew");
-                Func<string, string[], Action<Form>> add = (pattern, codes) => dlg =>
+                Func<string, string, Action<Form>> add = (pattern, codes) => dlg =>
                 {
                     Field<TextBox>(dlg, "txtPattern").Text = pattern;
-                    Select(Field<DataGridView>(dlg, "gridSymbList"), "商品代碼", codes);
+                    Select(Field<DataGridView>(dlg, "gridSymbList"), "商品代碼", codes.Split(' '));
                     Press(dlg, "btnIntNew");
                 };
-                //新增群組 電子 (2330 2317, 再刪 2317) 與 群組1 (TXFL6, 全部刪除後加 TXFA7); 群組2 新增後刪除
+                //電子: 2330 2317, 刪去 2317; 群組1: TXFL6 全部刪除後加 TXFA7; 群組2: 新增後刪除 (刪除前都先詢問)
                 using (Drive(newGroup, dlg => { var g = Field<DataGridView>(dlg, "gridGroup"); g.EditingControl.Text = "電子"; g.EndEdit(); },
-                    add("23", new[] { "2330", "2317" }),
-                    dlg => { Select(Field<DataGridView>(dlg, "gridInter"), "colICode", "2317"); Press(dlg, "btnIntDel"); },
-                    newGroup, add("TXF", new[] { "TXFL6" }), Later("btnIntDelAll"), Yes, add("TXF", new[] { "TXFA7" }),
-                    newGroup, Later("btnGpDel"), Yes,
-                    dlg => Press(dlg, "btnOK")))
+                    add("23", "2330 2317"), dlg => { Select(Field<DataGridView>(dlg, "gridInter"), "colICode", "2317"); Press(dlg, "btnIntDel"); },
+                    newGroup, add("TXF", "TXFL6"), Later("btnIntDelAll"), Yes, add("TXF", "TXFA7"),
+                    newGroup, Later("btnGpDel"), Yes, Close("btnOK")))
                     code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
-                Console.WriteLine(File.ReadAllText(ins));
+                Assert.Equal("[FOLDER_V01]|00=電子;00|01=群組1;01|[00]|00=2330:台積電;83;|[01]|00=TXFA7:臺指期01;70;", string.Join("|", File.ReadAllLines(ins)));
 
-                //下載: 雲端群組取代畫面上的群組; 上傳: 每個群組一包, 再一包尾包
+                //下載: 雲端的群組 (vsboscpx 尾包, 不存在的 9999 略過) 取代畫面上的群組; 上傳: 每個群組一包 (表頭 100 + 群組 24 + 40 檔 x 12), 再一包尾包
                 string[] groups = null, symbols = null;
+                var log = new StringWriter();
+                var stderr = Console.Error;
                 Console.SetError(log);
                 try
                 {
-                    using (Drive(Later("btnDownload"), Yes, dlg => AxisHost.Pump(500), Later("btnUpload"), Yes, dlg => AxisHost.Pump(1000),
-                        dlg =>
-                        {
-                            groups = AxisStart.Column(Field<DataGridView>(dlg, "gridGroup"), 0);
-                            symbols = AxisStart.Column(Field<DataGridView>(dlg, "gridInter"), 2);
-                            Press(dlg, "btnCancel");
-                        }))
+                    using (Drive(Later("btnDownload"), Yes, dlg => AxisHost.Pump(500), Later("btnUpload"), Yes, dlg => AxisHost.Pump(1000), dlg =>
+                    {
+                        groups = AxisStart.Column(Field<DataGridView>(dlg, "gridGroup"), 0);
+                        symbols = AxisStart.Column(Field<DataGridView>(dlg, "gridInter"), Field<DataGridViewColumn>(dlg, "colICode").Index);
+                        Close("btnCancel")(dlg);
+                    }))
                         code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
                 }
                 finally
                 {
                     Console.SetError(stderr);
                 }
-                Console.WriteLine(string.Join(",", groups) + " / " + string.Join(",", symbols));
-                Console.WriteLine(log.ToString());
+                Assert.Equal(new[] { "雲端" }, groups);
+                Assert.Equal(new[] { "2330", "0050", "" }, symbols);
+                var sent = log.ToString().Split('\n').Where(l => l.Contains("TR vsboscpx")).Select(l => l.Substring(l.IndexOf("req="))).ToArray();
+                Assert.Equal(new[] { "req=100 bytes -> reply 152 bytes", "req=604 bytes -> reply 152 bytes", "req=101 bytes -> reply 152 bytes" }, sent);
+            }
+        }
+
+        [Fact]
+        public void TheGroupAccountSetupListsTheAccountsAndSavesGroups()
+        {
+            using (var form = new Form())
+            {
+                string ini = null;
+                var code = Open(form, host =>
+                {
+                    File.Delete(ini = Path.Combine(host.Home, "user", host.User, "ini", "mutiAccount.ini"));
+                });
+                string[] accounts = null;
+                Action<Form> ratios = dlg =>
+                {
+                    var grid = Field<DataGridView>(dlg, "gridGAcc");
+                    var col = Field<DataGridViewColumn>(dlg, "colGAccRatio").Index;
+                    ((TAxGridExNumericSpinCell)grid.Rows[0].Cells[col]).NumericValue = 60;
+                    ((TAxGridExNumericSpinCell)grid.Rows[1].Cells[col]).NumericValue = 40;
+                    //點第二個帳號的主帳欄, 設為主帳號
+                    var main = Field<DataGridViewColumn>(dlg, "colGAccMain").Index;
+                    grid.CurrentCell = grid.Rows[1].Cells[main];
+                    typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(main, 1) });
+                };
+                //帳號 (account 的證券帳號) 勾選加入新群組, 比例改為 60/40 (須合計 100%), 第二個帳號設為主帳號
+                using (Drive(dlg => Press(dlg, "btnGpNew"), dlg =>
+                {
+                    var grid = Field<DataGridView>(dlg, "gridAcc");
+                    accounts = AxisStart.Column(grid, Field<DataGridViewColumn>(dlg, "colAcc").Index);
+                    foreach (DataGridViewRow row in grid.Rows)
+                        ((TAxGridExCheckBoxCell)row.Cells[Field<DataGridViewColumn>(dlg, "colAccCheck").Index]).Check = CheckFlagEx.Checked;
+                    Press(dlg, "btnNew");
+                }, ratios, dlg => Press(dlg, "btnOK")))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.GroupAccountOrder, "");
+                Assert.Equal(new[] { "9A95-0012345", "9A95-0099999" }, accounts);
+                Assert.Equal("[COMMON]|SMART_ASSIGN=N|[GROUP1]|GROUP_NAME=群組1|MAIN=9A95-0099999|ACC1_ID=9A95-0012345|ACC1_NAME=A123456789|ACC1_RATIO=60|ACC1_TIMES=1|ACC2_ID=9A95-0099999|ACC2_NAME=A123456789|ACC2_RATIO=40|ACC2_TIMES=1", string.Join("|", File.ReadAllLines(ini)));
             }
         }
     }

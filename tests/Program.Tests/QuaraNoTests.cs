@@ -1,6 +1,9 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Axis;
 using QuaraNo;
@@ -173,6 +176,92 @@ namespace Program.Tests
                 price.SetPrice(TPriceFlag.Market, 0m);
                 Assert.Equal(TPriceFlag.Market, price.GetPrice(out _));
                 Assert.Equal("市價", box.Text);
+            }
+        }
+
+        //閃電 (FlashEx, internal) 的欄位與屬性
+        private static object Member(object obj, string name)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            var type = obj.GetType();
+            return type.GetField(name, all)?.GetValue(obj) ?? type.GetProperty(name, all)?.GetValue(obj);
+        }
+        //價格列 (PGRow) 的各欄 (PGCell) 文字: 0 觸買, 1 買, 2 委買量, 3 價格, 4 委賣量, 5 賣, 6 觸賣
+        private static string[] Column(object ladder, int col)
+        {
+            return ((IEnumerable)Member(ladder, "Rows")).Cast<IList>().Select(r => (string)Member(r[col], "Value")).ToArray();
+        }
+
+        [Fact]
+        public void FlashLadderDrawsFromTheQuoteAndAClickSendsTheOrder()
+        {
+            using (var log = new ServiceScreenTests.TraceLines())
+            using (var form = new Form { ClientSize = new Size(382, 608) })
+            {
+                //設計工具屬性取自 088_StockVB 的 Flash; 期貨閃電 (115) 由容器給市場別
+                var flash = new TAxFlashGrid
+                {
+                    Account = "", AutoZoom = HtsZoomApplyMode.Enabled, BackColorIndex = HTSColorIndex.TSAUTOCOLOR, DLLInitialLoad = true, Dock = DockStyle.Fill,
+                    FPrivileges = FlashPrivilege.fpDefault, Function = FlashFunc.Futures, Name = "Flash", PriceCenter = true, ProxyProp = 61, RTSSelfDispatch = false,
+                    RTSUpdateInterval = 50, SymbSync = modeSymbSync.Local, SymbSyncId = "@@@FlashOrder@@@", SymbSyncMarket = SymbMarket.Future, SymbSyncMarketEx = SymbMarket.Future,
+                    TriggerMode = TriMode.Disabled_Directly, TxCode = "", TxPath = 0, TxState = 2,
+                };
+                var host = new AxisHost(AxisStart.Data("quarano/flash"));
+                host.StartServices(form);
+                var view = new AxisView(host, 92, "QUARANO", false) { Dock = DockStyle.Fill };
+                form.Controls.Add(view);
+                var screen = new TAxScreen { Dock = DockStyle.Fill };
+                screen.Controls.Add(flash);
+                form.Show();
+                screen.axCreate(view.Handle);
+                AxisHost.Pump(1500);
+                AxisHost.Store["MKTT_TXF"] = "1";                       //主程式的盤別: 台指期一般盤, 盤別元件不需查詢
+                AxisHost.Store["ORDER_STATUS"] = "0";                   //不需確認
+                try
+                {
+                    //容器啟動 (115 FLASH_Container.Startup, TFRefresh, comboAcno): 設定檔身分, 換商品, 選帳號
+                    flash.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", "FutureFlash");
+                    flash.SetSettingValue(TFSetCategory.Flash, "OneClick", "True", TFSetCategory.OFieldSeq, false);    //設定: 單擊下單
+                    flash.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Future), "TXFL6", "台指期12");       //一般盤: 送 pibopoop 訂閱
+                    AxisHost.Pump(800);
+                    flash.Account = "9A95-0012345";
+                    AxisHost.Pump(300);
+
+                    //價格列以成交價 23010 為中心, 每檔 1 點; 五檔買量在委買欄, 五檔賣量在委賣欄
+                    var ladder = Member(flash, "PGrid");
+                    var prices = Column(ladder, 3).Select(p => decimal.Parse(p.Replace(",", ""))).ToArray();
+                    Assert.Contains(23010m, prices);
+                    Assert.True(prices.First() > 23014m && prices.Last() < 23005m);
+                    Assert.All(prices.Zip(prices.Skip(1), (a, b) => a - b), step => Assert.Equal(1m, step));
+                    var at = Array.IndexOf(prices, 23010m);
+                    Assert.Equal(new[] { "1", "1", "2", "3", "4", "", "", "", "", "" }, Column(ladder, 4).Skip(at - 4).Take(10));
+                    Assert.Equal(new[] { "", "", "", "", "", "5", "6", "7", "8", "9" }, Column(ladder, 2).Skip(at - 4).Take(10));
+                    Assert.Equal(23010m, (decimal)Member(ladder, "Current"));
+
+                    host.SendRealtime();                                //即時成交 23012
+                    AxisHost.Pump(800);
+                    Assert.Equal(23012m, (decimal)Member(ladder, "Current"));
+
+                    //使用者單擊 23008 那列的買欄
+                    var row = ((IEnumerable)Member(ladder, "Rows")).Cast<IList>().First(r => (string)Member(r[3], "Value") == "23,008");
+                    var bound = (Rectangle)Member(row[1], "Bound");
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, bound.X + bound.Width / 2, bound.Y + bound.Height / 2, 0);
+                    foreach (var name in new[] { "OnMouseDown", "OnMouseUp" })
+                        ladder.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ladder, new object[] { click });
+                    AxisHost.Pump(1000);
+
+                    //ORDERMGM 送出期貨新單 (買 TXFL6 限價 23008 一口), 回覆解析為一筆成功
+                    var sent = Assert.Single(log.Find("mid(vohofodr,"));
+                    Assert.Contains("BTXFL6", sent);
+                    Assert.Matches(@"BTXFL6 +23008 +1 ", sent);
+                    Assert.Contains(",1)=[0000]", Assert.Single(log.Find("mod(")));
+                }
+                finally
+                {
+                    flash.SetSettingValue(TFSetCategory.Flash, "OneClick", "False", TFSetCategory.OFieldSeq, false);
+                    AxisHost.Store.Remove("MKTT_TXF");
+                    AxisHost.Store.Remove("ORDER_STATUS");
+                }
             }
         }
     }

@@ -693,6 +693,13 @@ namespace TorneNex
             LoadDLL(GetMainScreen());
             foreach (var form in LoadedForms) RegisterLoaded(form);
         }
+        //以本身的 DLL 與設定載入畫面, menu 為載入畫面的右鍵選單
+        public TAxForm LoadDLLs(ContextMenuStrip menu)
+        {
+            var form = LoadDLLs(this, menu, DLL, OptionParams, SymbSync, SymbSyncId, SymbSyncMarket);
+            if (form != null) form.Dock = DockStyle.Fill;
+            return form;
+        }
         public TAxForm LoadDLLs(Control parent, ContextMenuStrip menu, string dll, string optionParams = "",
             modeSymbSync symbSync = default(modeSymbSync), string symbSyncId = "", SymbMarket symbSyncMarket = default(SymbMarket),
             Font font = null, HTSColorIndex backColorIndex = HTSColorIndex.KCLR_NONE, HTSColorIndex foreColorIndex = HTSColorIndex.KCLR_NONE)
@@ -907,7 +914,7 @@ namespace TorneNex
             {
                 var value = line;
                 var id = TAxUtility.Parser(ref value, '\t');
-                if (id == SymbSyncId && !string.IsNullOrEmpty(value)) SyncSymbol(value.Trim());
+                if (id == SymbSyncId && SyncSymbol(value.Trim())) ChangeSymbol(value.Trim(), value.Trim(), string.Empty);
             }
         }
         public virtual void onDllDomino(ushort Stat, string Data) { }
@@ -953,9 +960,7 @@ namespace TorneNex
         //商品連動
         public virtual bool SyncSymbol(string synccode)
         {
-            SymbSyncCode = synccode;
-            ChangeSymbol(synccode, synccode, string.Empty);
-            return true;
+            return !string.IsNullOrEmpty(synccode);
         }
         //"exch\tsymb\tname" 形式的連動
         public virtual bool SyncSymbol(string synccode, out string exch, out string symb, out string name)

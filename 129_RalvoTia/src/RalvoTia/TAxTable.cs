@@ -243,7 +243,7 @@ namespace RalvoTia
                     FTbColumn fc = Settings.Cols[c];
                     DataGridViewColumn col = Columns[c];
                     if (fc.IsFixedWidthMode())
-                        col.Width = Math.Max(2, fc.Width);
+                        col.Width = Math.Max(col.MinimumWidth, fc.Width);
                     else
                     {
                         float width = 2;
@@ -358,7 +358,7 @@ namespace RalvoTia
         /// <summary>
         /// 以指定的資料顯示屬性 attr 更新儲存格 (取代儲存格設定的屬性); evenRow 時未指定底色的儲存格用偶數列底色
         /// </summary>
-        public void DataUpdate(int row, int col, string value, HTSAttribute attr, bool flash, bool evenRow = false)
+        public void DataUpdate(int row, int col, string value, HTSAttribute attr, bool flash = false, bool evenRow = false)
         {
             FTbCell tc = FindTCell(row, col);
             if (tc == null || !IsReady()) return;

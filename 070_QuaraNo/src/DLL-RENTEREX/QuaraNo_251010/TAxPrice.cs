@@ -1101,7 +1101,7 @@ namespace QuaraNo
                 onChangeFlagPriceButton();
         }
 
-        public override object ChangeSymbol(string code, string symb, string name)
+        public override object ChangeSymbol(string code, string symb, string name = "")
         {
             string strsymb = TAxUtility.Parser(ref symb, '@');
             base.ChangeSymbol(code, strsymb, name);

@@ -284,11 +284,18 @@ namespace QuaraNo
                 if (g != null)
                 {
                     IntPtr hDC = g.GetHdc();
-                    int dpixel = GetDeviceCaps(hDC, 10);
-                    int physical = GetDeviceCaps(hDC, 117);
+                    try
+                    {
+                        int dpixel = GetDeviceCaps(hDC, 10);
+                        int physical = GetDeviceCaps(hDC, 117);
 
-                    ScreenScalingFactor = (float)physical / (float)dpixel;
-                    g.Dispose(); // 用完必須釋放
+                        ScreenScalingFactor = (float)physical / (float)dpixel;
+                    }
+                    finally
+                    {
+                        g.ReleaseHdc(hDC);
+                        g.Dispose(); // 用完必須釋放 (沒有裝置而出現例外時也要)
+                    }
                 }
             }
             catch
