@@ -110,6 +110,16 @@ namespace Program.Tests
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
         }
 
+        //在表格上用滑鼠點一列 (在第 col 欄顯示 text 的格子上按下/放開)
+        private static void Click(DataGridView grid, string col, string text)
+        {
+            var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == text);
+            var rc = grid.GetCellDisplayRectangle(grid.Columns[col].Index, row.Index, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, rc.X + rc.Width / 2, rc.Y + rc.Height / 2, 0);
+            typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
+            typeof(DataGridView).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
+        }
+
         [Fact]
         public void KindsTicksAndMarginsFollowTheContractAndTheMarginTable()
         {
@@ -248,6 +258,50 @@ namespace Program.Tests
                     code.AxisFuncRequest((TAxForm)code, AxisFunc.GroupAccountOrder, "");
                 Assert.Equal(new[] { "9A95-0012345", "9A95-0099999" }, accounts);
                 Assert.Equal("[COMMON]|SMART_ASSIGN=N|[GROUP1]|GROUP_NAME=群組1|MAIN=9A95-0099999|ACC1_ID=9A95-0012345|ACC1_NAME=A123456789|ACC1_RATIO=60|ACC1_TIMES=1|ACC2_ID=9A95-0099999|ACC2_NAME=A123456789|ACC2_RATIO=40|ACC2_TIMES=1", string.Join("|", File.ReadAllLines(ini)));
+            }
+        }
+
+        [Fact]
+        public void PriceAndVolumeAlertsAreSavedAndReadBack()
+        {
+            using (var form = new Form())
+            {
+                string sise = null;
+                var code = Open(form, host =>
+                {
+                    File.WriteAllLines(Path.Combine(host.Home, "tab", host.User + ".ins"), new[] { "[FOLDER_V01]", "00=電子;00", "[00]", "00=2330:台積電;83;", "01=2317:鴻海;83;" });
+                    File.Delete(sise = Path.Combine(host.Home, "user", host.User, "SiseCatch.ini"));
+                });
+                //在警示頁點選群組商品, 勾選條件 (核取方塊, 數值, 方向, 組合), 按新增
+                Func<string, string[], Action<Form>> alert = (name, conds) => dlg =>
+                {
+                    Click(Field<DataGridView>(dlg, "gridWComm"), "colWCommName", name);
+                    foreach (var c in conds.Select(c => c.Split(' ')))
+                    {
+                        Field<CheckBox>(dlg, "cbCond" + c[0]).Checked = true;
+                        Field<TextBox>(dlg, "textCond" + c[0]).Text = c[1];
+                        Field<RadioButton>(dlg, "rbDir" + c[0] + c[2]).PerformClick();
+                        if (c.Length > 3) Field<RadioButton>(dlg, "rbCom" + c[0] + c[3]).PerformClick();
+                    }
+                    Press(dlg, "btnWNew");
+                };
+                //2330: 現價 600 方向 1; 2317: 成交量 5000 張 方向 1, 單量 50 張 方向 0 組合 1
+                using (Drive(alert("台積電", new[] { "Curr 600 1" }), alert("鴻海", new[] { "TVol 5000 1", "Vol 50 2 1" }), Close("btnOK")))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.SetupInterWarn, "0");
+                Assert.True(File.Exists(sise));
+
+                //重新開啟: 從 SiseCatch.ini 讀回已註冊的警示商品
+                object[] read = null;
+                using (Drive(dlg => { read = Field<DataGridView>(dlg, "gridRegW").Rows.Cast<DataGridViewRow>().Select(r => r.Tag).ToArray(); Close("btnCancel")(dlg); }))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.SetupInterWarn, "0");
+                Func<object, string, object> get = (o, name) => o.GetType().GetProperty(name).GetValue(o);
+                Func<object, int, string> cond = (o, i) =>
+                {
+                    var c = ((Array)o.GetType().GetField("Alarm").GetValue(o)).GetValue(i);
+                    return !(bool)get(c, "Checked") ? "-" : $"{get(c, "Value")}:{(char)(byte)get(c, "Direction")}{((byte)get(c, "Combine") == '1' ? 1 : 0)}";
+                };
+                Assert.Equal(new[] { "2330 台積電 600:10 - - - - - - - -", "2317 鴻海 - - - - - 5000:10 50:01 - -" },
+                    read.Select(a => $"{get(a, "Code")} {get(a, "Name")} " + string.Join(" ", Enumerable.Range(0, 9).Select(i => cond(a, i)))).ToArray());
             }
         }
     }

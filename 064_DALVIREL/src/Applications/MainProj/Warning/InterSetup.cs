@@ -92,7 +92,7 @@ namespace DALVIREL
             }
             else
             {
-                if (mkt == SymbMarket.FCN || mkt == SymbMarket.OTC || mkt == SymbMarket.EMG || mkt == SymbMarket.ODD)
+                if (mkt == SymbMarket.TSE || mkt == SymbMarket.FCN || mkt == SymbMarket.OTC || mkt == SymbMarket.EMG || mkt == SymbMarket.ODD)
                     comboOrdBS.SelectedIndex = -1;
                 else if (mkt == SymbMarket.FUT || mkt == SymbMarket.WAR)
                     comboOrdType.SelectedIndex = 0;

@@ -29,7 +29,7 @@ namespace TorneNex
       , Futures = MARKET_FUT
       , FUTURE = MARKET_FUT
       , TAIFEX = MARKET_FUT
-      , TSE = MARKET_TSE
+      , TSE = MARKET_STOCK
       , FUT = MARKET_FUT
       , OPTION = MARKET_OPT
       , none = MARKET_NONE
