@@ -85,7 +85,7 @@ namespace QuaraNo
         LMTFIVE = 1UL << 39,
         LMTTriple = 1UL << 40,
         Default = 1UL << 41,
-        WelreTo = 1UL << 42,
+        WelreTo = None,                 //限價
         AutoDetect = 1UL << 43,
         isTick = 1UL << 44,
         pfAskJmp = 1UL << 45,
@@ -204,21 +204,21 @@ namespace QuaraNo
         WholeAccDelOrder = 1 << 1,
         SmartOrder = 1 << 2,
         ClientSmartOrder = 1 << 3,
-        SplitQty = 1 << 4,
+        SplitQty = SmartSplit,          //拆單權限: 閃電元件的寫法
         SmartSplit = 1 << 5,
-        UNaHead = 1 << 6,
+        UNaHead = SmartSplit,           //拆單權限: 下單設定(030 OSet)的寫法
         HasOnce = 1 << 7,
         HasCopyEnquiry = 1 << 8,
         Function = 1 << 9,
-        DeleteOrder = 1 << 10,
+        DeleteOrder = FixDelOrder,      //買賣全刪: 容器的寫法 (TS308300-FixDelOrder)
         AvgProfit = 1 << 11,
         MixAvgPrc = 1 << 12,
         InvReverse = 1 << 13,
-        Hazard = 1 << 14,
+        Hazard = SmartOrder,            //智慧單權限: 股票容器預設授與的寫法
         QuoteOnly = 1 << 15,
         AdvancedOrder = 1 << 16,
         PrivMIT = 1 << 17,
-        Smart_Stop_Function = 1 << 18,
+        Smart_Stop_Function = SmartOrder,   //智慧單權限: 股票容器檢查的寫法
         Smart_Dynamic_Stop = 1 << 19,
     }
 
@@ -266,11 +266,11 @@ namespace QuaraNo
         /// <summary>觸價(鷹眼)</summary>
         funcMIT = 2,
         MIT = funcMIT, Hawkeye = funcMIT,
-        /// <summary>固定停損停利</summary>
-        funcFixStop = 3,
+        /// <summary>固定停損停利 (容器按鈕 Tag 5)</summary>
+        funcFixStop = 5,
         Fixed_Stop = funcFixStop,
-        /// <summary>動態停損</summary>
-        Dynamic_Stop = 4,
+        /// <summary>動態停損 (容器按鈕 Tag 3)</summary>
+        Dynamic_Stop = 3,
         DynaStopLoss = Dynamic_Stop,
     }
 

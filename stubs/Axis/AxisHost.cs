@@ -3,7 +3,8 @@
 // creates the service screens at start, answers TAxForm's requests (AxisView) and stands in for the
 // trading server with the files of a data folder: a TR's reply is the file named after its TR code,
 // "alert" lines go out as DLL_ALERT and "notice" lines as DLL_NOTICE.
-//   mono bin/Axis.exe NAME [--data DIR] [--user ID]
+//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]...
+//   mono bin/Axis.exe APP.exe "PARAMETERS" [--data DIR] ...   (an out-of-process app, e.g. TKAP3083.exe "From=...|Symbol=...")
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,6 +15,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using RenraNo;
 using TorneNex;
 
 namespace Axis
@@ -113,6 +115,19 @@ namespace Axis
             return form;
         }
 
+        //an out-of-process app (a KGIApp in NAME.exe) run in this process, started as the manager TS391000 starts it:
+        //"host window|bounds|passport|parameters", the host window a hidden view of this host
+        public KGIApp OpenApp(string exe, string parameters)
+        {
+            var type = Assembly.LoadFrom(Path.Combine(BinDir, exe)).GetTypes().First(t => t.IsSubclassOf(typeof(KGIApp)) && !t.IsAbstract);
+            var view = new AxisView(this, ++ViewSeq, Path.GetFileNameWithoutExtension(exe), true);
+            Views.Add(view);
+            var app = (KGIApp)Activator.CreateInstance(type);
+            app.StartLine = $"{view.Handle}|||{parameters}";
+            Console.Error.WriteLine($"Axis: opened app {exe} ({type.FullName}) on window {view.Number}");
+            return app;
+        }
+
         public void StartServices(Control parent)
         {
             foreach (var name in Services)
@@ -161,6 +176,30 @@ namespace Axis
             var proxy = Control.FromHandle(new IntPtr(handle)) as ITAxCodeInterface;
             var nrm = proxy?.CommNrmCode(code);
             return nrm == null || string.IsNullOrEmpty(nrm.Name) ? string.Empty : $"{(char)Convert.ToByte(nrm.Type)}{nrm.Name}";
+        }
+
+        //the host's code dialog: a list of the code-data service's codes of the kind (options for optionCODE/index,
+        //futures for futureCODE, stocks otherwise); "code\tname" of the picked one, empty when cancelled
+        public string CodeDialog(string arg, Control owner)
+        {
+            var key = string.Empty;
+            lock (Store) Store.TryGetValue("HtsAxisCodeDataProxy", out key);
+            var proxy = long.TryParse(key, out var handle) ? Control.FromHandle(new IntPtr(handle)) as ITAxCodeInterface : null;
+            if (proxy == null) return string.Empty;
+            var kind = (axisCode)Convert.ToInt32("0" + TAxUtility.Parser(ref arg, '\t'));
+            TAxUtility.Parser(ref arg, '\t');
+            int.TryParse(TAxUtility.Parser(ref arg, '\t'), out var x);
+            int.TryParse(arg, out var y);
+            var codes = kind == axisCode.optionCODE || kind == axisCode.index ? proxy.OptionCommodities.Values.Cast<NrmCode>()
+                : kind == axisCode.futureCODE ? proxy.FutureCommodities.Values.Cast<NrmCode>() : proxy.StockCommodities.Values;
+            using (var dlg = new Form { Name = "AxisCodeDialog", Text = "商品", StartPosition = FormStartPosition.Manual, Location = new Point(x, y), Size = new Size(300, 400) })
+            {
+                var list = new ListBox { Name = "listCode", Dock = DockStyle.Fill };
+                list.Items.AddRange(codes.Select(c => (object)$"{c.Code.Trim()}\t{c.Name.Trim()}").ToArray());
+                list.DoubleClick += (s, e) => dlg.DialogResult = list.SelectedItem != null ? DialogResult.OK : DialogResult.None;
+                dlg.Controls.Add(list);
+                return dlg.ShowDialog(owner?.FindForm()) == DialogResult.OK ? Convert.ToString(list.SelectedItem) : string.Empty;
+            }
         }
 
         //to every other open screen (triggerCC) or to every screen (from == null)
@@ -236,22 +275,31 @@ namespace Axis
         [STAThread]
         public static int Main(string[] args)
         {
-            string name = null, data = null, user = null;
+            string name = null, data = null, user = null, param = string.Empty;
             for (var i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
-                else name = args[i];
+                else if (args[i] == "--push" && i + 1 < args.Length && args[i + 1].IndexOf('=') > 0)  //a value the host holds in its Push/Pop store (user settings)
+                    Store[args[++i].Split('=')[0]] = args[i].Substring(args[i].IndexOf('=') + 1);
+                else if (name == null) name = args[i];
+                else param = args[i];       //after NAME.exe: the app's parameters
             }
             if (string.IsNullOrEmpty(name))
             {
-                Console.Error.WriteLine("usage: mono Axis.exe NAME [--data DIR] [--user ID]");
+                Console.Error.WriteLine("usage: mono Axis.exe NAME|APP.exe [PARAMETERS] [--data DIR] [--user ID] [--push KEY=VALUE]...");
                 return 2;
             }
             Application.EnableVisualStyles();
             var host = new AxisHost(data, user);
             var main = new Form { Text = "Axis" };
             host.StartServices(main);
+            Pump(1000);                     //as after log-in: the service screens have loaded their code data before a screen opens
+            if (name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+            {
+                Application.Run(host.OpenApp(name, param));
+                return 0;
+            }
             if (host.OpenWindow(name, string.Empty, main) == null) return 1;
             host.StartRealtime();
             Application.Run(main);

@@ -60,10 +60,10 @@ namespace Axis
                     return Host.Result(DllName);
                 case WizardFireDispatch.getFONT:
                     return Host.Result($"{Font.Name}\t{Font.SizeInPoints}");
-                case WizardFireDispatch.codeDLL:
-                    return Host.Result(Host.CodeName(arg));
-                case WizardFireDispatch.procDLL:        //Proc: handed on to the other screens as DLL_TRIGGER, HIWORD = 1
-                    Host.Broadcast(this, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 1), arg);
+                case WizardFireDispatch.codeDLL:        //HIWORD 1: the host's code dialog "kind\ttype\tx\ty"
+                    return Host.Result(hiword == 1 ? Host.CodeDialog(arg, this) : Host.CodeName(arg));
+                case WizardFireDispatch.procDLL:        //Proc: handed on to every screen, the sender too, as DLL_TRIGGER, HIWORD = 1
+                    Host.Broadcast(null, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 1), arg);
                     return IntPtr.Zero;
                 case WizardFireDispatch.viewDLL:
                     var map = arg;

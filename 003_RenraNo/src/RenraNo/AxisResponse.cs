@@ -31,7 +31,7 @@ internal class AxisResponseSet : Dictionary<uint, AxisResponse>
         AxisResponse axisResponse = new ()
         {
             Attribute = TxResponseType.Int,
-            DataPtr = new nint(value)
+            DataPtr = new IntPtr(value)
         };
         base.Add(key, axisResponse);
         return true;
@@ -62,7 +62,7 @@ internal class AxisResponseSet : Dictionary<uint, AxisResponse>
         {
             if (axisResponse.Attribute.HasFlag(TxResponseType.Int))
             {
-                axisResponse.DataPtr = new nint(Convert.ToInt32(Marshal.PtrToStringAnsi(value,len)));
+                axisResponse.DataPtr = new IntPtr(Convert.ToInt32(Marshal.PtrToStringAnsi(value,len)));
             }
             else if (axisResponse.Attribute.HasFlag(TxResponseType.StrABC))
             {

@@ -11,6 +11,10 @@ public class FSEngineScreen : TAxScreen, ITAxFuncScanEngineInterface
         this.HWNDProxy = handle;
     }
 
+    public void NewFunction(StopBase func)
+    {
+    }
+
     public void NewFunction(string func)
     {
     }

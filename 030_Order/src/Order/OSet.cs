@@ -457,7 +457,7 @@ namespace Order
         public bool NewOrderSingle(SymbMarket mkt, string acno, string symb, string bs, string otyp, string prcf, string oprc, string oqty, int unit, string log)
         {
             if (this.TFlash == null || this.AxisCode == null || this.AxisCode.TFDoc == null || this.AxOrdMgmt == null) return false;
-            else if (!this.IsSupport(bs, out string msg_a)) return false;
+            if (!this.IsSupport(bs, out string msg_a)) return false;
             else if (string.IsNullOrEmpty(symb) || string.IsNullOrEmpty(acno) || acno.Split('-')?.Count() < 2) return false;
 
             this.TraceLog($"閃電[{mkt.ToString()}][{log}{msg_a}]下單");
@@ -522,7 +522,7 @@ namespace Order
         public bool NewOrderMulti(SymbMarket mkt, string acno, string symb, string bs, string otyp, decimal oprc, decimal h_limit, decimal l_limit, string oqty, int unit, int tick, int num, string log)
         {
             if (this.TFlash == null || this.AxisCode == null || this.AxisCode.TFDoc == null || this.AxOrdMgmt == null) return false;
-            else if (!this.IsSupport(bs, out string msg_a)) return false;
+            if (!this.IsSupport(bs, out string msg_a)) return false;
             else if (string.IsNullOrEmpty(symb) || string.IsNullOrEmpty(acno) || acno.Split('-')?.Count() < 2) return false;
 
             string[] arrAcNo = acno.Split('-');

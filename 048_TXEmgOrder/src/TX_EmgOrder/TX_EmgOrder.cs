@@ -175,7 +175,7 @@ namespace TX_EmgOrder
                     axQty.ExtAttribute = MktExtAttribute.Lot;
                     axQty.SetQty(Pop("ORDER_STOCKS"));
                 }
-                else if (code.code.Equals(StringEnum.GetStringValue(StkOrdKind.Regular)))
+                else if (code.code.Equals(StringEnum.GetStringValue(StkOrdKind.OddClose)))
                 {
                     labQty.Text = "股數:";
                     axQty.ExtAttribute = MktExtAttribute.Stock;
@@ -249,7 +249,7 @@ namespace TX_EmgOrder
             record.acno = Acno.acno;
             record.buys = btnBuy.SelectedEx == true ? StringEnum.GetStringValue(OrdBS.Buy) : StringEnum.GetStringValue(OrdBS.Sell);
             record.symb = textSymb.Text;
-            record.oqty = (axQty.GetQty() * (kind.code.Equals(StringEnum.GetStringValue(StkOrdKind.Regular)) ? 1 : TUnit)).ToString();
+            record.oqty = (axQty.GetQty() * (kind.code.Equals(StringEnum.GetStringValue(StkOrdKind.OddClose)) ? 1 : TUnit)).ToString();
             record.oknd = kind.code;
             record.unit = TUnit;
             record.ext_msg = ExtMessage();
@@ -305,7 +305,7 @@ namespace TX_EmgOrder
                 textSymb.Focus();
                 return false;
             }
-            if (textSymb.Text.IndexOf("AU") == 0 && oknd.Equals(TorneNex.StringEnum.GetStringValue(StkOrdKind.Regular)))
+            if (textSymb.Text.IndexOf("AU") == 0 && oknd.Equals(TorneNex.StringEnum.GetStringValue(StkOrdKind.OddClose)))
             {
                 MessageBox.Show(GetMainScreen().AxisMainWindow, "該商品不提供零股下單", "興櫃下單", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 comboKind.Focus();
@@ -336,7 +336,7 @@ namespace TX_EmgOrder
         private bool VerifyQty(string oknd)
         {
             decimal num1 = axQty.GetQty();
-            if (oknd.Equals(StringEnum.GetStringValue(StkOrdKind.Regular)))
+            if (oknd.Equals(StringEnum.GetStringValue(StkOrdKind.OddClose)))
             {
                 if (num1 <= 0 || num1 > 999)
                 {

@@ -214,6 +214,7 @@ namespace QuaraNo
         #region 下單
         private void OubUpdateCrDb(IntPtr oub, int len_oub)
         {
+            Locking &= ~ModeLocked.CrdbRequest;     //資券查詢已回覆
             if (oub == IntPtr.Zero || len_oub < 241)
                 return;
 

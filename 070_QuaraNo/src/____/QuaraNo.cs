@@ -220,7 +220,7 @@ namespace QuaraNo
             this.MktSess.SymbSyncCode = "";
             this.MktSess.SymbSyncId = "@@@MktSession@@@";
             this.MktSess.SymbSyncMarket = TorneNex.SymbMarket.TWSE;
-            this.MktSess.SymbSyncMarketEx = TorneNex.SymbMarket.FITX;
+            this.MktSess.SymbSyncMarketEx = TorneNex.SymbMarket.None;
             this.MktSess.SysPalette = true;
             this.MktSess.TabIndex = 8;
             this.MktSess.TriggerMode = TriMode.normal;

@@ -191,7 +191,7 @@ namespace QuaraNo
         private AdvanceFunc FuncEx;
 
 			/// <summary>鎖定狀態</summary>
-			private ModeLocked Locking = ModeLocked.CrdbRequest | ModeLocked.ORptRequest | ModeLocked.EEyeRequest | ModeLocked.RtsUpdate;
+			private ModeLocked Locking = ModeLocked.ORptRequest | ModeLocked.EEyeRequest | ModeLocked.RtsUpdate;   //CrdbRequest: 資券查詢送出後至回覆前
 
 			private string DTState = string.Empty;
 

@@ -678,7 +678,7 @@ namespace TX_SquareDivision
             this.gridHKeys.SortDir = ((byte)(0));
             this.gridHKeys.TabIndex = 17;
             this.gridHKeys.TxId = "";
-            this.gridHKeys.TxIOSeqNo = ((uint)(0u));
+            this.gridHKeys.TxIOSeqNo = ((int)(0u));
             this.gridHKeys.TxMode = TorneNex.HTSTxMode.OFF;
             this.gridHKeys.VisibleRows = 30;
             this.gridHKeys.onValueManualChanging += new RalvoTia.TAxGrid.eventValueManualChanging(this.gridHKeys_onValueManualChanging);

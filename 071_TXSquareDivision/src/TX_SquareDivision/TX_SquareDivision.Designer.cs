@@ -593,8 +593,8 @@ namespace TX_SquareDivision
             this.axPrice.SymbSync = TorneNex.modeSymbSync.Find;
             this.axPrice.SymbSyncCode = "";
             this.axPrice.SymbSyncId = "";
-            this.axPrice.SymbSyncMarket = TorneNex.SymbMarket.TFUT;
-            this.axPrice.SymbSyncMarketEx = TorneNex.SymbMarket.TFUT;
+            this.axPrice.SymbSyncMarket = TorneNex.SymbMarket.Stock;
+            this.axPrice.SymbSyncMarketEx = TorneNex.SymbMarket.Stock;
             this.axPrice.SysPalette = true;
             this.axPrice.TabIndex = 79;
             this.axPrice.TPriceFlagButton = 15941UL;
@@ -631,8 +631,8 @@ namespace TX_SquareDivision
             this.axQty.SymbSync = TorneNex.modeSymbSync.Find;
             this.axQty.SymbSyncCode = "";
             this.axQty.SymbSyncId = "$.ORDER.QTY.$";
-            this.axQty.SymbSyncMarket = TorneNex.SymbMarket.TFUT;
-            this.axQty.SymbSyncMarketEx = TorneNex.SymbMarket.TFUT;
+            this.axQty.SymbSyncMarket = TorneNex.SymbMarket.Stock;
+            this.axQty.SymbSyncMarketEx = TorneNex.SymbMarket.Stock;
             this.axQty.SysPalette = true;
             this.axQty.TabIndex = 56;
             this.axQty.TriggerMode = TorneNex.TriMode.Both;
@@ -671,7 +671,7 @@ namespace TX_SquareDivision
             this.Name = "TX_SquareDivision";
             this.ProxyProp = 15;
             this.Size = new System.Drawing.Size(300, 218);
-            this.SymbSyncMarket = TorneNex.SymbMarket.TFUT;
+            this.SymbSyncMarket = TorneNex.SymbMarket.Stock;
             this.TxCode = "pibopoop";
             this.TxPath = TorneNex.HTSTxPath.Default;
             ((System.ComponentModel.ISupportInitialize)(this.UpDnOrderPrice)).EndInit();

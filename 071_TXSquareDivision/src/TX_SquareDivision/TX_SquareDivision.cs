@@ -295,7 +295,7 @@ namespace TX_SquareDivision
                     axPrice.Enabled = true;
                     axPrice.ShowButton(TPriceFlag.Mkt, true);
                 }
-                else if (item.code.Equals(StringEnum.GetStringValue(StkOrdKind.Odd)))
+                else if (item.code.Equals(StringEnum.GetStringValue(StkOrdKind.FixedPrice)))
                 {
                     axQty.ExtAttribute = MktExtAttribute.THAMtExpr;
                     axQty.SetQty(Pop("ORDER_STOCKS"));
@@ -349,7 +349,7 @@ namespace TX_SquareDivision
                 btnIOC.Enabled = btnFOK.Enabled = true;
 
             }
-            else if (item.code.Equals(StringEnum.GetStringValue(StkOrdKind.Odd)))
+            else if (item.code.Equals(StringEnum.GetStringValue(StkOrdKind.FixedPrice)))
             {
                 string text = comboType.Text;
                 comboType.Items.Clear();
@@ -394,7 +394,7 @@ namespace TX_SquareDivision
             if (AxisCode != null &&
                 AxisCode.IsDataReady.HasFlag(AxDataFlag.Code | AxDataFlag.NrmCode) &&
                 AxisCode.IsDataReady.HasFlag(AxDataFlag.Finance | AxDataFlag.Ext) &&
-                AxisCode.CommNrmCode(symb, SymbMarket.TSE) == null)
+                AxisCode.CommNrmCode(symb, SymbMarket.MARKET_TSE) == null)
             {
                 return AxisCode.CommNrmCode(symb, SyncMarketActually());
             }
@@ -425,9 +425,9 @@ namespace TX_SquareDivision
                 OrderRptRefresh();
 
                 if (MiniDepth != null)
-                    MiniDepth.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.TFUT), pCode.Code, pCode.Name);
-                axPrice.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.TFUT), pCode.Code, pCode.Name);
-                axQty.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.TFUT), pCode.Code, pCode.Name);
+                    MiniDepth.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Stock), pCode.Code, pCode.Name);
+                axPrice.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Stock), pCode.Code, pCode.Name);
+                axQty.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Stock), pCode.Code, pCode.Name);
             }
         }
         public override void onDllOub(byte Key, AxData Data)
@@ -531,7 +531,7 @@ namespace TX_SquareDivision
             pRec.cond = GetCond();
             pRec.unit = TUnit;
 
-            if ( !(aknd.code.Equals(StringEnum.GetStringValue(StkOrdKind.Odd))))
+            if ( !(aknd.code.Equals(StringEnum.GetStringValue(StkOrdKind.FixedPrice))))
             {
                 decimal dOprc;
                 TPriceFlag pf = axPrice.GetPrice(out dOprc);
@@ -651,7 +651,7 @@ namespace TX_SquareDivision
             
             
             // 檢查委託類別（價）
-            if (!oknd.Equals(StringEnum.GetStringValue(StkOrdKind.Odd)))
+            if (!oknd.Equals(StringEnum.GetStringValue(StkOrdKind.FixedPrice)))
             {
                 decimal dOprc;
                 TPriceFlag pf = axPrice.GetPrice(out dOprc);
@@ -933,7 +933,7 @@ namespace TX_SquareDivision
                           
 
             // 檢查掛單檔
-            NoticeToRpt(SymbMarket.TFUT, branch, oseq);
+            NoticeToRpt(SymbMarket.Stock, branch, oseq);
         }
 
         private void NoticeToRpt(SymbMarket market, string acno, String oseq)
@@ -996,7 +996,7 @@ namespace TX_SquareDivision
             RptReqParam pReqParam = new RptReqParam()
             {
                 kind = RptKind.Odar,
-                mkt = SymbMarket.TFUT,
+                mkt = SymbMarket.Stock,
                 acc = pItemAccn.code,
                 filter = SpecFilter.ReportOnly,
                 symb = comboSymb.Text

@@ -62,5 +62,14 @@ namespace TorneNex
             ptr = IntPtr.Zero;
             len = 0;
         }
+
+        //回傳資料的字串 (畫面以 Data.ToString().Substring(表頭長度) 取資料)
+        public override string ToString()
+        {
+            if (ptr == IntPtr.Zero || len <= 0) return string.Empty;
+            var bytes = new byte[len];
+            System.Runtime.InteropServices.Marshal.Copy(ptr, bytes, 0, len);
+            return System.Text.Encoding.Default.GetString(bytes);
+        }
     }
 }

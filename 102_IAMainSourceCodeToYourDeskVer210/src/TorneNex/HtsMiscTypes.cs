@@ -14,6 +14,11 @@ namespace TorneNex
     {
         WM_Extend = (int)DLLDefine.WM_USER + 0x0302
     }
+    //主程式鍵盤通知 (wParam 虛擬鍵碼, lParam 按鍵旗標)
+    public enum WinMsg : int
+    {
+        WM_KEYBOARD_NOTICE = DLLDefine.AXI_NOTIFY_KEYBOARDMSG
+    }
     //送給主框架 (AxisMainWindow) 的訊息
     public enum KeyEx : uint
     {
@@ -71,6 +76,11 @@ namespace TorneNex
     public enum AxTriggerScope : int
     {
         TS_LAYOUT = 0
+    }
+    //GetNameDLL 的套件別 (證券 = 0, 與 GetNameDLL() 同)
+    public enum PkgType : int
+    {
+        TSE = 0
     }
     #endregion
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TorneNex
 {
     /// <summary>
-    /// 元件影像管理: 以鍵值快取元件的畫面影像 (表格儲存格顯示浮貼元件時使用, 影像由此管理不可由呼叫端釋放)
+    /// 元件影像管理: 以鍵值快取元件的畫面影像 (表格儲存格顯示浮貼元件時使用, 呼叫端得到複本, 由持有的儲存格釋放)
     /// </summary>
     public static class IMgmtEx
     {
@@ -31,7 +31,7 @@ namespace TorneNex
                 if (cx != width) control.Width = width;
                 control.DrawToBitmap(image, new Rectangle(0, 0, width, control.Height));
                 if (cx != width) control.Width = cx;
-                return image;
+                return (Image)image.Clone();            //儲存格換值時會釋放自己持有的影像 (TAxGridExCommonCell.DisposeImage), 故每次給一份複本
             }
         }
     }

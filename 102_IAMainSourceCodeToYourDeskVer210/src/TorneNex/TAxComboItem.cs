@@ -26,9 +26,10 @@ namespace TorneNex
             this.type = type;
         }
 
+        //商品代碼選單 (MemberType "1011"...) 的項目: 選取後輸入框為代碼 (畫面以 comboSymb.Text 取代碼), 下拉清單畫 name
         public override string ToString()
         {
-            return name;
+            return (type & (HTSMember.MB_CODE | HTSMember.MB_CANDLE)) != 0 ? code : name;
         }
     }
 

@@ -262,6 +262,10 @@ namespace TorneNex
         {
             return WizardRequest(WizardFireDispatch.nameDLL, (UInt16)type, string.Empty);
         }
+        public string GetNameDLL(PkgType type)
+        {
+            return GetNameDLL((int)type);
+        }
         public void SetTitle(string title)
         {
             Variant(variantDLL.titleCC, title);
@@ -483,8 +487,8 @@ namespace TorneNex
         {
             if (oub == IntPtr.Zero || len_oub <= 0) return;
             var isFMLReq = IsFMLReq(TxCode.ToLower());
-            foreach (Control chc in _OutMems)
-                if (chc is IHtsTxInterface tx) tx.OubUpdate(ref oub, ref len_oub, isFMLReq);
+            foreach (Control chc in _OutMems)       //FML 回覆只含 MakeFMLReqs 送出的欄位 (有 TxId 者)
+                if (chc is IHtsTxInterface tx && (!isFMLReq || !string.IsNullOrEmpty(tx.TxId))) tx.OubUpdate(ref oub, ref len_oub, isFMLReq);
         }
         #endregion
 
@@ -535,21 +539,36 @@ namespace TorneNex
                 TxFormRegister(form, false);
                 return;
             }
+            if (!SubscribeEvent(component)) return;     //如畫面初始化時登錄 (SubscribeEvents), 已啟動的畫面並啟動元件
+            if (WinixInit) (component as IHtsStartInterface)?.onFire();
             foreach (Control chc in component.Controls)
                 ManualRegisterComponent(chc, screen);
+            TxCollection();
         }
-        //下單觸發: 下單匣於 onMiscNotice("TX.ORDER.TRIGGER") 解析 "KEY\tvalue\n..." (LEGS 50=證券 0=單式 4=複式)
+        //下單觸發: 下單匣於 onMiscNotice("TX.ORDER.TRIGGER") 解析 "KEY\tvalue\n..." (LEGS 50=證券 54=興櫃 0=單式 4=複式; 選擇權 1=單式 2=複式)
         public void TxOrderTrigger(SymbMarket mkt, string symbol, OrderTriggerMode mode, string qty)
         {
             var bs = mode == OrderTriggerMode.Buy ? "B" : mode == OrderTriggerMode.Sell ? "S" : string.Empty;
             TxOrder(mkt, symbol, bs, string.Empty, qty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }
+        //下單觸發帶價格 (五檔點價: mode Bid/Ask 只帶價格)
+        public void TxOrderTriggerEx(SymbMarket mkt, string symbol, OrderTriggerMode mode, string price, string qty, string newf, string cond, string legs)
+        {
+            TxOrderTriggerTag(null, mkt, symbol, mode, price, qty, newf, cond, legs);
+        }
+        //下單觸發至指定的下單匣 (target: "SET.OBJECT" 設定的畫面; null 則廣播)
+        public void TxOrderTriggerTag(TAxForm target, SymbMarket mkt, string symbol, OrderTriggerMode mode, string price, string qty, string newf, string cond, string legs)
+        {
+            var bs = mode == OrderTriggerMode.Buy ? "B" : mode == OrderTriggerMode.Sell ? "S" : string.Empty;
+            TxOrder(mkt, symbol, bs, price, qty, newf, legs, cond, string.Empty, string.Empty, string.Empty, string.Empty, target);
+        }
         public void TxOrder(SymbMarket mkt, string symbol, string bs, string price, string qty, string newf, string legs, string cond,
-            string accn, string stgy, string symbol2, string bs2)
+            string accn, string stgy, string symbol2, string bs2, TAxForm target = null)
         {
             var stock = mkt == SymbMarket.MARKET_TSE || mkt == SymbMarket.MARKET_OTC || mkt == SymbMarket.MARKET_STOCK || mkt == SymbMarket.MARKET_EGM || mkt == SymbMarket.MARKET_ODD;
             var sb = new StringBuilder();
-            sb.Append($"LEGS\t{(stock ? "50" : legs == "2" ? "4" : "0")}\n");
+            sb.Append($"LEGS\t{(mkt == SymbMarket.MARKET_EGM ? "54" : stock ? "50" : mkt == SymbMarket.MARKET_OPT ? (legs == "2" ? "2" : "1") : legs == "2" ? "4" : "0")}\n");
+            if (!string.IsNullOrEmpty(stgy)) sb.Append($"STGY\t{stgy}\n");     //策略先於商品: 換策略會清空各腳
             sb.Append($"OCOD\t{symbol}\n");
             if (!string.IsNullOrEmpty(bs)) sb.Append($"BSCD\t{bs}\n");
             if (!string.IsNullOrEmpty(cond)) sb.Append($"COND\t{cond}\n");
@@ -557,9 +576,14 @@ namespace TorneNex
             if (!string.IsNullOrEmpty(qty)) sb.Append($"OQTY\t{qty}\n");
             if (!string.IsNullOrEmpty(newf)) sb.Append($"NEWF\t{newf}\n");
             if (!string.IsNullOrEmpty(accn)) sb.Append($"ACCN\t{accn}\n");
-            if (!string.IsNullOrEmpty(stgy)) sb.Append($"STGY\t{stgy}\n");
             if (!string.IsNullOrEmpty(symbol2)) sb.Append($"OCO1\t{symbol2}\n");
             if (!string.IsNullOrEmpty(bs2)) sb.Append($"BSC1\t{bs2}\n");
+            if (target != null)
+            {
+                target.onNoticeTxMessage("TX.ORDER.TRIGGER.MARKET", mkt);
+                target.onNoticeTxMessage("TX.ORDER.TRIGGER", sb.ToString().TrimEnd('\n'));
+                return;
+            }
             TxMessageBroadcast("TX.ORDER.TRIGGER.MARKET", mkt);
             TxMessageBroadcast("TX.ORDER.TRIGGER", sb.ToString().TrimEnd('\n'));
         }
@@ -682,7 +706,8 @@ namespace TorneNex
             form.OptionParams = OptionParams;
             form.SymbSync = SymbSync;
             form.SymbSyncId = SymbSyncId;
-            form.SymbSyncMarket = SymbSyncMarket;
+            var market = SyncMarketActually();                                                  //延伸市場優先 (如 0866: 股票 / 延伸 期貨)
+            if (market != default(SymbMarket)) form.SymbSyncMarket = market;                    //未指定市場的載入者保留畫面自己的市場
             form.Dock = DockStyle.Fill;
             LoadedForms.Add(form);
             Controls.Add(form);
@@ -839,31 +864,41 @@ namespace TorneNex
         {
             TxCollection();
             SubscribeEvents(this);
+            RefreshGAccItems();
             ProxySubscribe((ProxyProperty)ProxyProp);
+        }
+        //群組帳號選單 (MB_GROUP_ACC) 以代碼服務的群組帳號 (AxisCode.GAccSet) 填入
+        private void RefreshGAccItems()
+        {
+            foreach (Control chc in _TxMems)
+                if (chc is IHtsTxInterface tx && TAxUtility.MemberType(tx.TxId).HasFlag(HTSMember.MB_GROUP_ACC)) onRefreshGAccItems?.Invoke(tx.TxId, AxisCode?.GAccSet);
         }
         public void SubscribeEvents(Control container)
         {
             foreach (Control chc in container.Controls)
+                if (SubscribeEvent(chc)) SubscribeEvents(chc);
+        }
+        //一個元件的事件與初值; false = 子元件不由此登錄 (TAxForm, TAxPanel 自行處理)
+        private bool SubscribeEvent(Control chc)
+        {
+            if (chc is TAxForm) return false;
+            if (chc is IHtsFormPanelInterface panel)
             {
-                if (chc is TAxForm) continue;
-                if (chc is IHtsFormPanelInterface panel)
-                {
-                    panel.onInitialize(this);
-                    continue;
-                }
-                if (chc is IHtsPaletteInterface pal) pal.onHtsColorRequest += onHtsColorRequestNotify;
-                if (chc is IHtsStartInterface start) start.onInitialize(this);
-                if (chc is IHtsTxSendInterface send) send.onTxSendRequest += () => TxSend();
-                if (chc is IHtsTriggerInterface trigger)
-                {
-                    onAddSyncCode += trigger.onAddSyncCode;
-                    var member = TAxUtility.MemberType((chc as IHtsTxInterface)?.TxId);
-                    if (member.HasFlag(HTSMember.MB_CODE)) SetHistoryCodes(((IHtsTxInterface)chc).TxId, trigger, member);
-                    else if (member.HasFlag(HTSMember.MB_ACC)) TAxPanel.SetAccountCombo(GetAccountx(((IHtsTxInterface)chc).TxId), trigger, member);
-                    else if (member.HasFlag(HTSMember.MB_GROUP_ACC)) onRefreshGAccItems += trigger.onRefreshGAccItems;
-                }
-                SubscribeEvents(chc);
+                panel.onInitialize(this);
+                return false;
             }
+            if (chc is IHtsPaletteInterface pal) pal.onHtsColorRequest += onHtsColorRequestNotify;
+            if (chc is IHtsStartInterface start) start.onInitialize(this);
+            if (chc is IHtsTxSendInterface send) send.onTxSendRequest += () => TxSend();
+            if (chc is IHtsTriggerInterface trigger)
+            {
+                onAddSyncCode += trigger.onAddSyncCode;
+                var member = TAxUtility.MemberType((chc as IHtsTxInterface)?.TxId);
+                if (member.HasFlag(HTSMember.MB_CODE)) SetHistoryCodes(((IHtsTxInterface)chc).TxId, trigger, member);
+                else if (member.HasFlag(HTSMember.MB_ACC)) TAxPanel.SetAccountCombo(GetAccountx(((IHtsTxInterface)chc).TxId), trigger, member);
+                else if (member.HasFlag(HTSMember.MB_GROUP_ACC)) onRefreshGAccItems += trigger.onRefreshGAccItems;
+            }
+            return true;
         }
         public virtual void onFire()
         {
@@ -909,6 +944,8 @@ namespace TorneNex
         }
         public virtual void onDllTrigger(ushort Stat, string Data)
         {
+            //代碼服務重新載入群組帳號 (Proc "AXCODE.ON.GROUP.ACCOUNT.UPDATE\t@@OK@@")
+            if (Stat == 1 && Data != null && Data.StartsWith(IDTxNotice.OnGroupAccountUpdate + "\t@@OK@@")) RefreshGAccItems();
             if (SymbSync == modeSymbSync.syncNone || string.IsNullOrEmpty(Data) || string.IsNullOrEmpty(SymbSyncId)) return;
             foreach (var line in Data.Split('\n'))
             {

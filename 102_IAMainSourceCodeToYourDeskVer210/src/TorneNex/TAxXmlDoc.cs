@@ -138,6 +138,9 @@ namespace TorneNex
                 XmlAttribute attr;
                 if (node != null && node != DocumentElement && (attr = node.Attributes[xpath[3]]) != null)
                     return attr.Value;
+                //同一設定各畫面以不同類別名稱讀寫 (閃電容器寫在身分節點, 閃電元件讀其類別下): 類別下沒有時取身分節點上的同名設定
+                if ((node = TryGetNode(false, xpath[0])) != null && node != DocumentElement && (attr = node.Attributes[xpath[3]]) != null)
+                    return attr.Value;
             }
             return def;
         }

@@ -99,9 +99,10 @@ namespace RalvoTia
         NoText = 5,
         ImageOnly = NoText,
 
-        Center = alignNone, MiddleCenter = alignNone, MC = alignNone, MidCenter = alignNone, center = alignNone,
-        Middle = alignNone, CENTER = alignNone, MIDDLECENTER = alignNone, MIDDLE_CENTER = alignNone, Default = alignNone,
-        None = alignNone, NoAlignment = alignNone, HTSButtonTextAlign_MiddleCenter = alignNone, CenterVertical = alignNone,
+        alignCenter = 6,    // 無圖: 文字置中繪製
+        Center = alignCenter, MiddleCenter = alignCenter, MC = alignCenter, MidCenter = alignCenter, center = alignCenter,
+        Middle = alignCenter, CENTER = alignCenter, MIDDLECENTER = alignCenter, MIDDLE_CENTER = alignCenter, Default = alignNone,
+        None = alignNone, NoAlignment = alignNone, HTSButtonTextAlign_MiddleCenter = alignCenter, CenterVertical = alignNone,
         ImageAndText = alignNone,
         RIGHT = alignRight, RightMiddle = alignRight, MiddleRight = alignRight,
         Left = alignLeft, MiddleLeft = alignLeft, LEFT = alignLeft, MIDDLELEFTINDENT = alignLeft,

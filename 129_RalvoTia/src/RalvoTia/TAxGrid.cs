@@ -366,7 +366,7 @@ namespace RalvoTia
             if (flash)
             {
                 InvalidateCell(cell);
-                onAfterRtsUpdateCell?.Invoke(this, ColumnTxId(column), value);
+                onAfterRtsUpdateCell?.Invoke(cell, ColumnTxId(column), value);      //畫面以 sender 取得更新的儲存格
             }
         }
 
@@ -1246,5 +1246,15 @@ namespace RalvoTia
             }
         }
         #endregion
+    }
+
+    //GetPaletteColor 的 out 寫法 (色盤未定義時為 Color.Empty)
+    public static class TAxGridPaletteExtension
+    {
+        public static void GetPaletteColor(this TAxGrid grid, HTSColorIndex idx, out Color color)
+        {
+            color = Color.Empty;
+            grid.GetPaletteColor(idx, ref color);
+        }
     }
 }

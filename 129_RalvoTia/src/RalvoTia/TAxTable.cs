@@ -18,7 +18,7 @@ namespace RalvoTia
     [ToolboxBitmap(typeof(DataGridView))]
     [Description("超三專屬表格元件")]
     [Designer(typeof(TAxTableControlDesigner))]
-    public class TAxTable : DataGridView, IHtsPaletteInterface, IHtsTxInterface, IHtsZoomInterface
+    public class TAxTable : DataGridView, IHtsPaletteInterface, IHtsTxInterface, IHtsZoomInterface, ISupportInitialize
     {
         //**********************************************************************
         // delegates & events
@@ -176,6 +176,15 @@ namespace RalvoTia
         {
             CellPaddingSize = padding;
             if (fit) AutoFit();
+        }
+
+        /// <summary>
+        /// 設計工具初始化結束 (InitializeComponent 的 EndInit): 依設計工具填入的 TSettings 建立行列, 建構元即可使用 Columns/Rows
+        /// </summary>
+        void ISupportInitialize.EndInit()
+        {
+            typeof(DataGridView).GetInterfaceMap(typeof(ISupportInitialize)).TargetMethods.First(m => m.Name.EndsWith("EndInit")).Invoke(this, null);
+            if (Settings.ColNum > 0) Rebuild();
         }
 
         /// <summary>

@@ -215,7 +215,7 @@ namespace TX_FutOrder
             if (btnROD.SelectedEx)
             {
                 decimal vPrice = 0;
-                TPriceFlag vFlag = axPrice.GetPrice(ref vPrice);
+                TPriceFlag vFlag = axPrice.GetPrice(out vPrice);
 
                 if (vFlag == TPriceFlag.pfMarket || vFlag == TPriceFlag.pfMarketRange)
                     axPrice.SetPrice(TPriceFlag.pfNone, "");
@@ -227,7 +227,7 @@ namespace TX_FutOrder
             TPriceFlag vFlag;
             decimal vPrice = 0;
 
-            vFlag = axPrice.GetPrice(ref vPrice);
+            vFlag = axPrice.GetPrice(out vPrice);
 
             if (vFlag == TPriceFlag.pfMarket || vFlag == TPriceFlag.pfMarketRange)
             {
@@ -497,7 +497,7 @@ namespace TX_FutOrder
                 StringEnum.GetStringValue(OrdCond.ROD));
 
             decimal vPrice = 0;
-            TPriceFlag vFlag = axPrice.GetPrice(ref vPrice);
+            TPriceFlag vFlag = axPrice.GetPrice(out vPrice);
             if (vFlag == TPriceFlag.pfMarket)
                 vOrdRec.otyp = StringEnum.GetStringValue(FutOrdType.Market);
             else if (vFlag == TPriceFlag.pfMarketRange)
@@ -547,7 +547,7 @@ namespace TX_FutOrder
                     vMessage = string.Format("委託口數不合法，請輸入1-{0}口之間", limit);
                 else if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
                 {
-                    vFlag = axPrice.GetPrice(ref vPrice);
+                    vFlag = axPrice.GetPrice(out vPrice);
                     if (vFlag == TPriceFlag.pfNone && vPrice <= 0)
                         vMessage = "請輸入委託價格";
                 }
@@ -736,7 +736,7 @@ namespace TX_FutOrder
             if (InitialMargin != -999999 && Unit != -999999)
             {
                 decimal vPrice = 0;
-                TPriceFlag vFlag = axPrice.GetPrice(ref vPrice);
+                TPriceFlag vFlag = axPrice.GetPrice(out vPrice);
                 if (vFlag == TPriceFlag.pfMarket || vFlag == TPriceFlag.pfMarketRange)
                 {
                     decimal vAsk = axPrice.GetPrice(TPriceFlag.pfBestFive);

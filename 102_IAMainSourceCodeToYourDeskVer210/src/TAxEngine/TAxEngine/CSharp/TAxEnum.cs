@@ -34,7 +34,7 @@ namespace TorneNex
       , OPTION = MARKET_OPT
       , none = MARKET_NONE
       , All = MARKET_ALL
-      , TWS = MARKET_TSE
+      , TWS = MARKET_STOCK
       , TW_Main = MARKET_TSE
       , OPT = MARKET_OPT
       , StockFuture = MARKET_FUT
@@ -50,7 +50,7 @@ namespace TorneNex
       , LocalStock = MARKET_STOCK
       , DEL = 16
       , Emg = MARKET_EGM
-      , WarrantStock = 17
+      , WarrantStock = MARKET_STOCK                //證券(含權證), 我的最愛(120)的股票市場
       , OVERSEA = MARKET_FOREIGN_FUTURE
       , OMKT_OPTION = MARKET_OPT
       , SYMB_MARKET_TSE = MARKET_TSE
@@ -97,7 +97,7 @@ namespace TorneNex
       , GreTai = MARKET_OTC
       , CASH_TW = 34
       , ALL = MARKET_ALL
-      , EvmSTK = 35
+      , EvmSTK = MARKET_EGM
       , StockOTC = MARKET_OTC
       , Null = MARKET_NONE
       , Examination = 36
@@ -127,7 +127,7 @@ namespace TorneNex
       , stkAll = MARKET_STOCK
       , HKFUTURE = MARKET_FOREIGN_FUTURE
       , FI = MARKET_FOREIGN_FUTURE
-      , TwseIndex = MARKET_IDX
+      , TwseIndex = MARKET_OPT                      //臺指選擇權 (042 價格/口數元件的延伸市場)
       , ESB = MARKET_EGM
       , Emerge = MARKET_EGM
       , EmgStock = MARKET_EGM
@@ -146,7 +146,7 @@ namespace TorneNex
       , MkOptionIM = 53
       , Options = MARKET_OPT
       , OptionQuotes = 54
-      , Taiwan = 55
+      , Taiwan = MARKET_STOCK                  //股票閃電容器的技術線圖 (TS010500)
       , MixMexroute = 56
       , SMKT_PY_ANSI = 57
       , SMKT_STK_TAIEX = 58
@@ -280,8 +280,8 @@ namespace TorneNex
         , ShowNew = OrdConfirmation
         , PromptFirst = 21
         , QueueNo = 22
-        , ECONFIRM = 23
-        , EINPUT = 24
+        , ECONFIRM = OrdConfirmation                 //下單設定(030 OSet): 出示委託確認盒
+        , EINPUT = ErrResponse                       //下單設定(030 OSet): 出示錯誤回覆
         , EMPTY = None
         , MODULE_NULL = None
         , ShowChgPrice = ChgPrcConfirmation
@@ -326,16 +326,16 @@ namespace TorneNex
         StopTrySecondClose = 0X0800,
         //畫面使用的其他寫法
         preorder = 0x20,
-        BeforeTrading = 0x1000,
+        BeforeTrading = kMktSessionBeforeTrading,  //開盤前(試撮)
         FROM_1430 = 0x2000,
         EAfterHour = 0x4000,
         Farthings = 0x8000,
         Stop = 0x200000,
         IndexNo0 = 0x400000,
-        LimitDown = 0x800000,
-        LimitUp = 0x1000000,
-        PostClose = 0x2000000,
-        PostOpen = 0x4000000,
+        LimitDown = StkStopDown,                   //趨跌
+        LimitUp = StkStopUp,                       //趨漲
+        PostClose = StkDelayClose,                 //延收
+        PostOpen = StkDelayOpen,                   //延開
         Default = None,
         PostMkt = 0x8000000,
         preopen = 0x10000000,
@@ -407,7 +407,7 @@ namespace TorneNex
         , OTYP_CDAY = 13
         , OTYP_DAYT = 14
         , SellBail = 15
-        , Spot = 16
+        , Spot = SpotStock                  //現股
         , Supply = 17
         , DayTrade = 18
         , FinancingBuy = 19
@@ -445,18 +445,18 @@ namespace TorneNex
         , Odd = FractionalNormal
         , Regular = Normal
         , CBFirst = 6
-        , FullStockAfterClose = 7
-        , OddStockAfterClose = 8
-        , OddLot = 9
+        , FullStockAfterClose = Fixing      //盤後定價
+        , OddStockAfterClose = Fractional   //盤後零股
+        , OddLot = Fractional
         , BFirst = 10
-        , Spot = 11
-        , FullStock = 12
+        , Spot = Normal                   //現股 (030 OSet)
+        , FullStock = Normal                //整股
         , FixedPrice = Fixing
         , FPOdd = Fractional
         , OddClose = Fractional
         , Specify = Fixing
         , ORDKIND_RF = 17
-        , Lot = 18
+        , Lot = Normal
         , FOK = 19
         , IOC = 20
         , OddIntraday = FractionalNormal
@@ -479,18 +479,18 @@ namespace TorneNex
         , [StringValue("M")][DescriptionValue("市價")]
           Market = 4
         //畫面使用的其他寫法
-        , DnLMT = 5
-        , TM = 6
-        , UpLMT = 7
+        , DnLMT = DownLimit                //030 OSet 的寫法
+        , TM = Limit
+        , UpLMT = UpLimit
         , Reference = 8
         , call = 9
         , market = Market
         , point = 10
         , stop = 11
         , Up = UpLimit
-        , Lower = 13
-        , Normal = 14
-        , Upper = 15
+        , Lower = DownLimit                //116 OSet 鋪價: 跌停價
+        , Normal = Limit                   //116 OSet 鋪價: 限價
+        , Upper = UpLimit                  //116 OSet 鋪價: 漲停價
         , Five = 16
         , Order = 17
         , Triple = 18
@@ -502,7 +502,7 @@ namespace TorneNex
         , BaseFlag = 24
         , DnLimit = 25
         , Indra = 26
-        , MarketPrice = 27
+        , MarketPrice = Market              //市價
         , Low = 28
         , Mob = 29
         , normal = 30
@@ -577,9 +577,9 @@ namespace TorneNex
         , [StringValue("F")][DescriptionValue("FOK")][Description("全部成交否則取消")]
           FOK = 2                      // Fill or Kill
         //畫面使用的其他寫法
-        , Normal = 3
+        , Normal = ROD
         , COND_DAYTRADE = 4
-        , IDC = 5
+        , IDC = IOC
         , [StringValue("F")] OMCondFOK = FOK
         , [StringValue("I")] OMCondIOC = IOC
         , [StringValue("R")] OMCondNormal = ROD
@@ -615,15 +615,15 @@ namespace TorneNex
         , Emerging = 10
         , FutOptT = Option
         , TIF = EmgStock
-        , TWSE = 13
+        , TWSE = Stock                    //030 OSet: 證券代碼表內的股票, 同閃電自身下單 (CMBT)
         , OMKT_NORMAL = 14
         , OMKT_ODDLOT = 15
         , F = Future
         , Innovation = EmgStock
-        , Sanction = 18
-        , Normal = 19
+        , Sanction = Future              //期貨下單匣 (001) 的市場別
+        , Normal = TSE                    //030 OSet: 代碼表外, 同閃電自身下單 (TSE)
         , FUTURE = Future
-        , EmgSTK = 20
+        , EmgSTK = EmgStock
         , O = Option
         , Auto = 22
         , LocalStock = 23
@@ -656,7 +656,7 @@ namespace TorneNex
         , [StringValue("27")][DescriptionValue("刪單(帳號+委託別+股票代號+價格旗標+價格+價格委託種類+買賣別)")]
           OSeqDel_27 = 8
         //畫面使用的其他寫法
-        , New = 9
+        , New = NewOrder
         , Delete = 10
         , DEL = CancelOrder
         , NEW = NewOrder
@@ -666,9 +666,9 @@ namespace TorneNex
         , [StringValue("01")] OF_New = NewOrder
         , Change = 17
         , ModifyPriceToMarket = 18
-        , Condition = 19
-        , DelByKey = 20
-        , NewByKey = 21
+        , Condition = CondDelOrder_13     //成交後刪單的條件刪單 (030 OSet A單)
+        , DelByKey = OSeqDel_27           //新單後刪單的刪單 (030 OSet)
+        , NewByKey = OSeqNewCancel_30     //新單後刪單的新單 (030 OSet)
         , DELETE = 22
         , [StringValue("02")] OF_Change = ModifyQty
         , [StringValue("03")] OF_Delete = CancelOrder

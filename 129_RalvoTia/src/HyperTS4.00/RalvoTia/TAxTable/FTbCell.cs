@@ -282,6 +282,33 @@ namespace RalvoTia
             Border = cell.Border;
             AxUpdateTime = cell.AxUpdateTime;
         }
+        /// <summary>
+        /// 設計工具序列化建構式(參數依屬性名稱排序)
+        /// </summary>
+        public FTbCell(DataGridViewContentAlignment alignment, float angle, ulong attributes, HTSColorIndex backColorIndex, bool border, int colIndex, Font font,
+            HTSColorIndex foreColorIndex, int gradient, string raw, int rowIndex, HTSRtsShowyMode rtsShowyMode, long rtsTime, bool skip,
+            string text, string txId, int txLength, HTSTxMode txMode, int txSeqNo)
+        {
+            Alignment = alignment;
+            Angle = angle;
+            Attributes = attributes;
+            BackColorIndex = backColorIndex;
+            Border = border;
+            ColIndex = colIndex;
+            Font = font;
+            ForeColorIndex = foreColorIndex;
+            Gradient = gradient;
+            Raw = raw;
+            RowIndex = rowIndex;
+            RtsShowyMode = rtsShowyMode;
+            RtsTime = rtsTime;
+            Skip = skip;
+            Text = text;
+            TxId = txId;
+            TxLength = txLength;
+            TxMode = txMode;
+            TxSeqNo = txSeqNo;
+        }
 
         /// <summary>
         /// 列索引值

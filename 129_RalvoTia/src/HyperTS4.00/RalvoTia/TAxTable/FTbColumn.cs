@@ -30,6 +30,17 @@ namespace RalvoTia
         {
             Copy(source);
         }
+        /// <summary>
+        /// 設計工具序列化建構式
+        /// </summary>
+        public FTbColumn(styleAppearance appearance, modeColumnWidthAdjustment adjustment, Font font, int width, bool visible)
+        {
+            Appearance = appearance;
+            Adjustment = adjustment;
+            Font = font;
+            Width = width;
+            Visible = visible;
+        }
 
         /// <summary>
         /// 行樣式

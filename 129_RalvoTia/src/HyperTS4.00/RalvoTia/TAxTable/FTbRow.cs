@@ -29,6 +29,16 @@ namespace RalvoTia
             Copy(source);
         }
         /// <summary>
+        /// 設計工具序列化建構式
+        /// </summary>
+        public FTbRow(styleAppearance appearance, modeRowHeightAdjustment adjustment, int height, bool visible)
+        {
+            Appearance = appearance;
+            Adjustment = adjustment;
+            Height = height;
+            Visible = visible;
+        }
+        /// <summary>
         /// 列樣式
         /// </summary>
         [Browsable(true), Category("HTS"), Description("外觀樣式")]

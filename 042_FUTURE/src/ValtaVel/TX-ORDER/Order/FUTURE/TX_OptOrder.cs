@@ -324,7 +324,7 @@ namespace TX_OptOrder
 
 			Clear();
 
-			if (Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+			if (Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 			{
 				// 一般
 				btnBuy.Visible = false;
@@ -349,7 +349,7 @@ namespace TX_OptOrder
 					SetSell1();
 				}
 
-				axPrice.ExtAttribute = MktExtAttribute.Normal;
+				axPrice.ExtAttribute = MktExtAttribute.OSpread;
 				axPrice.ShowButton(TPriceFlag.Range | TPriceFlag.Keep, false);
 
 				comboStrategy.Visible = true;
@@ -456,7 +456,7 @@ namespace TX_OptOrder
 				if (!btnROD.SelectedEx)
 				{
 					TAxComboItem c = comboCmbf.SelectedItem as TAxComboItem;
-					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Multiple)))
+					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Single)))
 					{
 						// 一般
 						SetCondition(btnROD);
@@ -479,7 +479,7 @@ namespace TX_OptOrder
 			tbMsg.ClearCell(0, 3);
 
 			TAxComboItem Item = comboCmbf.SelectedItem as TAxComboItem;
-			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 			{
 				textSymb1.Focus();
 			}
@@ -542,7 +542,7 @@ namespace TX_OptOrder
 					labSymbName.Text = Code.Name;
 
 					TAxComboItem Item = comboCmbf.SelectedItem as TAxComboItem;
-					if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+					if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 					{
 						ChangeOptMultiPriceAmount();
 					}
@@ -600,7 +600,7 @@ namespace TX_OptOrder
 			TAxComboItem Item = comboCmbf.SelectedItem as TAxComboItem;
 			mid = string.Empty;
 
-			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 			{
 				if (string.IsNullOrEmpty(textSymb1.Text) || string.IsNullOrEmpty(textSymb.Text))
 				{
@@ -746,7 +746,7 @@ namespace TX_OptOrder
 				rec.oprc = price.ToString(); // 限價、漲停、跌停、參考價
 			}
 
-			if (ccode.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+			if (ccode.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 			{
 				rec.buys = btnBuy1.SelectedEx ? StringEnum.GetStringValue(OrdBS.Buy) : StringEnum.GetStringValue(OrdBS.Sell);  // 多方買賣
 				rec.symb = textSymb1.Text;  // 多方商品
@@ -787,7 +787,7 @@ namespace TX_OptOrder
 
 		private bool Verify(string cmbf)
 		{
-			if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)) && string.IsNullOrWhiteSpace(textSymb1.Text))
+			if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)) && string.IsNullOrWhiteSpace(textSymb1.Text))
 			{
 				MessageBox.Show(GetMainScreen().AxisMainWindow, "請輸入商品代碼", "選擇權下單",
 					MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -813,7 +813,7 @@ namespace TX_OptOrder
 					return false;
 				}
 
-				if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)) && AxisCode.CommNrmCode(textSymb1.Text, SymbMarket.Option) == null)
+				if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)) && AxisCode.CommNrmCode(textSymb1.Text, SymbMarket.Option) == null)
 				{
 					MessageBox.Show(GetMainScreen().AxisMainWindow, "查無商品，請重新輸入商品代碼", "選擇權下單",
 						MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -833,7 +833,7 @@ namespace TX_OptOrder
 
 			decimal p;
 
-			if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Multiple)) &&
+			if (cmbf.Equals(StringEnum.GetStringValue(FutOrdCmbf.Single)) &&
 				axPrice.GetPrice(out p) == TPriceFlag.None && p <= 0)
 			{
 				MessageBox.Show(GetMainScreen().AxisMainWindow, "請輸入委託價格", "選擇權下單",
@@ -878,7 +878,7 @@ namespace TX_OptOrder
 				else if (key.Equals("OCOD"))
 				{
 					TAxComboItem c = comboCmbf.SelectedItem as TAxComboItem;
-					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 					{
 						textSymb1.Text = each;
 					}
@@ -893,7 +893,7 @@ namespace TX_OptOrder
 				else if (key.Equals("OCO1"))
 				{
 					TAxComboItem c = comboCmbf.SelectedItem as TAxComboItem;
-					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 					{
 						symb_change = !each.Equals(textSymb.Text);
 						textSymb.Text = each;
@@ -902,7 +902,7 @@ namespace TX_OptOrder
 				else if (key.Equals("BSCD"))
 				{
 					TAxComboItem c = comboCmbf.SelectedItem as TAxComboItem;
-					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+					if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 					{
 						if (each.Equals("B"))
 						{
@@ -1066,7 +1066,7 @@ namespace TX_OptOrder
 				TPriceFlag f = axPrice.GetPrice(out price);
 
 				TAxComboItem c = comboCmbf.SelectedItem as TAxComboItem;
-				if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+				if (c != null && c.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 				{
 					// 一般
 
@@ -1322,7 +1322,7 @@ namespace TX_OptOrder
 			{
 				string Symb;
 				TAxComboItem Item = comboCmbf.SelectedItem as TAxComboItem;
-				if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+				if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 				{
 					// 一般
 					Symb = SelectMultiSymbol(btnSel.Left, btnSel.Top, 2);
@@ -1344,7 +1344,7 @@ namespace TX_OptOrder
 		private void btnSel1_Click(object sender, EventArgs e)
 		{
 			TAxComboItem Item = comboCmbf.SelectedItem as TAxComboItem;
-			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Normal)))
+			if (Item != null && Item.code.Equals(StringEnum.GetStringValue(FutOrdCmbf.Spread)))
 			{
 				// 一般
 				string Symb = SelectMultiSymbol(btnSel1.Left, btnSel1.Top, 1);

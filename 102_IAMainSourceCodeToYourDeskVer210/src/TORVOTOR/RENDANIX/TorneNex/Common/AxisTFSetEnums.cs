@@ -265,4 +265,16 @@ namespace TorneNex
         setDefine = 167,
         COMMON = Common,
     }
+
+    /// <summary>
+    /// 閃電重構命令 (TAxFlashGrid.Reorganize 的 command)
+    /// </summary>
+    public static class TFStbCategory
+    {
+        public const int DealPrc = 0;   //重置全部內容
+        public const int Tool = 2;      //operation center
+        public const int QuotDlg = 6;   //invalidate pgrid
+        public const int RptST = 7;     //Rpt record and color
+        public const int BA2Bar = 8;    //reorganize bid ask
+    }
 }

@@ -936,7 +936,7 @@ namespace TorneNex
         , OutputAndInput = TX_BOTH
         , Rx = TX_OUT
         , tmNone = TX_NONE
-        , TSeq = 0x34
+        , TSeq = TX_OUT
         , TxQuery = 0x38
         , Table = 0x3c
         , Local = 0x40
@@ -997,7 +997,7 @@ namespace TorneNex
         , SelectTable = 0xbc
         , RtsCode = 0xc0
         , RETRIEVE = 0xc4
-        , Change = 0xc8
+        , Change = TX_OUT
         , Auto = 0xcc
         , RequestAndResponse = TX_BOTH
         , ResponseOnly = TX_OUT
@@ -1014,9 +1014,9 @@ namespace TorneNex
         , tsOutputable = 0xe8
         , SendRecvAll = TX_BOTH
         , OFF = 0xec
-        , Recv_Only_Always = 0xf0
+        , Recv_Only_Always = TX_OUT
         , Recv_Only = TX_OUT
-        , Send_Recv_Always = 0xf4
+        , Send_Recv_Always = TX_BOTH
         , Received = TX_OUT
         , ATTRIBUTE = 0xf8
         , Generate = 0xfc
@@ -1024,9 +1024,9 @@ namespace TorneNex
         , Time = 0x100
         , MultiTx = 0x104
         , OneTx = 0x108
-        , fmRead = 0x10c
-        , fmReadBeginCalculate = 0x110
-        , Sub = 0x114
+        , fmRead = TX_OUT                     //股票閃電容器: 試撮時間欄位讀回覆
+        , fmReadBeginCalculate = TX_OUT
+        , Sub = TX_BOTH                       //股票閃電容器: 報價表查詢並讀回覆
         , NoHeader = 0x118
         , TxReadOnly = TX_OUT
         , TxRts = 0x11c
@@ -1161,7 +1161,7 @@ namespace TorneNex
           //QuaraNo 使用的寫法
         , kHTSTxPathNormal = TX_AXIS
         , Tr = TX_AXIS
-        , Unspecified = TX_NONE
+        , Unspecified = TX_AXIS               //「無指定」= 主程式預設 (TAxPrice 第二隻腳 panelOpt2 照常查詢 pibopoop)
         , NoCertAPC = 200
         , WinLocalDir = 201
 
@@ -1343,7 +1343,7 @@ namespace TorneNex
        , Future = MB_CODE_FUTURE
        , Stock = MB_CODE_STOCK
         //RalvoTia 使用的寫法
-        , Subscriber = MB_CODE
+        , Subscriber = MB_CANDLE        //TAxLabel: 代碼欄 (1011/31011... MemberType 帶 MB_CANDLE) 訂閱其文字的行情
         , kID = MB_CODE
         , M_SYCOD = MB_CODE
     };

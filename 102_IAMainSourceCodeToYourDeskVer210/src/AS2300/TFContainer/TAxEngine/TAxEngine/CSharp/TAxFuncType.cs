@@ -122,7 +122,7 @@ namespace TorneNex
         , SP_KIND_FUTURE = 105
         , SP_KIND_OPTION = 106
         , SP_KIND_STOCK = 107
-        , Odar = 108
+        , Odar = kindALL
         , FNormal = Future
         , FSpread = FutureMulti
         , ONormal = Option
@@ -191,8 +191,8 @@ namespace TorneNex
       , Fut_Report = 0x4000
       , Sym_Deal = 0x4400
       , Sym_Report = 0x4800
-      , Deal = 0x4c00
-      , Order = 0x5000
+      , Deal = DealALL
+      , Order = OrderALL
       , AllDeal = DealALL
       , AllOrder = OrderALL
       , ONEAGLERPT = 0x5c00
@@ -218,7 +218,7 @@ namespace TorneNex
         DR_Validity = CFlag,
         Normal = 0x1c0,
         SP_FILTER_SJ = 0x200,
-        DELREG = 0x240,
+        DELREG = CFlag | Odno,                 //可刪之委託: 有效且有委託書號
         ReportOnly = 0x280,
         OnlyFut = 0x2c0,
         OnlyModifiable = 0x300,
