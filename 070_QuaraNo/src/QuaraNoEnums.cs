@@ -208,7 +208,7 @@ namespace QuaraNo
         SmartSplit = 1 << 5,
         UNaHead = SmartSplit,           //拆單權限: 下單設定(030 OSet)的寫法
         HasOnce = 1 << 7,
-        HasCopyEnquiry = 1 << 8,
+        HasCopyEnquiry = SmartOrder,    //智慧單權限: 期貨容器(115)授與的寫法, 觸價功能需要
         Function = 1 << 9,
         DeleteOrder = FixDelOrder,      //買賣全刪: 容器的寫法 (TS308300-FixDelOrder)
         AvgProfit = 1 << 11,

@@ -53,12 +53,16 @@ namespace QuaraNo
             string value = this.GetSettingValue(TFSetCategory.Document, name + (ticks ? "RuleTickNum" : "RulePerNum"), "0", TFSetCategory.FixStop);
             if (!decimal.TryParse(value, out prcvalue))
                 prcvalue = decimal.Zero;
-            return enabled && prcvalue != decimal.Zero;
+            //最高價/最低價(漲跌停)不需數值
+            return enabled && (prcvalue != decimal.Zero || prctype == FPrcType.FPrcCeiling || prctype == FPrcType.FPrcFloor);
         }
 
         /// <summary>設定檔代碼(名稱或 StringValue)轉成價格基準</summary>
         private static FPrcType FixStopPrcType(string code)
         {
+            FPrcType named;
+            if (Enum.TryParse(code, out named))
+                return named;
             foreach (FPrcType item in Enum.GetValues(typeof(FPrcType)))
             {
                 if (item.ToString().Equals(code) || code.Equals(StringEnum.GetStringValue(item)))

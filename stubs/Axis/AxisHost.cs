@@ -3,7 +3,7 @@
 // creates the service screens at start, answers TAxForm's requests (AxisView) and stands in for the
 // trading server with the files of a data folder: a TR's reply is the file named after its TR code,
 // "alert" lines go out as DLL_ALERT and "notice" lines as DLL_NOTICE.
-//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]...
+//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA]
 //   mono bin/Axis.exe APP.exe "PARAMETERS" [--data DIR] ...   (an out-of-process app, e.g. TKAP3083.exe "From=...|Symbol=...")
 using System;
 using System.Collections.Generic;
@@ -123,9 +123,43 @@ namespace Axis
             var view = new AxisView(this, ++ViewSeq, Path.GetFileNameWithoutExtension(exe), true);
             Views.Add(view);
             var app = (KGIApp)Activator.CreateInstance(type);
+            view.App = app;
             app.StartLine = $"{view.Handle}|||{parameters}";
             Console.Error.WriteLine($"Axis: opened app {exe} ({type.FullName}) on window {view.Number}");
             return app;
+        }
+
+        //the apps that the manager TS391000 starts as processes: "<home>\exe\NAME.exe" "host window|x,y,cx,cy|passport|parameters".
+        //Messages between windows stay inside one process here, so home/exe/NAME.exe hands its line over (file NAME.<pid>.start)
+        //and the app runs in this process on a host window of its own; the host's main window (HtsAxis.WinHandle) lists the apps
+        public void WatchApps(Control parent)
+        {
+            var main = new AxisView(this, ++ViewSeq, "Axis", true);
+            parent.Controls.Add(main);
+            lock (Store) Store["HtsAxis.WinHandle"] = main.Handle.ToString();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                if (parent.IsDisposed) { timer.Dispose(); return; }
+                foreach (var file in Directory.GetFiles(Path.Combine(Home, "exe"), "*.start"))
+                {
+                    string line;
+                    try { line = File.ReadAllText(file, Encoding.Default); File.Delete(file); }
+                    catch (IOException) { continue; }
+                    var app = OpenApp(Path.GetFileName(file).Split('.')[0] + ".exe", string.Empty);
+                    app.StartLine = app.StartLine.Split('|')[0] + "|" + line.Substring(line.IndexOf('|') + 1);
+                    app.Show();
+                }
+            };
+            timer.Start();
+        }
+
+        //DLL_DOMINO to a screen, as the host sends a screen that it opens on a path (its last session: "#Load#...")
+        public static void Domino(TAxScreen screen, string data)
+        {
+            var ptr = Marshal.StringToHGlobalAnsi(data);
+            TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_DOMINO, 0), ptr);
+            Marshal.FreeHGlobal(ptr);
         }
 
         public void StartServices(Control parent)
@@ -275,11 +309,12 @@ namespace Axis
         [STAThread]
         public static int Main(string[] args)
         {
-            string name = null, data = null, user = null, param = string.Empty;
+            string name = null, data = null, user = null, param = string.Empty, domino = null;
             for (var i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
+                else if (args[i] == "--domino" && i + 1 < args.Length) domino = args[++i];   //DLL_DOMINO to the screen after it is created
                 else if (args[i] == "--push" && i + 1 < args.Length && args[i + 1].IndexOf('=') > 0)  //a value the host holds in its Push/Pop store (user settings)
                     Store[args[++i].Split('=')[0]] = args[i].Substring(args[i].IndexOf('=') + 1);
                 else if (name == null) name = args[i];
@@ -300,7 +335,9 @@ namespace Axis
                 Application.Run(host.OpenApp(name, param));
                 return 0;
             }
+            host.WatchApps(main);
             if (host.OpenWindow(name, string.Empty, main) == null) return 1;
+            if (domino != null) Domino(host.Views.Last().Screen, domino);
             host.StartRealtime();
             Application.Run(main);
             return 0;

@@ -18,6 +18,7 @@ namespace Axis
         public string DllName { get; }              //nameDLL
         public bool Hidden { get; }                 //service screens
         public TAxScreen Screen => Controls.OfType<TAxScreen>().FirstOrDefault();
+        public Form App { get; set; }               //an out-of-process app whose host window this is (its screens send through the app)
 
         public AxisView(AxisHost host, int number, string dllName, bool hidden)
         {
@@ -34,6 +35,15 @@ namespace Axis
             if (m.Msg == (int)DLLDefine.WM_USER)
             {
                 m.Result = Request(m.WParam, m.LParam);
+                return;
+            }
+            if (m.Msg == 2057)          //HTS_MSG_INFO_PROVIDER: the apps (un)register; KGIAPP_ALIVE (11) from the manager: "app;app..." into its buffer
+            {
+                if (m.WParam.ToInt64() == 11 && m.LParam != IntPtr.Zero)
+                {
+                    var apps = Encoding.Default.GetBytes(string.Join(";", Host.Views.Where(v => v.App != null && !v.App.IsDisposed).Select(v => v.App.Handle)) + "\0");
+                    Marshal.Copy(apps, 0, m.LParam, Math.Min(apps.Length, 1024));
+                }
                 return;
             }
             base.WndProc(ref m);
@@ -130,8 +140,19 @@ namespace Axis
             var reply = File.ReadAllBytes(file);
             Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes -> reply {reply.Length} bytes");
             var key = th.key;
-            BeginInvoke(new Action(() => Host.Reply(Screen, key, reply)));
+            var screen = Screen ?? AppScreen(form);
+            BeginInvoke(new Action(() => Host.Reply(screen, key, reply)));
             return (IntPtr)1;
+        }
+
+        //an app's screens share its window: the reply goes to the app's screen holding the sending form, of several (service
+        //screens are all "AxScreen") the one whose code is on the call stack of this request
+        private TAxScreen AppScreen(string form)
+        {
+            if (App == null) return null;
+            var screens = App.Controls.OfType<TAxScreen>().Where(s => s.Name == form || s.Controls.Find(form, true).Length > 0).ToArray();
+            var callers = new System.Diagnostics.StackTrace().GetFrames().Select(f => f.GetMethod()?.DeclaringType?.Assembly).ToArray();
+            return screens.FirstOrDefault(s => callers.Contains(s.GetType().Assembly)) ?? screens.FirstOrDefault();
         }
     }
 }

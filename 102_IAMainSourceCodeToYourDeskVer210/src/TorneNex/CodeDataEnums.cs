@@ -97,7 +97,7 @@ namespace TorneNex
         Object = 17,
         CUSTOM = 18,
         H = 19,
-        Flat = 20,
+        Flat = Normal,                  // 證券下單匣的選股: 一般股票
         RecentCode = 21,
         KindTXCanUse = 22,
         BasicAndIndex = 23,

@@ -64,10 +64,11 @@ namespace TorneNex
     {
         NONE = 0
     }
-    public enum HTSColorGradient : int
+    //漸層升降階層數 (Gradient 為 int 階層數)
+    public static class HTSColorGradient
     {
-        GRADIENT_0 = 0,
-        GRADIENT_60 = 60
+        public const int GRADIENT_0 = 0;
+        public const int GRADIENT_60 = 60;
     }
     public enum GradientMode : int
     {

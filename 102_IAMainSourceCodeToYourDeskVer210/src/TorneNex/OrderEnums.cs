@@ -129,6 +129,13 @@ namespace TorneNex
         , Market = FPrcMktP
         , FPrcFixedP = 6                            // 鎖定漲跌停
         , NonLimit = 7                              // 非限價(非搓合類)
+        //停利停損設定畫面(FixStopSet)存入閃電文件的代碼
+        , DealPrc = FPrcFilled
+        , TouchPrc = FPrcTouched
+        , High = FPrcCeiling                        // 最高價
+        , Low = FPrcFloor                           // 最低價
+        , HLimited = FPrcFixedP                     // 觸發後以漲停價委託
+        , LLimited = FPrcFixedP                     // 觸發後以跌停價委託
     }
 
     public enum FPrcRule : int                      // 停利停損設定值規則

@@ -113,7 +113,7 @@ namespace TorneNex
       , _FI = MARKET_FOREIGN_FUTURE
       , _OP = MARKET_OPT
       , _TT = 40
-      , MiscMarket = 41
+      , MiscMarket = MARKET_ALL                     //104 TKAP3083: 各市場 (商品查詢不限市場)
       , EAGLE = 42
       , TWO = MARKET_OTC
       , TAIEX_OPT = MARKET_OPT
