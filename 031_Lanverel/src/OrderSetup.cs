@@ -1317,7 +1317,7 @@ namespace TX_WelreToOrder
             this.gridOType.SortDir = ((byte)(0));
             this.gridOType.TabIndex = 2;
             this.gridOType.TxId = "";
-            this.gridOType.TxIOSeqNo = 0U;
+            this.gridOType.TxIOSeqNo = 0;
             this.gridOType.TxMode = TorneNex.HTSTxMode.Pure;
             this.gridOType.VisibleRows = 30;
             // 
@@ -1508,7 +1508,7 @@ namespace TX_WelreToOrder
             this.gridHKeys.SortDir = ((byte)(0));
             this.gridHKeys.TabIndex = 1;
             this.gridHKeys.TxId = "";
-            this.gridHKeys.TxIOSeqNo = 0U;
+            this.gridHKeys.TxIOSeqNo = 0;
             this.gridHKeys.TxMode = TorneNex.HTSTxMode.Pure;
             this.gridHKeys.VisibleRows = 30;
             this.gridHKeys.onValueManualChanging += new RalvoTia.TAxGrid.eventValueManualChanging(this.gridHKeys_onValueManualChanging);
@@ -1793,7 +1793,7 @@ namespace TX_WelreToOrder
             this.gridFPrc.SortDir = ((byte)(0));
             this.gridFPrc.TabIndex = 1;
             this.gridFPrc.TxId = "";
-            this.gridFPrc.TxIOSeqNo = 0U;
+            this.gridFPrc.TxIOSeqNo = 0;
             this.gridFPrc.TxMode = TorneNex.HTSTxMode.Pure;
             this.gridFPrc.VisibleRows = 30;
             this.gridFPrc.onValueManualChanging += new RalvoTia.TAxGrid.eventValueManualChanging(this.gridFPrc_onValueManualChanging);
@@ -1882,7 +1882,7 @@ namespace TX_WelreToOrder
             this.gridOTabSeq.SortDir = ((byte)(0));
             this.gridOTabSeq.TabIndex = 2;
             this.gridOTabSeq.TxId = "";
-            this.gridOTabSeq.TxIOSeqNo = 0U;
+            this.gridOTabSeq.TxIOSeqNo = 0;
             this.gridOTabSeq.TxMode = TorneNex.HTSTxMode.Pure;
             this.gridOTabSeq.VisibleRows = 30;
             // 

@@ -11,7 +11,7 @@ namespace QuaraNo
     {
         None = 0,
         none = None, NONE = None, pfNone = None, Nothing = None, Normal = None, Input = None, Indefinite = None,
-        isNull = None, N = None, 指定框 = None, PRICE_FLAG_NULL = None, PC_PRICE = None, L = None, Limit = None,
+        isNull = None, N = None, PRICE_FLAG_NULL = None, PC_PRICE = None, L = None, Limit = None,
 
         /// <summary>選擇價格視窗</summary>
         Select = 1UL << 0,
@@ -37,6 +37,7 @@ namespace QuaraNo
         Down = DLimited, DnLimit = DLimited, low_limit = DLimited, pfDownlimit = DLimited, LimitDown = DLimited,
         PC_PRICE_LIMITDOWN = DLimited, PRICE_FLAG_DN = DLimited, Lower = DLimited, down = DLimited, B = DLimited,
         OrderDownFull = DLimited, Curr_Limit_Low = DLimited, LowerPrice = DLimited,
+        指定框 = DLimited,    //觸價A下單B: 與[參考價]成對, 跌停打開(1030)的價格旗標; 手動輸入(None)的指定價照用
         /// <summary>範圍市價</summary>
         RangeMarket = 1UL << 6,
         Range = RangeMarket, pfMarketRange = RangeMarket, PV_ZEROPRICE_RANGE = RangeMarket, PriceRange = RangeMarket,

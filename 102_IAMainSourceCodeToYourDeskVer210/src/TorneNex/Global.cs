@@ -851,8 +851,9 @@ namespace TorneNex
             {
                 if (create == true)
                 {
-                    if ((node = xdoc.CreateNode(XmlNodeType.Element, xpath, "")) != null)
-                        pnode.AppendChild(node);
+                    node = pnode;       //路徑 "Setting/a/b" 逐層建立
+                    foreach (string name in xpath.Split('/'))
+                        node = node.SelectSingleNode(name) ?? node.AppendChild(xdoc.CreateNode(XmlNodeType.Element, name, ""));
                 }
                 else
                 {

@@ -68,5 +68,6 @@ namespace TS308600
 			this.ResumeLayout(false);
 		}
 
+		private TorneNex.TAxForm tAxForm1;
 	}
 }

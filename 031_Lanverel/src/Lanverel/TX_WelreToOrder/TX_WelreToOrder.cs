@@ -431,7 +431,7 @@ namespace TX_WelreToOrder
 
             if (!oknd.Equals(StkOrdKind.BFirst.GetStringValue()))
             {
-                TPriceFlag flag = axPrc.GetPrice(ref price);
+                TPriceFlag flag = axPrc.GetPrice(out price);
                 if (flag == TPriceFlag.Market)
                 {
                     ordreq.prcf = OrdPrcf.Market.GetStringValue();
@@ -484,7 +484,7 @@ namespace TX_WelreToOrder
             if (!oknd.Equals(StkOrdKind.BFirst.GetStringValue()))
             {
                 decimal price = 0;
-                TPriceFlag flag = axPrc.GetPrice(ref price);
+                TPriceFlag flag = axPrc.GetPrice(out price);
                 if (flag == TPriceFlag.Current || flag == TPriceFlag.AutoDetect)
                 {
                     if (price <= 0)
@@ -542,7 +542,7 @@ namespace TX_WelreToOrder
                 {
                     //平下空
                     decimal price = 0;
-                    TPriceFlag flag = axPrc.GetPrice(ref price);
+                    TPriceFlag flag = axPrc.GetPrice(out price);
                     if (mode.Equals("UBaseOB"))
                     {
                         if (flag == TPriceFlag.DnLimit || price < axPrc.GetPrice(TPriceFlag.Base))
@@ -771,7 +771,7 @@ namespace TX_WelreToOrder
             {
                 decimal max = KODoc.GetValue(KODPassport, "Common", "MaxAmtVal", 100) * 10000M;
                 decimal userdef = 0;
-                TPriceFlag flag = axPrc.GetPrice(ref userdef);
+                TPriceFlag flag = axPrc.GetPrice(out userdef);
                 if (flag == TPriceFlag.Base)
                 {
                     userdef = axPrc.GetPrice(TPriceFlag.Base);
@@ -1500,7 +1500,7 @@ namespace TX_WelreToOrder
                 }
                 else if (next.Equals("ULimited"))
                 {
-                    TPriceFlag flag = axPrc.GetPrice(ref price);
+                    TPriceFlag flag = axPrc.GetPrice(out price);
                     if (flag == TPriceFlag.UpLimit)
                     {
                         axPrc.SetPrice(TPriceFlag.Market, 0);
@@ -1512,7 +1512,7 @@ namespace TX_WelreToOrder
                 }
                 else if (next.Equals("DLimited"))
                 {
-                    TPriceFlag flag = axPrc.GetPrice(ref price);
+                    TPriceFlag flag = axPrc.GetPrice(out price);
                     if (flag == TPriceFlag.DnLimit)
                     {
                         axPrc.SetPrice(TPriceFlag.Market, 0);
@@ -1554,7 +1554,7 @@ namespace TX_WelreToOrder
                 }
                 else
                 {
-                    TPriceFlag flag = axPrc.GetPrice(ref price);
+                    TPriceFlag flag = axPrc.GetPrice(out price);
                     if (flag == TPriceFlag.Base)
                     {
                         price = axPrc.GetPrice(TPriceFlag.Base);

@@ -56,7 +56,7 @@ namespace TS500100
           splitMain.Panel1Ex.DLL = s;
 
         if ("TX_StkOrder.TX_StkOrder.TX_StkOrder".Equals(splitMain.Panel1Ex.DLL))
-          splitMain.Panel1Ex.OptionParams = "FixMarket=true|TabSeq=Monopoly|WelreToOrder=true";
+          splitMain.Panel1Ex.OptionParams = "FixMarket=true|TabSeq=Monopoly|KeyinOrder=true";
         else if ("TX_WelreToOrder.TX_WelreToOrder.TX_WelreToOrder".Equals(splitMain.Panel1Ex.DLL))
           splitMain.Panel1Ex.OptionParams = "NormalOrder=true";
       }
@@ -146,7 +146,7 @@ namespace TS500100
     {
       splitMain.PanelReleaseDLL(1);
       splitMain.Panel1Ex.DLL = "TX_StkOrder.TX_StkOrder.TX_StkOrder";
-      splitMain.Panel1Ex.OptionParams= "FixMarket=true|TabSeq=Monopoly|WelreToOrder=true";
+      splitMain.Panel1Ex.OptionParams= "FixMarket=true|TabSeq=Monopoly|KeyinOrder=true";
       splitMain.PanelLoadDLL(1);
       splitMain.Panel1Ex.AxForm.NoticeTxMessageRecursive("HORIZONTAL.ORDERBOX.DYNAMIC.LOADED");
     }

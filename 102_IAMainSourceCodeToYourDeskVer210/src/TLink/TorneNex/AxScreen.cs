@@ -1387,6 +1387,8 @@ namespace TorneNex
                 case TabMember.Next: TSeq.TabSeqOperate(TabMode.Next); break;
                 case TabMember.Previous: TSeq.TabSeqOperate(TabMode.Prev); break;
                 case TabMember.Replace: TSeq.Change(seq, ctrl);  break;
+                case TabMember.AddNewMember: TSeq.Insert(seq, ctrl); break;
+                case TabMember.RemoveCurMember: TSeq.Delete(seq, ctrl); break;
             }
         }
 

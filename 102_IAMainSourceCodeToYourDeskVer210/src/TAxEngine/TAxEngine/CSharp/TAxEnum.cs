@@ -222,7 +222,7 @@ namespace TorneNex
       , dmTaifexFut = MARKET_FUT
       , AFutures = MARKET_FUT
       , STOCK_MARKET_TWSE = MARKET_TSE
-      , 台灣期權 = 91
+      , 台灣期權 = MARKET_ALL          //觸價A下單B: 監控商品(選自全市場)的代碼查詢
       , SYMB_MARKET_MARKET_IDX = MARKET_IDX
       , SYMB_MARKET_STOCK = MARKET_STOCK
       , MARKET_OV = 92

@@ -304,6 +304,52 @@ namespace TorneNex
             }
         }
 
+        //加入成員: seqno 起的成員往後調一號
+        public void Insert(int seqno, Control ctrl)
+        {
+            Renumber(seqno, 1);
+            Set(seqno, ctrl);
+        }
+
+        //移出成員: 其後的成員往前調一號
+        public void Delete(int seqno, Control ctrl)
+        {
+            int _seqno = (ctrl != null) ? SeqNo(ctrl) : seqno;
+            if (_seqno < 0)
+            {
+                return;
+            }
+            Remove(_seqno);
+            Renumber(_seqno + 1, -1);
+        }
+
+        private void Renumber(int from, int step)
+        {
+            List<KeyValuePair<int, Control>> moved = new List<KeyValuePair<int, Control>>();
+            foreach (KeyValuePair<int, Control> pair in Map)
+            {
+                if (pair.Key >= from)
+                {
+                    moved.Add(pair);
+                }
+            }
+            foreach (KeyValuePair<int, Control> pair in moved)
+            {
+                Map.Remove(pair.Key);
+            }
+            foreach (KeyValuePair<int, Control> pair in moved)
+            {
+                Map[pair.Key + step] = pair.Value;
+            }
+            for (int i = 0; i < Seq.Count; i++)
+            {
+                if (Seq[i] >= from)
+                {
+                    Seq[i] += step;
+                }
+            }
+        }
+
         public void TabSeqOperate(TabMode mode, Control ctrl = null, int seqno = -1)
         {
             if (Seq.Count > 0)

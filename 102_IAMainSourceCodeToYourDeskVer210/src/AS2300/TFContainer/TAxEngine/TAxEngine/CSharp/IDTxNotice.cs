@@ -1044,7 +1044,7 @@ namespace TorneNex
         , TxMode_Send = TX_IN
         , Single = 0x134
         , CommID = 0x138
-        , RealtimeSimple = 0x13c
+        , RealtimeSimple = TX_BOTH              //觸價A下單B: 報價表查詢並讀回覆
         //RalvoTia 使用的寫法
         , Inp = TX_IN
         , OUTPUT = TX_IN
