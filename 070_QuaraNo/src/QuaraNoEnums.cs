@@ -93,7 +93,7 @@ namespace QuaraNo
         pfAskSplit = 1UL << 46,
         pfMid = 1UL << 47,
         pfBestFive = 1UL << 48,
-        TF_REALTIME = 1UL << 49,
+        TF_REALTIME = Ext5,             //即時(時間顯示): 呼叫端以 (int) 轉型, 須在 int 範圍內
     }
 
     /// <summary>

@@ -280,6 +280,7 @@ namespace QuaraNo
                 if (OubUpdate(Data.ptr, Data.len))
                 {
                     Locking &= ~ModeLocked.NoReplyData;
+                    if (!string.IsNullOrEmpty(Account)) Locking &= ~ModeLocked.RtsUpdate;     //訂閱回覆後接受即時行情 (帳號未定前仍鎖定)
                     PGrid.ChangeCommodityName(SymbSyncCode, true);
                 }
             }

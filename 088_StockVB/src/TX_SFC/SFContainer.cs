@@ -103,7 +103,7 @@ namespace TX_SFC
 			formOrd.SetBounds(0, SplitNote.Bottom, panelOrdSet.Width, panelOrdSet.Height - formOrd.Top, BoundsSpecified.All);
 			formOrd.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
 			Flash.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", Passport);
-			formInventory.onMiscNotice("FLASH.DOCUMENT.NOTICE.GUID", Passport);
+			formInventory?.onMiscNotice("FLASH.DOCUMENT.NOTICE.GUID", Passport);
 			if ((OSet = formOrd as IFlashOrdSetInterface) != null)
 			{
 				OSet.OrderInitialize(Flash, Passport);
@@ -211,8 +211,8 @@ namespace TX_SFC
 			comboInv.SetChecked("4", zone.HasFlag(Zone.Profit));
 			comboInv.SetChecked("5", zone.HasFlag(Zone.DealAvgPrc));
 			comboInv.SetChecked("6", zone.HasFlag(Zone.TradeLimit));
-			formInventory.NoticeTxMessageRecursive("CHANGE.DISPLAY.CONTENT");
-			if (cbZoneInv.Checked && !HasInventoryFunc(zone))
+			formInventory?.NoticeTxMessageRecursive("CHANGE.DISPLAY.CONTENT");
+			if (cbZoneInv.Checked && !HasInventoryFunc(zone) && formInventory != null)
 			{
 				formInventory.Visible = false;
 			}

@@ -306,7 +306,7 @@ namespace TX_SFC
                 if (IsReady)
                 {
                     this.Flash.SetSettingValue(TFSetCategory.Container, "InvLocation", temp.code, TFSetCategory.Reserved0, refersh: true);
-                    this.formInventory.NoticeTxMessageRecursive("CHANGE.DISPLAY.LOCATION");
+                    this.formInventory?.NoticeTxMessageRecursive("CHANGE.DISPLAY.LOCATION");
                     this.MainZoneAlignment();
                     this.ToolZoneAlignment();
                 }
@@ -353,8 +353,8 @@ namespace TX_SFC
                 }
                 string zones;
                 this.ZoneInventoryFlag(out var Switch, out zones);
-                this.formInventory.Visible = Switch;
-                this.formInventory.NoticeTxMessageRecursive("CHANGE.DISPLAY.CONTENT");
+                if (this.formInventory != null) this.formInventory.Visible = Switch;
+                this.formInventory?.NoticeTxMessageRecursive("CHANGE.DISPLAY.CONTENT");
                 this.MainZoneAlignment();
                 this.ToolZoneAlignment();
             }

@@ -658,6 +658,8 @@ namespace TorneNex
         }
         public void ProxySubscribe(ProxyProperty prop)
         {
+            //鷹眼通主動回報 (RPTORDER onProxyEagleNoticeUpdate)
+            if (prop.HasFlag(ProxyProperty.ppEagleNotice) && EagleRpt == null && (EagleRpt = AxRptNotice) != null) EagleRpt.onProxyEagleNoticeUpdate += onProxyEagleNotice;
             if (!prop.HasFlag(ProxyProperty.ppRTS) && !prop.HasFlag(ProxyProperty.ppRTSMerge)) return;
             if (Proxy == null) Proxy = ProxyHandle(Pop("HtsRtsNoticeProxy")) as IHtsProxyInterface;
             if (Proxy != null) timerProxy.Enabled = true;
@@ -665,7 +667,10 @@ namespace TorneNex
         public void ProxyUnsubscribe(ProxyProperty prop)
         {
             timerProxy.Enabled = false;
+            if (EagleRpt != null) EagleRpt.onProxyEagleNoticeUpdate -= onProxyEagleNotice;
+            EagleRpt = null;
         }
+        private ITAxRptInterface EagleRpt;
         #endregion
 
         //**********************************************************************

@@ -69,7 +69,7 @@ namespace TS500000
             this.splitMain.Panel1Ex.DLL = "TX_StkOrder.TX_StkOrder.TX_StkOrder";
             this.splitMain.Panel1Ex.Font = new System.Drawing.Font("微軟正黑體", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.splitMain.Panel1Ex.ForeColorIndex = TorneNex.HTSColorIndex.Foreground;
-            this.splitMain.Panel1Ex.OptionParams = "FixMarket=true|TabSeq=Monopoly||WelreToOrder=true";
+            this.splitMain.Panel1Ex.OptionParams = "FixMarket=true|TabSeq=Monopoly||KeyinOrder=true";
             this.splitMain.Panel1Ex.SymbSync = TorneNex.modeSymbSync.On;
             this.splitMain.Panel1Ex.SymbSyncId = "";
             this.splitMain.Panel1Ex.SymbSyncMarket = TorneNex.SymbMarket.All;

@@ -202,7 +202,7 @@ namespace TS500000
         {
             splitMain.PanelReleaseDLL(1);
             splitMain.Panel1Ex.DLL = $"TX_StkOrder.TX_StkOrder.TX_StkOrder";
-            splitMain.Panel1Ex.OptionParams = $"FixMarket=true|TabSeq=Monopoly|WelreToOrder=true";
+            splitMain.Panel1Ex.OptionParams = $"FixMarket=true|TabSeq=Monopoly|KeyinOrder=true";
             splitMain.PanelLoadDLL(1);
             splitMain.Panel1Ex.AxForm.NoticeTxMessageRecursive("HORIZONTAL.ORDERBOX.DYNAMIC.LOADED", null);
         }
@@ -277,7 +277,7 @@ namespace TS500000
                 }
                 if ($"TX_StkOrder.TX_StkOrder.TX_StkOrder".Equals(splitMain.Panel1Ex.DLL))
                 {// 一般下單
-                    splitMain.Panel1Ex.OptionParams = $"FixMarket=true|TabSeq=Monopoly|WelreToOrder=true";
+                    splitMain.Panel1Ex.OptionParams = $"FixMarket=true|TabSeq=Monopoly|KeyinOrder=true";
                 }
                 else if ($"TX_WelreToOrder.TX_WelreToOrder.TX_WelreToOrder".Equals(splitMain.Panel1Ex.DLL))
                 {// 快速送單

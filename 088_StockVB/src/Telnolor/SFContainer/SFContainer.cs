@@ -29,12 +29,12 @@ namespace TX_SFC {
             quot.ForeColorIndex = xid;
         }
 
-        public void ChangeQuotation(bool fire = true) {
+        public void ChangeQuotation(bool Force = true) {
             this.ChangeQuotationItem(tbQuot.FindTCell(0, 0), tbQuot.FindTCell(0, 1), "RTS01", FS.RtsString(0));
             this.ChangeQuotationItem(tbQuot.FindTCell(0, 2), tbQuot.FindTCell(0, 3), "RTS02", FS.RtsString(1));
             this.ChangeQuotationItem(tbQuot.FindTCell(0, 4), tbQuot.FindTCell(0, 5), "RTS03", FS.RtsString(2));
             this.ChangeQuotationItem(tbQuot.FindTCell(0, 6), tbQuot.FindTCell(0, 7), "RTS04", FS.RtsString(3));
-            if (fire) {
+            if (Force) {
                 TxCode = Sess.HasFlag(MktSession.BeforeTrading) ? "pibofoop" : "pibopoop";
                 if (!string.IsNullOrEmpty(tbQuot.TxIdValue)) TxSend();
             }

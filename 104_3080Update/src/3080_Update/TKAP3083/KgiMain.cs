@@ -5,7 +5,7 @@ using TorneNex;
 
 namespace TKAP3083
 {
-    public class KgiMain : TKgiScreen
+    public class KgiMain : TEvtavikScreen
     {
         private System.ComponentModel.IContainer components;
         private TAxForm form3083;

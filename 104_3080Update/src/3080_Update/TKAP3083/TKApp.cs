@@ -127,7 +127,7 @@ namespace TKAP3083
                 if (tnode != null)
                 {
                     string tval = null;
-                    if (TAxUtility.TryGetXmlNodeAttr(tnode, "TopMost", ref tval))
+                    if (TAxUtility.TryGetXmlNodeAttr(tnode, "TopMost", out tval))
                     {
                         IDalviRel.TFDoc.SetValue("TKAP3083", "Common", "TopMost", tval, false);
                     }

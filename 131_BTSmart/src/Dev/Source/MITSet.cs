@@ -132,7 +132,7 @@ namespace Smart
             if (this.IsReady && this.TFlash != null)
             {
                 if (sender is CheckBox cbox)
-                    this.TFlash.SetSettingValue(TFSetCategory.EQUALIZER, cbox.Name, cbox.Checked.ToString(), TFSetCategory.COMMON, true);
+                    this.TFlash.SetSettingValue(TFSetCategory.EQUALIZER, cbox.Name, cbox.Checked.ToString(), TFSetCategory.TAJ, true);
             }
         }
         #endregion

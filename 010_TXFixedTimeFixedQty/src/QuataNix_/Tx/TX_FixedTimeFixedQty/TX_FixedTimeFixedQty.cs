@@ -870,7 +870,7 @@ namespace TX_FixedTimeFixedQty
             this.labelType.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelType.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelType.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelType.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelType.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelType.Location = new System.Drawing.Point(4, 5);
             this.labelType.Margin = new System.Windows.Forms.Padding(0);
             this.labelType.Name = "labelType";
@@ -882,7 +882,7 @@ namespace TX_FixedTimeFixedQty
             this.labelType.Text = "設定方式";
             this.labelType.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelType.TxId = "";
-            this.labelType.TxIOSeqNo = ((uint)(0u));
+            this.labelType.TxIOSeqNo = ((int)(0u));
             this.labelType.TxLength = 0;
             this.labelType.TxMode = TorneNex.HTSTxMode.None;
             this.labelType.UnitFormat = "";
@@ -897,7 +897,7 @@ namespace TX_FixedTimeFixedQty
             this.labelStart.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelStart.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelStart.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelStart.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelStart.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelStart.Location = new System.Drawing.Point(4, 5);
             this.labelStart.Margin = new System.Windows.Forms.Padding(0);
             this.labelStart.Name = "labelStart";
@@ -909,7 +909,7 @@ namespace TX_FixedTimeFixedQty
             this.labelStart.Text = "開始時間";
             this.labelStart.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelStart.TxId = "";
-            this.labelStart.TxIOSeqNo = ((uint)(0u));
+            this.labelStart.TxIOSeqNo = ((int)(0u));
             this.labelStart.TxLength = 0;
             this.labelStart.TxMode = TorneNex.HTSTxMode.None;
             this.labelStart.UnitFormat = "";
@@ -924,7 +924,7 @@ namespace TX_FixedTimeFixedQty
             this.labelInterval.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelInterval.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelInterval.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelInterval.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelInterval.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelInterval.Location = new System.Drawing.Point(4, 5);
             this.labelInterval.Margin = new System.Windows.Forms.Padding(0);
             this.labelInterval.Name = "labelInterval";
@@ -936,7 +936,7 @@ namespace TX_FixedTimeFixedQty
             this.labelInterval.Text = "出單間隔";
             this.labelInterval.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelInterval.TxId = "";
-            this.labelInterval.TxIOSeqNo = ((uint)(0u));
+            this.labelInterval.TxIOSeqNo = ((int)(0u));
             this.labelInterval.TxLength = 0;
             this.labelInterval.TxMode = TorneNex.HTSTxMode.None;
             this.labelInterval.UnitFormat = "";
@@ -950,7 +950,7 @@ namespace TX_FixedTimeFixedQty
             this.labelSec.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelSec.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelSec.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelSec.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelSec.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelSec.Location = new System.Drawing.Point(136, 5);
             this.labelSec.Margin = new System.Windows.Forms.Padding(0);
             this.labelSec.Name = "labelSec";
@@ -962,7 +962,7 @@ namespace TX_FixedTimeFixedQty
             this.labelSec.Text = "秒";
             this.labelSec.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelSec.TxId = "";
-            this.labelSec.TxIOSeqNo = ((uint)(0u));
+            this.labelSec.TxIOSeqNo = ((int)(0u));
             this.labelSec.TxLength = 0;
             this.labelSec.TxMode = TorneNex.HTSTxMode.None;
             this.labelSec.UnitFormat = "";
@@ -1124,7 +1124,7 @@ namespace TX_FixedTimeFixedQty
             this.labelEnd.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelEnd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelEnd.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelEnd.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelEnd.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelEnd.Location = new System.Drawing.Point(4, 5);
             this.labelEnd.Margin = new System.Windows.Forms.Padding(0);
             this.labelEnd.Name = "labelEnd";
@@ -1136,7 +1136,7 @@ namespace TX_FixedTimeFixedQty
             this.labelEnd.Text = "結束時間";
             this.labelEnd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelEnd.TxId = "";
-            this.labelEnd.TxIOSeqNo = ((uint)(0u));
+            this.labelEnd.TxIOSeqNo = ((int)(0u));
             this.labelEnd.TxLength = 0;
             this.labelEnd.TxMode = TorneNex.HTSTxMode.None;
             this.labelEnd.UnitFormat = "";
@@ -1172,7 +1172,7 @@ namespace TX_FixedTimeFixedQty
             this.labelEachOrder.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelEachOrder.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelEachOrder.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelEachOrder.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelEachOrder.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelEachOrder.Location = new System.Drawing.Point(4, 5);
             this.labelEachOrder.Margin = new System.Windows.Forms.Padding(0);
             this.labelEachOrder.Name = "labelEachOrder";
@@ -1184,7 +1184,7 @@ namespace TX_FixedTimeFixedQty
             this.labelEachOrder.Text = "每次出單";
             this.labelEachOrder.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelEachOrder.TxId = "";
-            this.labelEachOrder.TxIOSeqNo = ((uint)(0u));
+            this.labelEachOrder.TxIOSeqNo = ((int)(0u));
             this.labelEachOrder.TxLength = 0;
             this.labelEachOrder.TxMode = TorneNex.HTSTxMode.None;
             this.labelEachOrder.UnitFormat = "";
@@ -1222,7 +1222,7 @@ namespace TX_FixedTimeFixedQty
             this.labelQty.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelQty.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelQty.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelQty.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelQty.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelQty.Location = new System.Drawing.Point(137, 5);
             this.labelQty.Margin = new System.Windows.Forms.Padding(0);
             this.labelQty.Name = "labelQty";
@@ -1234,7 +1234,7 @@ namespace TX_FixedTimeFixedQty
             this.labelQty.Text = "張";
             this.labelQty.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelQty.TxId = "";
-            this.labelQty.TxIOSeqNo = ((uint)(0u));
+            this.labelQty.TxIOSeqNo = ((int)(0u));
             this.labelQty.TxLength = 0;
             this.labelQty.TxMode = TorneNex.HTSTxMode.None;
             this.labelQty.UnitFormat = "";
@@ -1331,7 +1331,7 @@ namespace TX_FixedTimeFixedQty
             this.gridInfo.SortDir = ((byte)(0));
             this.gridInfo.TabIndex = 36;
             this.gridInfo.TxId = "";
-            this.gridInfo.TxIOSeqNo = ((uint)(0u));
+            this.gridInfo.TxIOSeqNo = ((int)(0u));
             this.gridInfo.TxMode = TorneNex.HTSTxMode.None;
             this.gridInfo.VisibleRows = 30;
             // 
@@ -1499,7 +1499,7 @@ namespace TX_FixedTimeFixedQty
             this.labelRTRQ.BackColorIndex = TorneNex.HTSColorIndex.color242;
             this.labelRTRQ.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelRTRQ.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelRTRQ.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelRTRQ.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelRTRQ.Location = new System.Drawing.Point(4, 5);
             this.labelRTRQ.Margin = new System.Windows.Forms.Padding(0);
             this.labelRTRQ.Name = "labelRTRQ";
@@ -1511,7 +1511,7 @@ namespace TX_FixedTimeFixedQty
             this.labelRTRQ.Text = "於                 分                 秒內，亂數拆單                筆";
             this.labelRTRQ.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelRTRQ.TxId = "";
-            this.labelRTRQ.TxIOSeqNo = ((uint)(0u));
+            this.labelRTRQ.TxIOSeqNo = ((int)(0u));
             this.labelRTRQ.TxLength = 0;
             this.labelRTRQ.TxMode = TorneNex.HTSTxMode.None;
             this.labelRTRQ.UnitFormat = "";
@@ -1546,7 +1546,7 @@ namespace TX_FixedTimeFixedQty
             this.labelNotes.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.labelNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.labelNotes.ForeColorIndex = TorneNex.HTSColorIndex.color1;
-            this.labelNotes.Gradient = RalvoTia.HTSGradient.LTR;
+            this.labelNotes.Gradient = (int)RalvoTia.HTSGradient.LTR;
             this.labelNotes.Location = new System.Drawing.Point(4, 5);
             this.labelNotes.Margin = new System.Windows.Forms.Padding(0);
             this.labelNotes.Name = "labelNotes";
@@ -1558,7 +1558,7 @@ namespace TX_FixedTimeFixedQty
             this.labelNotes.Text = "*上限110筆，當委託張數低於筆數時，直接以單筆送出。";
             this.labelNotes.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelNotes.TxId = "";
-            this.labelNotes.TxIOSeqNo = ((uint)(0u));
+            this.labelNotes.TxIOSeqNo = ((int)(0u));
             this.labelNotes.TxLength = 0;
             this.labelNotes.TxMode = TorneNex.HTSTxMode.None;
             this.labelNotes.UnitFormat = "";

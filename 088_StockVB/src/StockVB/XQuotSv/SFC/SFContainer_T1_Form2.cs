@@ -447,9 +447,9 @@ namespace TX_SFC
         }
         //panel : 該容器下的所有子要素集合
         //restore : 還原至容器
-        private void MaintainComponents(Control container, List<Control> panel, bool restore, TAxScreen screen = null)
+        private void MaintainComponents(Control container, List<Control> panel, bool will_out, TAxScreen screen = null)
         {
-            if (restore)
+            if (will_out)
             {
                 for (int i = 0; i < panel.Count; i++)
                 {

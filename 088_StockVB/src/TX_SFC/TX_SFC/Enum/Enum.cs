@@ -47,6 +47,8 @@ namespace TX_SFC
         DealAvgPrc = 1 << 20,
         TradeLimit = 1 << 21,
         Toolbox = 1 << 28,
+        ZONE_DDETAIL = DealDetail,
+        ZONE_FULL_SIZE = Toolbox,
         Default = Toolbox | InvYesterday | InvToday | Function | OQty | TypeCondition | Inventory | Commodity | Quotation | AccMargin,
     }
 }

@@ -58,7 +58,7 @@ namespace TorneNex
       , SOCK = MARKET_STOCK
       , TAIEX = MARKET_IDX
       , Emerging = MARKET_EGM
-      , TS = 19
+      , TS = MARKET_STOCK                          //證券 (TX_StopLoss 的股票代碼)
       , OMKT_STOCK = MARKET_STOCK
       , EXOPTION = MARKET_OPT
       , Dynamic = 20
@@ -83,7 +83,7 @@ namespace TorneNex
       , HSTECH = 27
       , TelProd = 28
       , Forex = 29
-      , Currency = 30
+      , Currency = MARKET_STOCK      //現貨 (TX_StkSimpleInfo 的股票代碼)
       , Auto = 31
       , FOREIGN = MARKET_FOREIGN_FUTURE
       , TW = 32

@@ -179,7 +179,7 @@ namespace TorneNex
       , Stock = SOrder
       , RtsCurrency = 0x1400
       , RtsSymbol = 0x1800
-      , One_Eagle = 0x1c00
+      , One_Eagle = EagleAll
       , Init = 0x2000
       , LastInit = 0x2400
       , RPT_BASE_IsReady = 0x2800
@@ -195,7 +195,7 @@ namespace TorneNex
       , Order = OrderALL
       , AllDeal = DealALL
       , AllOrder = OrderALL
-      , ONEAGLERPT = 0x5c00
+      , ONEAGLERPT = EagleAll
       , DealRpt = 0x6000
       , EagleFund = 0x6400
       , Rpt = 0x6800
