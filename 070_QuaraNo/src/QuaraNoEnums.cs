@@ -11,7 +11,7 @@ namespace QuaraNo
     {
         None = 0,
         none = None, NONE = None, pfNone = None, Nothing = None, Normal = None, Input = None, Indefinite = None,
-        isNull = None, N = None, PRICE_FLAG_NULL = None, PC_PRICE = None, L = None, Limit = None,
+        isNull = None, N = None, PC_PRICE = None, L = None, Limit = None,
 
         /// <summary>選擇價格視窗</summary>
         Select = 1UL << 0,
@@ -87,6 +87,7 @@ namespace QuaraNo
         LMTTriple = 1UL << 40,
         Default = 1UL << 41,
         WelreTo = None,                 //限價
+        PRICE_FLAG_NULL = 1UL << 42,    //未選價格 (有別於手動輸入 None): 以 GetPrice(flag) 取值, 無值即設定錯誤
         AutoDetect = 1UL << 43,
         isTick = 1UL << 44,
         pfAskJmp = 1UL << 45,

@@ -581,7 +581,7 @@ namespace Smart
     {
       decimal price = new decimal();
 
-      this.axPrc.GetPrice(ref price);
+      this.axPrc.GetPrice(out price);
       if (price == 0)
       {
         this.axPrc.SetPrice(TPriceFlag.paRefPrice, this.axPrc.GetPrice(TPriceFlag.paClosePrice));

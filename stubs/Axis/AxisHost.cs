@@ -3,7 +3,7 @@
 // creates the service screens at start, answers TAxForm's requests (AxisView) and stands in for the
 // trading server with the files of a data folder: a TR's reply is the file named after its TR code,
 // "alert" lines go out as DLL_ALERT and "notice" lines as DLL_NOTICE.
-//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA]
+//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--apps]
 //   mono bin/Axis.exe APP.exe "PARAMETERS" [--data DIR] ...   (an out-of-process app, e.g. TKAP3083.exe "From=...|Symbol=...")
 using System;
 using System.Collections.Generic;
@@ -310,10 +310,12 @@ namespace Axis
         public static int Main(string[] args)
         {
             string name = null, data = null, user = null, param = string.Empty, domino = null;
+            var apps = false;
             for (var i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
+                else if (args[i] == "--apps") apps = true;     //out-of-process apps that a manager (TS391000) starts run in this process
                 else if (args[i] == "--domino" && i + 1 < args.Length) domino = args[++i];   //DLL_DOMINO to the screen after it is created
                 else if (args[i] == "--push" && i + 1 < args.Length && args[i + 1].IndexOf('=') > 0)  //a value the host holds in its Push/Pop store (user settings)
                     Store[args[++i].Split('=')[0]] = args[i].Substring(args[i].IndexOf('=') + 1);
@@ -322,7 +324,7 @@ namespace Axis
             }
             if (string.IsNullOrEmpty(name))
             {
-                Console.Error.WriteLine("usage: mono Axis.exe NAME|APP.exe [PARAMETERS] [--data DIR] [--user ID] [--push KEY=VALUE]...");
+                Console.Error.WriteLine("usage: mono Axis.exe NAME|APP.exe [PARAMETERS] [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--apps]");
                 return 2;
             }
             Application.EnableVisualStyles();
@@ -335,8 +337,8 @@ namespace Axis
                 Application.Run(host.OpenApp(name, param));
                 return 0;
             }
-            host.WatchApps(main);
-            if (host.OpenWindow(name, string.Empty, main) == null) return 1;
+            if (apps) host.WatchApps(main);     //only then the host's main window is published: DALVIREL owns its dialogs by it, which Mono's WinForms can't do
+            if (host.OpenWindow(name, param, main) == null) return 1;     //after a screen NAME: its OptionParams ("layout=fully|mainmap=3025")
             if (domino != null) Domino(host.Views.Last().Screen, domino);
             host.StartRealtime();
             Application.Run(main);

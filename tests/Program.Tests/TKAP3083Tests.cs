@@ -41,6 +41,7 @@ namespace Program.Tests
             Directory.CreateDirectory(Ini);
             File.Copy(Path.Combine(AxisStart.Data("tkap3083"), "ini", Source + ".xml"), Path.Combine(Ini, Source + ".xml"), true);
             AxisHost.Store["EvtavikAppManagement"] = mgr.Handle.ToString();
+            AxisHost.Store.Remove("MKTT_STK");          //未開盤: 閃電報價取試撮 (pibofoop)
             var host = new AxisHost(AxisStart.Data("tkap3083"), "TKAP3083");
             host.StartServices(AxisMain = new Form());
             AxisHost.Pump(1000);

@@ -46,6 +46,7 @@ namespace Program.Tests
             form.Dispose();
             Main.Dispose();
             AxisHost.Store["EvtavikAppManagement"] = "0";
+            AxisHost.Store.Remove("HtsAxis.WinHandle");
         }
         private static KGIApp[] Apps() => Host.Views.Select(v => v.App as KGIApp).Where(a => a != null && !a.IsDisposed).ToArray();
         private static KGIApp App(string passport) => Apps().First(a => a.Passport == passport);

@@ -56,9 +56,10 @@ namespace TorneNex
     {
         None = 0
     }
-    public enum HTSGradient : int
+    //背景漸層升降階層數 (TAxLabel/FTbCell 的 Gradient 為 int)
+    public static class HTSGradient
     {
-        None = 0
+        public const int None = 0;
     }
     public enum HTSGradientStyle : int
     {

@@ -487,8 +487,8 @@ namespace TorneNex
         {
             if (oub == IntPtr.Zero || len_oub <= 0) return;
             var isFMLReq = IsFMLReq(TxCode.ToLower());
-            foreach (Control chc in _OutMems)       //FML 回覆只含 MakeFMLReqs 送出的欄位 (有 TxId 者)
-                if (chc is IHtsTxInterface tx && (!isFMLReq || !string.IsNullOrEmpty(tx.TxId))) tx.OubUpdate(ref oub, ref len_oub, isFMLReq);
+            foreach (Control chc in _OutMems)       //FML 回覆只含 MakeFMLReqs 送出的欄位 (有 TxId 者); 帳號/代碼選單由主程式填入, 不取回覆
+                if (chc is IHtsTxInterface tx && (!isFMLReq || !string.IsNullOrEmpty(tx.TxId)) && (TAxUtility.MemberType(tx.TxId) & (HTSMember.MB_ACC | HTSMember.MB_CODE)) == 0) tx.OubUpdate(ref oub, ref len_oub, isFMLReq);
         }
         #endregion
 
@@ -663,14 +663,20 @@ namespace TorneNex
             if (!prop.HasFlag(ProxyProperty.ppRTS) && !prop.HasFlag(ProxyProperty.ppRTSMerge)) return;
             if (Proxy == null) Proxy = ProxyHandle(Pop("HtsRtsNoticeProxy")) as IHtsProxyInterface;
             if (Proxy != null) timerProxy.Enabled = true;
+            //逐筆行情 (DISPROXY onProxyRtsUpdate) 給自行處理 onProxyAlert(PxyRTM) 的畫面 (018 SSEngine)
+            if (Proxy != null && RtsPush == null && prop.HasFlag(ProxyProperty.ppRTS) && GetType().GetMethod("onProxyAlert", new[] { typeof(PxyRTM) }).DeclaringType != typeof(TAxForm))
+                Proxy.onProxyRtsUpdate += RtsPush = rts => { if (IsHandleCreated && !IsDisposed) BeginInvoke(new Action(() => onProxyAlert(rts))); };
         }
         public void ProxyUnsubscribe(ProxyProperty prop)
         {
             timerProxy.Enabled = false;
+            if (RtsPush != null && Proxy != null) Proxy.onProxyRtsUpdate -= RtsPush;
+            RtsPush = null;
             if (EagleRpt != null) EagleRpt.onProxyEagleNoticeUpdate -= onProxyEagleNotice;
             EagleRpt = null;
         }
         private ITAxRptInterface EagleRpt;
+        private eventProxyUpdate RtsPush;
         #endregion
 
         //**********************************************************************

@@ -53,8 +53,9 @@ namespace TX_RptEagle
 
         public List<NoticeData> PopQueue()
         {
-            var list = Que.Pop();
-            Que.Queue(true).Clear();
+            var list = new List<NoticeData>();
+            NoticeData data;
+            for (var que = Que.Pop(); que.TryDequeue(out data);) list.Add(data);
             return list;
         }
         public void Clear()

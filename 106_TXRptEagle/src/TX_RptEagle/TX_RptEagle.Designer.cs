@@ -626,7 +626,7 @@ namespace TX_RptEagle
             this.colCheck.TxCheckedValue = "Y";
             this.colCheck.TxLength = ((ushort)(0));
             this.colCheck.Width = 20;
-            this.colCheck.WidthEx = 20F;
+            this.colCheck.WidthEx = 20;
             // 
             // colCancel
             // 

@@ -192,7 +192,7 @@ namespace TX_RptEagle
                 row.Tag = rec;
 
                 string acno = string.Empty;
-                if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+                if (rec.EEyeVer == RptDataFlag.Eagle2)
                 {
                     EagleRptRec_2_0 recex = rec as EagleRptRec_2_0;
                     if (recex != null && !string.IsNullOrEmpty(recex.monitor_account))
@@ -226,7 +226,7 @@ namespace TX_RptEagle
                 this.CellUpdate(row.Cells[this.colDelNo.Name], rec.DEL_ODRSEQ);
                 this.CellUpdate(row.Cells[this.colLimitTime.Name], this.CellFormatValue((HTSAttribute)this.colLimitTime.Attributes, rec.Condition_Time));
                 this.CellUpdate(row.Cells[this.colMETime.Name], this.CellFormatValue((HTSAttribute)this.colMETime.Attributes, rec.Monitor_Endtime));
-                if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+                if (rec.EEyeVer == RptDataFlag.Eagle2)
                 {
                     this.CellUpdate(row.Cells[this.colCKind.Name], rec.Cond_Kind == "7" ? "OR" : "AND");
                 }
@@ -264,7 +264,7 @@ namespace TX_RptEagle
         private string CellFormatValue(HTSAttribute style, string value)
         {
             HTSColorIndex back = (HTSColorIndex)(-1), fore = (HTSColorIndex)(-1);
-            TAxUtility.MakeColorValue(style, out back, out fore, ref value);
+            TAxUtility.MakeColorValue(style, ref back, ref fore, ref value);
 
             return value;
         }
@@ -674,7 +674,7 @@ namespace TX_RptEagle
             if (row == null || rec == null) return;
 
             string acno = string.Empty;
-            if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+            if (rec.EEyeVer == RptDataFlag.Eagle2)
             {
                 EagleRptRec_2_0 recex = rec as EagleRptRec_2_0;
                 if (recex != null && !string.IsNullOrEmpty(recex.monitor_account))
@@ -709,7 +709,7 @@ namespace TX_RptEagle
             if (!string.IsNullOrEmpty(rec.Monitor_Endtime.Trim())) this.CellUpdate(row.Cells[this.colMETime.Name], this.CellFormatValue((HTSAttribute)this.colMETime.Attributes, rec.Monitor_Endtime));
             if (!string.IsNullOrEmpty(rec.Cond_Kind.Trim()))
             {
-                if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+                if (rec.EEyeVer == RptDataFlag.Eagle2)
                 {
                     this.CellUpdate(row.Cells[this.colCKind.Name], rec.Cond_Kind == "7" ? "OR" : "AND");
                 }
@@ -818,7 +818,7 @@ namespace TX_RptEagle
                         EagleRptRec rec = row.Tag as EagleRptRec;
                         if (rec != null)
                         {
-                            if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+                            if (rec.EEyeVer == RptDataFlag.Eagle2)
                             {
                                 if (reqex != null)
                                 {
@@ -870,7 +870,7 @@ namespace TX_RptEagle
                 {
                     if (!rec.Status.Equals("1")) return;
 
-                    if (rec.EEyeVer == EEyeVersion.VERSION_2_0)
+                    if (rec.EEyeVer == RptDataFlag.Eagle2)
                     {
                         EagleRptRec_2_0 recex = rec as EagleRptRec_2_0;
                         if (recex != null)

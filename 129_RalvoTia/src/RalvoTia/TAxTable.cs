@@ -247,12 +247,16 @@ namespace RalvoTia
             {
                 int total = 0;
                 List<DataGridViewColumn> flex = new List<DataGridViewColumn>();
+                List<DataGridViewColumn> fill = new List<DataGridViewColumn>();     //填滿欄 (modeAverage): 平均分配剩餘寬度
                 for (int c = 0; c < ColumnCount && c < Settings.ColNum; c++)
                 {
                     FTbColumn fc = Settings.Cols[c];
                     DataGridViewColumn col = Columns[c];
                     if (fc.IsFixedWidthMode())
+                    {
                         col.Width = Math.Max(col.MinimumWidth, fc.Width);
+                        if (fc.Adjustment == modeColumnWidthAdjustment.modeAverage && fc.Appearance != styleAppearance.styleSeparation && col.Visible) fill.Add(col);
+                    }
                     else
                     {
                         float width = 2;
@@ -276,11 +280,12 @@ namespace RalvoTia
                     {
                         float height = Font.Height;
                         foreach (DataGridViewCell cell in Rows[r].Cells)
-                            if (cell.Style.Font != null) height = Math.Max(height, cell.Style.Font.Height);
+                            if (cell.InheritedStyle.Font != null) height = Math.Max(height, cell.InheritedStyle.Font.Height);     //欄的預設字型也算 (字型高於列高時 Mono 不畫文字)
                         Rows[r].Height = (int)Math.Ceiling(height + CellPaddingSize.Height * 2) + 2;
                     }
                 }
                 int client = ClientSize.Width - 2;
+                if (fill.Count > 0) flex = fill;
                 if (FillColumnsSize && total < client && flex.Count > 0)
                 {
                     int rest = client - total, each = rest / flex.Count;

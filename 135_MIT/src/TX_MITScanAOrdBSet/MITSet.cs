@@ -379,13 +379,13 @@ namespace Smart
             if (cond == "1009")
             {
                 cond = "1026";
-                TFlash.SetSettingValue(TFSetCategory.User, "SCond", cond, TFSetCategory.Project);
+                TFlash.SetSettingValue(TFSetCategory.TF_SMARTMITSET, "SCond", cond, TFSetCategory.TF_SMARTCOND);
                 STCondA.SelectedIndex = 3;
             }
             else if (cond == "1010")
             {
                 cond = "1027";
-                TFlash.SetSettingValue(TFSetCategory.User, "SCond", cond, TFSetCategory.Project);
+                TFlash.SetSettingValue(TFSetCategory.TF_SMARTMITSET, "SCond", cond, TFSetCategory.TF_SMARTCOND);
                 STCondA.SelectedIndex = 4;
             }
             ResetXmlData("S", "1005");
@@ -402,13 +402,13 @@ namespace Smart
             if (cond == "1009")
             {
                 cond = "1026";
-                TFlash.SetSettingValue(TFSetCategory.User, "BCond", cond, TFSetCategory.Project);
+                TFlash.SetSettingValue(TFSetCategory.TF_SMARTMITSET, "BCond", cond, TFSetCategory.TF_SMARTCOND);
                 BTCondA.SelectedIndex = 3;
             }
             else if (cond == "1010")
             {
                 cond = "1027";
-                TFlash.SetSettingValue(TFSetCategory.User, "BCond", cond, TFSetCategory.Project);
+                TFlash.SetSettingValue(TFSetCategory.TF_SMARTMITSET, "BCond", cond, TFSetCategory.TF_SMARTCOND);
                 BTCondA.SelectedIndex = 4;
             }
             ResetXmlData("B", "1005");
@@ -421,7 +421,7 @@ namespace Smart
         private void ResetXmlData(string bs, string cond)
         {
             var key = string.Format("{0}C_{1}", bs, cond);
-            var value = TFlash.GetSettingValue(TFSetCategory.User, key, ConditionDefaultValue(cond, bs), TFSetCategory.Project);
+            var value = TFlash.GetSettingValue(TFSetCategory.TF_SMARTMITSET, key, ConditionDefaultValue(cond, bs), TFSetCategory.TF_SMARTCOND);
 
             var data = value.Split(',');
             if (data == null) return;
@@ -435,7 +435,7 @@ namespace Smart
                 if (data.Count() <= 4)
                     value = value + string.Format(",{0}", 1001); // 多一個參數
             }
-            TFlash.SetSettingValue(TFSetCategory.User, key, value, TFSetCategory.Project);
+            TFlash.SetSettingValue(TFSetCategory.TF_SMARTMITSET, key, value, TFSetCategory.TF_SMARTCOND);
         }
 
         private void ResetBuyCondition_B(string cond)

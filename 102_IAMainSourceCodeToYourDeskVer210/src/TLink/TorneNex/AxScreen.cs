@@ -308,6 +308,9 @@ namespace TorneNex
             var axform = objReg as TAxForm;
             if (axform != null)
             {
+                var owner = axform.Parent;
+                while (owner != null && !(owner is TAxForm)) owner = owner.Parent;
+                LoadBasicSettingsEx((owner as TAxForm)?.XmlPathBasicSettings ?? "_", axform, XmlDocBasicSettings);  //動態載入的畫面如啟動時讀回基本設定
                 onInitializeEx(axform);	    //subscribe目標與winix初始化
                 onDllSetPalEx(axform);	    //設定twinix
             }

@@ -274,7 +274,7 @@ namespace Smart
                 return false;
             }
             decimal prc = 0;
-            var flag = axPrc.GetPrice(ref prc);
+            var flag = axPrc.GetPrice(out prc);
             if (flag == TPriceFlag.參考價 || flag == TPriceFlag.指定框)
             {
                 prc = axPrc.GetPrice(flag);

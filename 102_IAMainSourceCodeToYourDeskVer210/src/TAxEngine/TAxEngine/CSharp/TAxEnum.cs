@@ -44,7 +44,7 @@ namespace TorneNex
       , TWESB = MARKET_EGM
       , ODD = MARKET_ODD
       , INDEX = MARKET_IDX
-      , OMKT_FUTURE = MARKET_FOREIGN_FUTURE
+      , OMKT_FUTURE = MARKET_FUT                    //036 TX_CobwebRpt: 國內期貨 (FRptRec.Mkt)
       , TFUT = MARKET_FUT
       , HSCEI = 15
       , LocalStock = MARKET_STOCK
@@ -114,7 +114,7 @@ namespace TorneNex
       , _OP = MARKET_OPT
       , _TT = 40
       , MiscMarket = MARKET_ALL                     //104 TKAP3083: 各市場 (商品查詢不限市場)
-      , EAGLE = 42
+      , EAGLE = MARKET_ALL                          //鷹眼通 (106 TX_RptEagle): 條件單不限市場
       , TWO = MARKET_OTC
       , TAIEX_OPT = MARKET_OPT
       , pibopoop = 43
@@ -660,7 +660,7 @@ namespace TorneNex
         , Delete = 10
         , DEL = CancelOrder
         , NEW = NewOrder
-        , OP_Del = 13
+        , OP_Del = CancelOrder                     //036 TX_CobwebRpt: 刪單
         , C_P = ModifyPrice
         , C_Q = ModifyQty
         , [StringValue("01")] OF_New = NewOrder
@@ -709,10 +709,10 @@ namespace TorneNex
       , Market = 10
       , ShowDataValid = 11
       , BothTrigger = 12
-      , LeftTrigger = 13
+      , LeftTrigger = Buy                           //017: 買進價欄 (如 004 的 Buy)
       , NameTrigger = 14
       , NoTrigger = 15
-      , RightTrigger = 16
+      , RightTrigger = Sell                         //017: 賣出價欄 (如 004 的 Sell)
       , OTM_BUY = 17
       , OTM_NONE = 18
       , OTM_PRIC = 19

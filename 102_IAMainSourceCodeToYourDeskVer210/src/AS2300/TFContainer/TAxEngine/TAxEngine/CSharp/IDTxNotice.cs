@@ -959,7 +959,7 @@ namespace TorneNex
         , ReceiveTx = 0x6c
         , ReceiveOnly = TX_OUT
         , CHANGE = 0x70
-        , Tx_Receive = TX_OUT
+        , Tx_Receive = TX_IN     //017: 送出查詢的輸入欄 (功能別+商品)
         , Pure = 0x74
         , TxRx = TX_BOTH
         , Send_Recv = TX_BOTH
@@ -975,7 +975,7 @@ namespace TorneNex
         , MODE_TX_RTS_SELF = 0x98
         , WriteOnly = TX_IN
         , LOT = 0x9c
-        , Tx_Send = TX_IN
+        , Tx_Send = TX_OUT       //017: 填入回覆的表格與下拉盒
         , TXM_DISABLE = 0xa0
         , TXM_USER = 0xa4
         , Declare_And_Usage_Qry = 0xa8

@@ -119,9 +119,9 @@ namespace TorneNex
         , Odd = kindOdd
         , Stock = kindNormal
         , Deal = 104
-        , SP_KIND_FUTURE = 105
-        , SP_KIND_OPTION = 106
-        , SP_KIND_STOCK = 107
+        , SP_KIND_FUTURE = Future               //036 TX_CobwebRpt: 期貨一般單
+        , SP_KIND_OPTION = Option               //036 TX_CobwebRpt: 選擇權一般單
+        , SP_KIND_STOCK = kindNormal            //036 TX_CobwebRpt: 證券普通單
         , Odar = kindALL
         , FNormal = Future
         , FSpread = FutureMulti
@@ -184,7 +184,7 @@ namespace TorneNex
       , LastInit = 0x2400
       , RPT_BASE_IsReady = 0x2800
       , RPT_DATE_IsReady = 0x2c00
-      , SP = 0x3000
+      , SP = OrderALL                               //036 TX_CobwebRpt: 證券+期權委託回報就緒
       , AccnDataFlag = 0x3400
       , PDataFlag = 0x3800
       , Fut_Deal = 0x3c00

@@ -1,0 +1,1 @@
+TXF 	TXF 臺股期貨	MXF 小型臺指	TEF 電子期貨
