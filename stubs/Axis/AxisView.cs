@@ -137,12 +137,32 @@ namespace Axis
                 Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes: no reply file in {Host.DataDir}");
                 return (IntPtr)1;
             }
-            var reply = File.ReadAllBytes(file);
+            var reply = InTurn(file, File.ReadAllBytes(file));
             Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes -> reply {reply.Length} bytes");
             var key = th.key;
             var screen = Screen ?? AppScreen(form);
             BeginInvoke(new Action(() => Host.Reply(screen, key, reply)));
             return (IntPtr)1;
+        }
+
+        //a reply file holding several replies, each ended by "\f\n", answers this window's successive requests for it in turn
+        //(a screen that sends one TR per month with its own key: 086's cross-month quotes)
+        private readonly System.Collections.Generic.Dictionary<string, int> Turns = new System.Collections.Generic.Dictionary<string, int>();
+
+        private byte[] InTurn(string file, byte[] reply)
+        {
+            var parts = new System.Collections.Generic.List<byte[]>();
+            for (int start = 0, i = 0; i <= reply.Length; i++)
+            {
+                if (i < reply.Length && (reply[i] != 0x0C || i + 1 >= reply.Length || reply[i + 1] != (byte)'\n')) continue;
+                if (i > start) parts.Add(reply.Skip(start).Take(i - start).ToArray());
+                start = i + 2;
+                i++;
+            }
+            if (parts.Count < 2) return reply;
+            Turns.TryGetValue(file, out var turn);
+            Turns[file] = turn + 1;
+            return parts[turn % parts.Count];
         }
 
         //an app's screens share its window: the reply goes to the app's screen holding the sending form, of several (service

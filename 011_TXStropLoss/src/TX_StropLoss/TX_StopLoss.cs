@@ -10,6 +10,7 @@ using System.Linq;
 
 using TorneNex;
 using RalvoTia;
+using TX_RptEagle;
 
 namespace TX_StopLoss
 {
@@ -831,7 +832,7 @@ namespace TX_StopLoss
                 this.CellUpdate(row.Cells[colDelNo.Name], rec.DEL_ODRSEQ);                              //刪單書號
                 this.CellUpdate(row.Cells[colLimitTime.Name], CellFormatValue((HTSAttribute)colLimitTime.Attributes, rec.Condition_Time));    //限時條件 (17)
                 this.CellUpdate(row.Cells[colMETime.Name], CellFormatValue((HTSAttribute)colMETime.Attributes, rec.Monitor_Endtime));      //監控到期 (18)
-                if (rec.EEyeVer == EEyeVersion.Two)
+                if (rec.EEyeVer == RptDataFlag.Eagle2)
                     this.CellUpdate(row.Cells[colCKind.Name], rec.Cond_Kind == "7" ? "OR" : "AND");    //監控準則 非NULL/7/OR/4/AND <special>處理鷹眼通2.0
                 else
                     this.CellUpdate(row.Cells[colCKind.Name], rec.Cond_Kind == "4" ? "OR" : "AND");    //監控準則 非NULL/7/OR/4/AND <special>處理鷹眼通2.0
@@ -1415,7 +1416,7 @@ namespace TX_StopLoss
                 this.CellUpdate(row.Cells[colMETime.Name], CellFormatValue((HTSAttribute)colMETime.Attributes, rec.Monitor_Endtime));
             if (!String.IsNullOrEmpty(rec.Cond_Kind.Trim()))
             {
-                if (rec.EEyeVer == EEyeVersion.Two)
+                if (rec.EEyeVer == RptDataFlag.Eagle2)
                     this.CellUpdate(row.Cells[colCKind.Name], rec.Cond_Kind == "7" ? "OR" : "AND");    //監控準則 非NULL/7/OR/4/AND <special>處理鷹眼通2.0
                 else
                     this.CellUpdate(row.Cells[colCKind.Name], rec.Cond_Kind == "4" ? "OR" : "AND");    //監控準則 非NULL/7/OR/4/AND <special>處理鷹眼通2.0
@@ -1675,7 +1676,7 @@ namespace TX_StopLoss
                         EagleRptRec erec = row.Tag as EagleRptRec;
                         if (erec != null)
                         {
-                            if (erec.EEyeVer == EEyeVersion.Two)
+                            if (erec.EEyeVer == RptDataFlag.Eagle2)
                             {
                                 if (delOrd2 != null)
                                 {
@@ -1723,7 +1724,7 @@ namespace TX_StopLoss
             if (!erec.Status.Equals("1"))
                 return;
 
-            if (erec.EEyeVer == EEyeVersion.Two)
+            if (erec.EEyeVer == RptDataFlag.Eagle2)
             {
                 EagleRptRec_2_0 erec2 = erec as EagleRptRec_2_0;
                 if (erec2 != null)

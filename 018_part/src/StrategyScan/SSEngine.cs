@@ -7,6 +7,7 @@ namespace StrategyScan
 
     using TorneNex;
     using RalvoTia;
+    using HTSColor = TorneNex.HTSColorIndex;
 
     public class SSEngine : TAxForm
     {
@@ -1109,7 +1110,7 @@ namespace StrategyScan
             RtsMsg.Text = "#####";
             RtsMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             RtsMsg.TxId = "";
-            RtsMsg.TxIOSeqNo = ((ulong)(0));
+            RtsMsg.TxIOSeqNo = 0;
             RtsMsg.TxLength = 0;
             RtsMsg.TxMode = (TorneNex.HTSTxMode)(0);
             RtsMsg.UnitFormat = "";

@@ -105,6 +105,8 @@ namespace DISPROXY
                 return;
             }
 
+            RtsToSubscriber(new PxyRTM(string.Format("{0}\t{1}\n", code, data.TrimEnd('\n'))));
+
             Dictionary<string, string> rts;
             if (!SymbMap.TryGetValue(code, out rts))
             {
@@ -196,6 +198,7 @@ namespace DISPROXY
         /// <param name="rts"></param>
         private void RtsToSubscriber(PxyRTM rts)
         {
+            onProxyRtsUpdate?.Invoke(rts);
         }
 
         /// <summary>

@@ -553,6 +553,67 @@ namespace Cobweb
             }
         }
 
+        private void ChgPrcAllOffsetFutureOrder(int ptick, int ttick)
+        {
+            FOrdReq req = null;
+            byte fkind = (SymbSyncMarket == SymbMarket.OMKT_OPTION) ? (byte)AxisCode.DecodeOptKind(SymbSyncCode) : (byte)AxisCode.DecodeFutKind(SymbSyncCode);
+
+            foreach (DataGridViewRow row in gridRpt.Rows)
+            {
+                FRptRec rec = row.Tag as FRptRec;
+                if (rec != null && rec.d_flag.Equals("1")) //未成交
+                {
+                    if (rec.o_kind.Equals("1")) //新倉或平倉-平倉
+                    {
+                        string brno = string.Empty;
+                        string accn = string.Empty;
+                        string[] accs = rec.account.Split('-');
+                        if (accs.Count() >= 2)
+                        {
+                            brno = accs[0];
+                            accn = accs[1];
+                        }
+                        if (req == null)
+                        {
+                            req = new FOrdReq();
+                            req.head.mpid = GetNameDLL();
+                            req.module = PromptModule.PM_STRY;
+                        }
+
+                        FOrdReqRec r = new FOrdReqRec();
+                        r.func = OrdFunc.OP_Del.GetStringValue(); //刪改單先刪，刪除成功後再新增
+                        r.omkt = rec.omkt; //一般、夜盤(U)
+                        r.mktt = rec.mktt; //全部成交、自由市場、零股交易、盤後定價、舊零股
+                        r.cmbf = rec.cmbf; //複式委託 Y:YES N:NO
+                        r.brno = brno;
+                        r.accn = accn;
+                        r.osrc = rec.o_src; //委託來源
+                        r.oseq = rec.seq_no; //內部委託書號
+                        r.odno = rec.order_no; //數值 委託書號
+                        r.buys = rec.buys; //買賣別
+                        r.symb = rec.symb;
+                        r.oqty = rec.o_qty; //委託數量
+                        r.oknd = rec.o_kind; //新倉或平倉  0新 1平
+                        r.otyp = rec.o_type; //條件單種類
+                        r.cond = (rec.s_kind.IndexOf("IOC") >= 0) ? "I" : ((rec.s_kind.IndexOf("FOK") >= 0) ? "F" : "R");
+                        r.udertag = rec.udertag;
+                        if (req != null && r != null)
+                        {
+                            decimal price = GetPrice(fkind, StringToDecimal(rec.o_prc), ptick, rec.buys);
+                            r.oprc = GetPrice(fkind, price, ttick, rec.buys).ToString(); //委託價格
+                            req.Add(r);
+                            TraceLog($"蛛網單[{r.udertag}]到時出清 成本價[{price}]追[{ttick}]檔 委託價[{rec.o_prc}]改[{r.oprc}] 數量[{r.oqty}] 買賣[{r.buys}]");
+                        }
+                    }
+                }
+            }
+
+            if (AxOrdMgmt != null && req != null && req.Count > 0)
+            {
+                AxOrdMgmt.FutureSendOrder(req, GetMainScreen().AxisMainWindow, 50, true);
+            }
+        }
+
         private void ChgPrcAllOffsetStockOrder(int ptick, int ttick)
         {
             SOrdReq req = null;

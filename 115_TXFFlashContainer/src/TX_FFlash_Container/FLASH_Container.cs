@@ -40,7 +40,7 @@ namespace RALTEVEL
 
             #region Load open-interest 的 Form
             this.formOpenInterest = LoadDLLs(splitMain.Panel1, null, "TX_FutFlashOpenProfit.FFOP.FFOpenProfit", 
-                "", TorneNex.modeSymbSync.ASYNC, "", SymbMarket.Unknown, null, HTSColorIndex.InitDefault, HTSColorIndex.InitDefault) as Form;
+                "", TorneNex.modeSymbSync.ASYNC, "", SymbMarket.Unknown, null, HTSColorIndex.InitDefault, HTSColorIndex.InitDefault);
             this.formOpenInterest?.NoticeTxMessageRecursive("FLASH.SET.TAXFLASHGRID", Flash);
 
             //有了open-interest的 Form，才能跟Flash的動作聯結
@@ -48,7 +48,7 @@ namespace RALTEVEL
 
             #region 嵌入ToolZone's Layout
             this.formMFav = LoadDLLs(splitMain.Panel2, null, "TX_StkMyFavorite.TX_StkMyFavorite.TX_StkMyFavorite",
-                "", TorneNex.modeSymbSync.ASYNC, "", SymbMarket.Stock, null, HTSColorIndex.InitDefault, HTSColorIndex.InitDefault) as Form;
+                "", TorneNex.modeSymbSync.ASYNC, "", SymbMarket.Stock, null, HTSColorIndex.InitDefault, HTSColorIndex.InitDefault);
             this.formMFav.NoticeTxMessageRecursive("FLASH.CHANGE.ACCOUNT", Flash.Account);
             this.formMFav.Visible = false;
             this.MyFavorite.Tag = this.formMFav;

@@ -227,11 +227,12 @@ namespace RalvoTia
         Null = 0,
     }
 
-    public enum styleEditStatus
+    //欄位編輯狀態: 設計工具寫入 int EditAttribute 的值 (與 ColumnEditAttribute 同位元: Replace = 可選, Fixed = 不可移除)
+    public static class styleEditStatus
     {
-        None = 0,
-        Replace = 1,
-        Fixed = 2,
+        public const int None = 0;
+        public const int Replace = 1;
+        public const int Fixed = 2;
     }
 
     public enum styleEditControl
@@ -251,7 +252,7 @@ namespace RalvoTia
         IsAlwaysExist = 2,      // 不可移除
         IsUnsupported = 4,      // 不參與欄位編輯
 
-        Unselected = IsNormal, Hide = IsNormal, Always = IsAlwaysExist,
+        Unselected = IsNormal, Hide = IsUnsupported, Always = IsAlwaysExist,
     }
 
     #endregion

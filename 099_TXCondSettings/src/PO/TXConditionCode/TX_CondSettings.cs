@@ -14,7 +14,7 @@ namespace TX_CondSettings
             if (DealPriceSetting.Visible) 
             {
                 decimal price;
-                int priceFlag;
+                TPriceFlag priceFlag;
                 priceFlag = dealPriceSet.GetPrice(out price);
                 pfDoc.SetNodeValue(pfGuid, "CONDITION", DealPriceSetting.Name, "PriceFlag",
                     Convert.ToString((ulong)priceFlag), true);
@@ -52,7 +52,7 @@ namespace TX_CondSettings
                     if (item.PanelItem == panelDealPrice)
                     {
                         decimal price;
-                        int priceFlag;
+                        TPriceFlag priceFlag;
                         priceFlag = dealPrice.GetPrice(out price);
                         pfDoc.SetNodeValue(pfGuid, "CONDITION", panelDealPrice.Name, "PriceFlag",
                             Convert.ToString((ulong)priceFlag), true);
@@ -72,7 +72,7 @@ namespace TX_CondSettings
                     else if (item.PanelItem == panelBuyPrice)
                     {
                         decimal price;
-                        int priceFlag;
+                        TPriceFlag priceFlag;
                         priceFlag = buyPrice.GetPrice(out price);
                         pfDoc.SetNodeValue(pfGuid, "CONDITION", panelBuyPrice.Name, "PriceFlag", Convert.ToString((ulong)priceFlag), true);
                         pfDoc.SetNodeValue(pfGuid, "CONDITION", panelBuyPrice.Name, "Price", Convert.ToString(price), true);
@@ -87,7 +87,7 @@ namespace TX_CondSettings
                     else if (item.PanelItem == panelSellPrice)
                     {
                         decimal price;
-                        int priceFlag;
+                        TPriceFlag priceFlag;
                         priceFlag = sellPrice.GetPrice(out price);
                         pfDoc.SetNodeValue(pfGuid, "CONDITION", panelSellPrice.Name, "PriceFlag", Convert.ToString((ulong)priceFlag), true);
                         pfDoc.SetNodeValue(pfGuid, "CONDITION", panelSellPrice.Name, "Price", Convert.ToString(price), true);

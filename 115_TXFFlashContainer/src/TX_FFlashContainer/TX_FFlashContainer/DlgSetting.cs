@@ -55,6 +55,7 @@ namespace RALTEVEL
         Function = 1 << 9,
         CalcMargin = 1 << 10,
         MsgTop = 1 << 11,
+        ZONE_DDTL = DealDetail,
         Toolbox = 1 << 28,
         Default = 0x1000023f
     }

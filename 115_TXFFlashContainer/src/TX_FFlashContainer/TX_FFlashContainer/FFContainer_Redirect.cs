@@ -579,7 +579,7 @@ namespace RALTEVEL
                     const int flags = 0x0002 | 0x0004; // SWP_NOMOVE | SWP_NOZORDER
                     Rect rectangle = default;
                     GetWindowRect(ptr, ref rectangle);
-                    SetWindowPos(ptr, default, 0, 0, rectangle.Right - rectangle.Left + FFCwidth, rectangle.Bottom - rectangle.Top, flags);
+                    SetWindowPos(ptr, IntPtr.Zero, 0, 0, rectangle.Right - rectangle.Left + FFCwidth, rectangle.Bottom - rectangle.Top, flags);
                 }
             }
         }

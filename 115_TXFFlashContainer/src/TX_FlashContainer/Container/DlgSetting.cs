@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using TorneNex;
 using QuaraNo;
 using RalvoTia;
+using TX_SFC;
 
 namespace RALTEVEL
 {
@@ -483,7 +484,7 @@ namespace RALTEVEL
 			Center.Items.RemoveAt(3);
 			ComboSelectSetting(Center, Flash.GetSettingValue(TFSetCategory.Global, CenterBtn.Name, "Center", TFSetCategory.Operation), 0);
 			ComboSelectSetting(FocusPos, Flash.GetSettingValue(TFSetCategory.Global, StartFocusPos.Name, "Symbol", TFSetCategory.Operation), 1);
-			ComboSelectSetting(Income, Flash.GetSettingValue(TFSetCategory.Global, SpecIncome.Name, "0660", TFSetCategory.None), 0);
+			ComboSelectSetting(Income, Flash.GetSettingValue(TFSetCategory.Global, SpecIncome.Name, "0660", TFSetCategory.Operation), 0);
 			Qty01.Text = Flash.GetSettingValue(TFSetCategory.Global, Qty01.Name, Qty01.Tag as string, TFSetCategory.Quoting);
 			Qty02.Text = Flash.GetSettingValue(TFSetCategory.Global, Qty02.Name, Qty02.Tag as string, TFSetCategory.Quoting);
 			Qty03.Text = Flash.GetSettingValue(TFSetCategory.Global, Qty03.Name, Qty03.Tag as string, TFSetCategory.Quoting);
@@ -606,7 +607,7 @@ namespace RALTEVEL
 			}
 			TAxComboItem tAxComboItem4 = ((ComboBox)(object)Income).SelectedItem as TAxComboItem;
 			value = ((tAxComboItem4 != null) ? tAxComboItem4.code : "0660");
-			if (SetValue(TFSetCategory.Global, SpecIncome.Name, value, "0660", TFSetCategory.None))
+			if (SetValue(TFSetCategory.Global, SpecIncome.Name, value, "0660", TFSetCategory.Operation))
 			{
 				save = true;
 			}

@@ -7,6 +7,7 @@ namespace StrategyScan
     {
         None = 0,
         Standby = 1,
+        Wait = Standby,
         Alive = 2,
         Timeup = 3,
     }

@@ -100,7 +100,7 @@ namespace TorneNex
       , EvmSTK = MARKET_EGM
       , StockOTC = MARKET_OTC
       , Null = MARKET_NONE
-      , Examination = 36
+      , Examination = MARKET_FUT                    //057 TX_FutMiniQuotes: 期貨 mini 報價 (代碼表 CodeDataKind.Future)
       , id_Taifex = MARKET_FUT
       , FTWTAIWAN = 37
       , FCN = 38
@@ -117,7 +117,7 @@ namespace TorneNex
       , EAGLE = MARKET_ALL                          //鷹眼通 (106 TX_RptEagle): 條件單不限市場
       , TWO = MARKET_OTC
       , TAIEX_OPT = MARKET_OPT
-      , pibopoop = 43
+      , pibopoop = MARKET_OPT                       //119 TX_OptMiniQuotes: 選擇權 mini 報價 (TxCode pibopoop)
       , smFutOpt = MARKET_FUT
       , SN_ASE = 44
       , HNC_TWSE_Future_Option_Stock = 45
@@ -702,8 +702,8 @@ namespace TorneNex
       , Name = 4
       //畫面使用的其他寫法
       , otm_Push = 5
-      , otm_Long = 6
-      , otm_Short = 7
+      , otm_Long = Buy                              //059 TX_OptTQuot: 買價欄雙擊 = 買進
+      , otm_Short = Sell                            //059 TX_OptTQuot: 賣價欄雙擊 = 賣出
       , Ask = 8
       , Bid = 9
       , Market = 10

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using TorneNex;
 using QuaraNo;
 using RalvoTia;
+using TX_SFC;
 
 namespace RALTEVEL
 {
@@ -455,8 +456,8 @@ namespace RALTEVEL
 		private void SaveFrameSize()
 		{
 			IntPtr hWND;
-			TAxForm.Rect rect;
-			if ((hWND = HWNDFrame()) != IntPtr.Zero && TAxForm.GetWindowRect(hWND, out rect) != 0)
+			TAxForm.Rect rect = default(TAxForm.Rect);
+			if ((hWND = HWNDFrame()) != IntPtr.Zero && TAxForm.GetWindowRect(hWND, ref rect) != 0)
 			{
 				Flash.SetSettingValue(TFSetCategory.Layout, "Width", (rect.Right - rect.Left).ToString(), TFSetCategory.Usr, true);
 				Flash.SetSettingValue(TFSetCategory.Layout, "Height", (rect.Bottom - rect.Top).ToString(), TFSetCategory.Usr, true);

@@ -945,7 +945,7 @@ namespace TorneNex
         , NULL = TX_NONE
         , Mid = 0x48
         , Static = 0x4c
-        , RxPTS = 0x50
+        , RxPTS = TX_OUT                      //086 選擇權跨月行情: 讀回覆的欄位與下拉盒
         , MODE_TX = 0x54
         , Private = 0x58
         , PreRcvEnabled = 0x5c
@@ -971,7 +971,7 @@ namespace TorneNex
         , CELLMODE_UPDATE = 0x88
         , EveryRun = 0x8c
         , Custom = 0x90
-        , TxPTX = 0x94
+        , TxPTX = TX_BOTH                     //086 選擇權跨月行情: 送出查詢並讀回覆的回傳值
         , MODE_TX_RTS_SELF = 0x98
         , WriteOnly = TX_IN
         , LOT = 0x9c
@@ -988,7 +988,7 @@ namespace TorneNex
         , SendRecv = TX_BOTH
         , TxRequest = TX_IN
         , Search = 0xb4
-        , RxPMX = 0xb8
+        , RxPMX = TX_OUT                      //086 選擇權跨月行情: 讀回覆的清單與報價表
         , None_TS = TX_NONE
         , RECEIVE = TX_OUT
         , TxMode_None = TX_NONE
@@ -1005,7 +1005,7 @@ namespace TorneNex
         , LISTMODE_FORMULA = 0xd4
         , eInput = TX_IN
         , Write = TX_IN
-        , Subscribe = 0xd8
+        , Subscribe = TX_BOTH                 //057 期貨小行情: 報價表送出查詢(訂閱)並讀回覆
         , Sync = 0xdc
         , TX_SEND_ONCE = 0xe0
         , List = 0xe4
@@ -1037,7 +1037,7 @@ namespace TorneNex
         , SEND = TX_IN
         , S = 0x124
         , Sender = TX_IN
-        , Sortable = 0x128
+        , Sortable = 0x128 | TX_OUT         //119 行情表元: 可排序, 接收回覆
         , Parallel = 0x12c
         , DataOub = TX_OUT
         , DataOubAutoConnect = 0x130

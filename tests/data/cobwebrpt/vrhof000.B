@@ -1,0 +1,1 @@
+../sflash/vrhof000.B

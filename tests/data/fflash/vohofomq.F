@@ -1,0 +1,1 @@
+../futorder/vohofomq

@@ -1,0 +1,1 @@
+../fflash/vohofomq.F

@@ -1,0 +1,1 @@
+eeyelist0000OK                                                                0000
