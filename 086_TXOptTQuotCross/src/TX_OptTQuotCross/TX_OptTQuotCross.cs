@@ -256,7 +256,7 @@ namespace TX_OptTQuotCross
                 for (j = 0; j < Ids.Count; j++)
                 {
                     Map = Ids[j];
-                    if (Map != null && rts.TryGetValue(0, Map.Id, ref value))
+                    if (Map != null && rts.TryGetValue(0, Map.Id, out value))
                     {
                         gridTQuot.DataUpdate(j, quot.Col.Index, Map.Attr, TxValue(Map.Id, value), true);
                     }
@@ -522,7 +522,7 @@ namespace TX_OptTQuotCross
                 Dictionary<string, string> rs = null;
                 foreach (KeyValuePair<string, string> item in RtsSymbMap)
                 {
-                    if (Proxy.SymbolRts(item.Key, ref rs))
+                    if (Proxy.SymbolRts(item.Key, out rs))
                     {
                         int ColIndex;
                         try
@@ -1154,7 +1154,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle18.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCMon5.DefaultCellStyle = dataGridViewCellStyle18;
-            this.colCMon5.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colCMon5.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colCMon5.ExcelHeaderText = "";
             this.colCMon5.Filter = "";
             this.colCMon5.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1179,7 +1179,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle19.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCMon4.DefaultCellStyle = dataGridViewCellStyle19;
-            this.colCMon4.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colCMon4.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colCMon4.ExcelHeaderText = "";
             this.colCMon4.Filter = "";
             this.colCMon4.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1204,7 +1204,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle20.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCMon3.DefaultCellStyle = dataGridViewCellStyle20;
-            this.colCMon3.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colCMon3.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colCMon3.ExcelHeaderText = "";
             this.colCMon3.Filter = "";
             this.colCMon3.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1229,7 +1229,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle21.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCMon2.DefaultCellStyle = dataGridViewCellStyle21;
-            this.colCMon2.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colCMon2.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colCMon2.ExcelHeaderText = "";
             this.colCMon2.Filter = "";
             this.colCMon2.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1254,7 +1254,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle22.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colCMon1.DefaultCellStyle = dataGridViewCellStyle22;
-            this.colCMon1.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colCMon1.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colCMon1.ExcelHeaderText = "";
             this.colCMon1.Filter = "";
             this.colCMon1.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1278,7 +1278,7 @@ namespace TX_OptTQuotCross
             this.colLabel.BaseFont = baseFontInfo14;
             dataGridViewCellStyle23.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colLabel.DefaultCellStyle = dataGridViewCellStyle23;
-            this.colLabel.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colLabel.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colLabel.ExcelHeaderText = "";
             this.colLabel.Filter = "";
             this.colLabel.ForeColorIndex = TorneNex.HTSColorIndex.Frame;
@@ -1303,7 +1303,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle24.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPMon1.DefaultCellStyle = dataGridViewCellStyle24;
-            this.colPMon1.EditAttribute = RalvoTia.styleEditControl.Number;
+            this.colPMon1.EditAttribute = ((int)(RalvoTia.styleEditControl.Number));
             this.colPMon1.ExcelHeaderText = "";
             this.colPMon1.Filter = "";
             this.colPMon1.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1328,7 +1328,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle25.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle25.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPMon2.DefaultCellStyle = dataGridViewCellStyle25;
-            this.colPMon2.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colPMon2.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colPMon2.ExcelHeaderText = "";
             this.colPMon2.Filter = "";
             this.colPMon2.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1353,7 +1353,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle26.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPMon3.DefaultCellStyle = dataGridViewCellStyle26;
-            this.colPMon3.EditAttribute = RalvoTia.styleEditControl.Number;
+            this.colPMon3.EditAttribute = ((int)(RalvoTia.styleEditControl.Number));
             this.colPMon3.ExcelHeaderText = "";
             this.colPMon3.Filter = "";
             this.colPMon3.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1378,7 +1378,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle27.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle27.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPMon4.DefaultCellStyle = dataGridViewCellStyle27;
-            this.colPMon4.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colPMon4.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colPMon4.ExcelHeaderText = "";
             this.colPMon4.Filter = "";
             this.colPMon4.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -1403,7 +1403,7 @@ namespace TX_OptTQuotCross
             dataGridViewCellStyle28.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle28.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colPMon5.DefaultCellStyle = dataGridViewCellStyle28;
-            this.colPMon5.EditAttribute = RalvoTia.styleEditControl.No;
+            this.colPMon5.EditAttribute = ((int)(RalvoTia.styleEditControl.No));
             this.colPMon5.ExcelHeaderText = "";
             this.colPMon5.Filter = "";
             this.colPMon5.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;

@@ -20,13 +20,14 @@ namespace RalvoTia
         Dynamic = modeAutoBalanced, Fit = modeAutoBalanced, FITSIZE = modeAutoBalanced, Auto = modeAutoBalanced,
         byContent = modeAutoBalanced, DATA = modeAutoBalanced, AUTO = modeAutoBalanced, AllCellsAutoFit = modeAutoBalanced,
         Adjustment_Auto = modeAutoBalanced, cwAuto = modeAutoBalanced, CELLWIDTH_AUTODESIGN = modeAutoBalanced,
+        On_Fixed = modeAutoBalanced,     //057 期貨小行情: 標題欄依內容定寬 (設計值 Width = 2)
         On_PopularCellWidth = modeAutoBalanced, FillBestFit = modeAutoBalanced, AutoFitColumnsOK = modeAutoBalanced,
         Independent = modeAutoBalanced, FORMATSTRING = modeAutoBalanced, Characters = modeAutoBalanced,
         NORMAL = modeAutoBalanced, ModeAll = modeAutoBalanced, Internal = modeAutoBalanced, Manual = modeAutoBalanced,
         wisteria_Reset = modeAutoBalanced, AutoModeNone = modeAutoBalanced,
 
         Fixed = modeFixed, None = modeFixed, NONE = modeFixed, fixContent = modeFixed, Adjustment_Fixed = modeFixed,
-        FIXED_WIDTH_BY_GRID = modeFixed, Lock = modeFixed, Fix = modeFixed, On_Fixed = modeFixed, Pixels = modeFixed,
+        FIXED_WIDTH_BY_GRID = modeFixed, Lock = modeFixed, Fix = modeFixed, Pixels = modeFixed,
         Exact = modeFixed, ColumnWidth = modeFixed, FixedWidth = modeFixed, Width = modeFixed, Absolute = modeFixed,
         Off = modeFixed, Disable = modeFixed, MinWidth = modeFixed, LEFT = modeFixed, Left = modeFixed,
         fixHeader = modeFixed, MODECW_MAXSIZE = modeFixed, Budget = modeFixed, Separate = modeFixed,
@@ -51,6 +52,7 @@ namespace RalvoTia
         modeAuto = 0,
         modeFixed = 1,
         填滿 = modeAuto,
+        On_Fixed = modeAuto,            //057 期貨小行情: 列高依字型 (設計值 Height = 2)
 
         Auto = modeAuto, AutoSize = modeAuto, AutoModeNone = modeAuto, PERCENT = modeAuto, Adjust = modeAuto,
         Same = modeAuto, HideAndFill = modeAuto, Star = modeAuto, Internal = modeAuto, Percentage = modeAuto,
@@ -58,7 +60,7 @@ namespace RalvoTia
         Optimal = modeAuto, FillBySettings = modeAuto, Fill = modeAuto, CELLHEIGHT_AUTODESIGN = modeAuto, AutoFit = modeAuto,
         AllCellsAutoFit = modeAuto, Adjustment_Max = modeAuto, AdjustFitContent = modeAuto, ADJUST_COMMON = modeAuto,
 
-        Pixels = modeFixed, On_Fixed = modeFixed, Absolute = modeFixed, Exact = modeFixed, Fixed = modeFixed, Pixel = modeFixed,
+        Pixels = modeFixed, Absolute = modeFixed, Exact = modeFixed, Fixed = modeFixed, Pixel = modeFixed,
         None = modeFixed, Manual = modeFixed, Lock = modeFixed, Height = modeFixed, Fix = modeFixed, Budget = modeFixed,
     }
 

@@ -44,6 +44,7 @@ namespace Cobweb
             FormRpt = LoadDLLs(this, null, "TX_CobwebRpt.Cobweb.CobwebRpt", "", 
                 default(modeSymbSync), "", SymbMarket.StockFuture, null, 
                 (HTSColorIndex)(-1), (HTSColorIndex)(-1));
+            if (FormRpt != null) {  // DLL 不在時頁面留空
             FormRpt.SetBounds(Strategy.Left, Strategy.Top, 
                 Strategy.Width, Height - Strategy.Top, 
                 BoundsSpecified.X | BoundsSpecified.Y | 
@@ -51,30 +52,35 @@ namespace Cobweb
             FormRpt.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | 
                 AnchorStyles.Left | AnchorStyles.Right;
             FormRpt.Visible = false;
+            }
             // 載入停利停損表頁
             FormProfit = LoadDLLs(this, null, "TX_CobwebProfit.Cobweb.CobwebProfit", "", 
                 default(modeSymbSync), "", SymbMarket.StockFuture, null, 
                 (HTSColorIndex)(-1), (HTSColorIndex)(-1));
+            if (FormProfit != null) {
             FormProfit.SetBounds(0, OffsetSetting.Bottom + 2, 
                 OffsetSetting.Width, Height - OffsetSetting.Bottom - 2, 
                 BoundsSpecified.X | BoundsSpecified.Y | 
                 BoundsSpecified.Width | BoundsSpecified.Height);
             FormProfit.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | 
                 AnchorStyles.Left;
+            }
             // 載入策略引擎
             FormEngine = LoadDLLs(this, null, "TX_StrategyScanEngine.StrategyScan.SSEngine", "", 
                 default(modeSymbSync), "", SymbMarket.StockFuture, null, 
                 (HTSColorIndex)(-1), (HTSColorIndex)(-1));
+            if (FormEngine != null) {
             FormEngine.SetBounds(0, 400, 300, 100, BoundsSpecified.X | BoundsSpecified.Y | 
                 BoundsSpecified.Width | BoundsSpecified.Height);
             FormEngine.Visible = false;
+            }
 
             // 若有登入
             if (comboAcno.SelectedItem is TAxAccountItem accno)
             {
-                FormProfit.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
-                FormEngine.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
-                FormRpt.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
+                FormProfit?.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
+                FormEngine?.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
+                FormRpt?.NoticeTxMessageRecursive("SSENGINE.CHANGE.ACCOUNT", accno.code);
             }
             
             if (CTSDoc == null) return;
@@ -497,7 +503,7 @@ namespace Cobweb
                 {
                     // 記錄基礎價格，等待行情回補報價
                     decimal bprc = default;
-                    BasePrc.GetPrice(ref bprc);
+                    BasePrc.GetPrice(out bprc);
                     BasePrc.Tag = bprc;
                 }
 
@@ -577,7 +583,7 @@ namespace Cobweb
                     return false;
                 }
                 decimal bprc = default;
-                BasePrc.GetPrice(ref bprc);
+                BasePrc.GetPrice(out bprc);
                 if (bprc <= decimal.Zero)
                 {
                     MessageBox.Show(mainwin, "請輸入基準價格！", btnCreateStrategy.ToolTipText,
@@ -638,7 +644,7 @@ namespace Cobweb
             if (AxisCode == null || !StrategySymbol(out FutOptNrmCode nrmcode)) return false;
 
             decimal bprc = default;
-            BasePrc.GetPrice(ref bprc);
+            BasePrc.GetPrice(out bprc);
             decimal ubprc = BasePrc.GetPrice(TPriceFlag.UpperPrice);
             decimal lbprc = BasePrc.GetPrice(TPriceFlag.LowerPrice);
             if (bprc <= decimal.Zero || ubprc <= decimal.Zero || lbprc <= decimal.Zero) return false;
@@ -795,7 +801,7 @@ namespace Cobweb
                     StrategySymbol(out FutOptNrmCode nrmcode) ? nrmcode.Code : "");
                 CTSDoc.SetValue(Passport, Strategy.Name, QuotSync.Name, QuotSync.Checked.ToString());
                 decimal bprc = default;
-                BasePrc.GetPrice(ref bprc);
+                BasePrc.GetPrice(out bprc);
                 CTSDoc.SetValue(Passport, Strategy.Name, BasePrc.Name, bprc.ToString());
                 CTSDoc.SetValue(Passport, Strategy.Name, "Direction", Up.SelectedEx ? Up.Name : Down.SelectedEx ? Down.Name : "");
                 CTSDoc.SetValue(Passport, Strategy.Name, Gradient.Name, Gradient.Value.ToString());

@@ -307,7 +307,7 @@ namespace TX_OptTQuot
                 string subKey = string.Format("Setting/{0}/{1}", nodeParent, obj.Name);
                 XmlNode xn = TAxUtility.TrySelectXmlNode(xmlDoc, xmlDoc, subKey, false);
                 string val = null;
-                if (xn != null && TAxUtility.TryGetXmlNodeAttr(xn, "TMode", ref val))
+                if (xn != null && TAxUtility.TryGetXmlNodeAttr(xn, "TMode", out val))
                 {
                     foreach (TAxComboItem item in comboMode.Items)
                     {

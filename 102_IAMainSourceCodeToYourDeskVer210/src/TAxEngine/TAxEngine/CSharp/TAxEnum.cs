@@ -145,7 +145,7 @@ namespace TorneNex
       , TWA = MARKET_TSE
       , MkOptionIM = 53
       , Options = MARKET_OPT
-      , OptionQuotes = 54
+      , OptionQuotes = MARKET_OPT              //086 選擇權跨月行情: 月份報價的商品連動與下單觸發
       , Taiwan = MARKET_STOCK                  //股票閃電容器的技術線圖 (TS010500)
       , MixMexroute = 56
       , SMKT_PY_ANSI = 57
@@ -200,8 +200,8 @@ namespace TorneNex
       , MkOptionFIM = 78
       , MkTradeFIM = 79
       , MkTradeIM = 80
-      , OptionsFut = 81
-      , OptionStkIdx = 82
+      , OptionsFut = MARKET_FUT                //086: 期貨選擇權的標的 (期貨)
+      , OptionStkIdx = MARKET_STOCK            //086: 股票選擇權的標的 (股票)
       , RCode = 83
       , Quote = 84
       , szse = 85

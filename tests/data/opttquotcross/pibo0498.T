@@ -1,0 +1,1 @@
+TXOFTXFA7    
