@@ -313,9 +313,10 @@ namespace Program.Tests
                     Console.SetError(err);
                     AxisHost.Store.Remove("FUTURE_TACHART");
                 }
-                //畫面不在本庫: 主程式記下無法開啟
+                //畫面不在本庫: 主程式記下無法開啟; 技術分析 TS020700 (039) 開啟
                 var asked = text.ToString().Split('\n').Where(l => l.Contains("cannot open")).Select(l => l.Split(' ')[3].TrimEnd(':')).ToArray();
-                Assert.Equal(new[] { "TS080941", "TS066000", "TS020700", "TS354200", "TS020500", "TS067200" }, asked);
+                Assert.Equal(new[] { "TS080941", "TS066000", "TS354200", "TS020500", "TS067200" }, asked);
+                Assert.Contains("opened TS020700", text.ToString());
             }
         }
 
