@@ -48,8 +48,6 @@ namespace Axis
             if (Directory.Exists(tab))
             {
                 Directory.CreateDirectory(Path.Combine(Home, "tab"));
-                foreach (var file in Directory.GetFiles(Path.Combine(Home, "tab")))     //a new log-in: only this data folder's files
-                    File.Delete(file);
                 foreach (var file in Directory.GetFiles(tab))
                     File.Copy(file, Path.Combine(Home, "tab", Path.GetFileName(file)), true);
             }
