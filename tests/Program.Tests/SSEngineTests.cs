@@ -86,6 +86,7 @@ namespace Program.Tests
             Assert.Single(trace.Find("蛛網停利單[新單]").Where(l => l.Contains("基準價[23030] 觸發價[23040]")));
             Assert.Equal(2, trace.Find("蛛網停損單[新單]").Count(l => l.Contains("觸發價[23020]")));       //別帳號的成交不算
 
+            AxisHost.Pump(1000);                                                                        //引擎時鐘 (每秒) 的第一跳才把策略轉為進行中
             Send(DLLDispatch.DLL_ALERT, "alert");
             AxisHost.Pump(800);
             Assert.Single(trace.Find("蛛網停利單[觸發] 現價[23045]").Where(l => l.Contains("價格[23040]") && l.Contains(keys[1])));
@@ -136,6 +137,7 @@ namespace Program.Tests
             var keys = Keys();
             Send(DLLDispatch.DLL_NOTICE, "notice", keys[0], keys[1]);
             engine.NoticeTxMessageRecursive("SSENGINE.MANUAL.STOP.STRATEGY", null);
+            AxisHost.Pump(1000);
             Send(DLLDispatch.DLL_ALERT, "alert");
             AxisHost.Pump(800);
             Assert.Empty(trace.Find("[觸發]"));
