@@ -100,6 +100,8 @@ namespace Program.Tests
                 AxisHost.Pump(300);
                 Assert.Equal("TXFA7", ((TAxComboItem)combo.SelectedItem).code);
                 Assert.Equal("TXFA7", sym.Text);
+                AxisHost.Pump(500);
+                Assert.Equal("TXFA7", tb.TxIdValue);                   //選單換值即查詢
             }
         }
     }

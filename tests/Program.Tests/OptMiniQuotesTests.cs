@@ -98,9 +98,7 @@ namespace Program.Tests
                 Assert.Equal("TXO18000L6", combo.Text);
                 Assert.Equal("TXO18000L6", symbol.Text);               //商品選擇物件同步
 
-                quotes.SymbSyncCode = combo.Text;
-                Assert.NotEqual(0, quotes.TxSend());
-                AxisHost.Pump(800);
+                AxisHost.Pump(800);                                         //選單換值即查詢
                 Assert.Equal("TXO18000L6", table.TxIdValue);
                 Assert.Equal("215", Cell(table, 0, 1));
                 Assert.Equal("4,312", Cell(table, 13, 1));               //總委買量

@@ -101,7 +101,7 @@ namespace TX_ZStockRanking
 
             if (node != null)
             {
-                if (TAxUtility.TryGetXmlNodeAttr(node, "RankComboIndex", ref rawData))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "RankComboIndex", out rawData))
                 {
                     try
                     {
@@ -112,7 +112,7 @@ namespace TX_ZStockRanking
                     }
                 }
 
-                if (TAxUtility.TryGetXmlNodeAttr(node, "MarketComboIndex", ref rawData))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "MarketComboIndex", out rawData))
                 {
                     try
                     {
@@ -123,7 +123,7 @@ namespace TX_ZStockRanking
                     }
                 }
 
-                if (TAxUtility.TryGetXmlNodeAttr(node, "UpDownRadioIndex", ref rawData))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "UpDownRadioIndex", out rawData))
                 {
                     try
                     {
@@ -134,7 +134,7 @@ namespace TX_ZStockRanking
                     }
                 }
 
-                if (TAxUtility.TryGetXmlNodeAttr(node, "SpreadComboIndex", ref rawData))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "SpreadComboIndex", out rawData))
                 {
                     try
                     {
@@ -145,7 +145,7 @@ namespace TX_ZStockRanking
                     }
                 }
 
-                if (TAxUtility.TryGetXmlNodeAttr(node, "ShowTryInfo", ref rawData))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "ShowTryInfo", out rawData))
                 {
                     try
                     {

@@ -77,7 +77,7 @@ namespace TorneNex
     }
     public enum AxTriggerScope : int
     {
-        TS_LAYOUT = 0
+        TS_LAYOUT = 1                                               //= TAxForm.DLLENCODE_TRIGGER: Proc 轉送的 "ID\t內容" 通知 (AXCODE.ONPORTFOLIO ...)
     }
     //GetNameDLL 的套件別 (證券 = 0, 與 GetNameDLL() 同)
     public enum PkgType : int

@@ -904,12 +904,22 @@ namespace TorneNex
             if (chc is IHtsTriggerInterface trigger)
             {
                 onAddSyncCode += trigger.onAddSyncCode;
+                trigger.onValueChangedTrigger += onValueChangedTriggerNotify;
                 var member = TAxUtility.MemberType((chc as IHtsTxInterface)?.TxId);
                 if (member.HasFlag(HTSMember.MB_CODE)) SetHistoryCodes(((IHtsTxInterface)chc).TxId, trigger, member);
                 else if (member.HasFlag(HTSMember.MB_ACC)) TAxPanel.SetAccountCombo(GetAccountx(((IHtsTxInterface)chc).TxId), trigger, member);
                 else if (member.HasFlag(HTSMember.MB_GROUP_ACC)) onRefreshGAccItems += trigger.onRefreshGAccItems;
             }
             return true;
+        }
+        //商品選單 (代碼或 K 線商品) 換值, 同 TAxPanel: 記為同步商品, 自動查詢, 非外部觸發時連動其他畫面
+        private void onValueChangedTriggerNotify(Control sender)
+        {
+            var member = TAxUtility.MemberType((sender as IHtsTxInterface)?.TxId);
+            if (!((IHtsTriggerInterface)sender).AutoTrigger || member == HTSMember.MB_CODE || (member & (HTSMember.MB_CODE | HTSMember.MB_CANDLE)) == 0) return;
+            SymbSyncCode = sender.Text;
+            if (IsTxAutoMode()) TxSend();
+            if (!TriggerMode.HasFlag(TriMode.modeOutside) && !TriggerMode.HasFlag(TriMode.modeRefresh)) Trigger(((IHtsTxInterface)sender).TxId + "\t" + sender.Text, true);
         }
         public virtual void onFire()
         {

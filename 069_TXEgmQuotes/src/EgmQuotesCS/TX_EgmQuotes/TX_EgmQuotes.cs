@@ -422,7 +422,7 @@ namespace TX_EgmQuotes
             this.comboEgm.TxId = "";
             this.comboEgm.TxIOSeqNo = 6;
             this.comboEgm.TxLength = 0;
-            this.comboEgm.TxMode = TorneNex.HTSTxMode.Send;
+            this.comboEgm.TxMode = TorneNex.HTSTxMode.Receive;   //由 piboegid 回覆填入類別清單
             this.comboEgm.SelectedIndexChanged += new EventHandler(this.comboEgm_SelectedIndexChanged);
             // 
             // lbInput

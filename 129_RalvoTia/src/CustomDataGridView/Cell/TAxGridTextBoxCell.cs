@@ -33,6 +33,14 @@ namespace RalvoTia
         [Editor(typeof(ProClrIdxUITypeEditor), typeof(UITypeEditor))]
         public virtual HTSColorIndex ForeColorIndex { get; set; } = HTSColorIndex.INVALID;
 
+        //Mono 的 DataGridViewCell.Clone 與範本共用 Style: 新列的儲存格各自複製一份, 以免一格變色整欄同變
+        public override object Clone()
+        {
+            TAxGridTextBoxCell cell = (TAxGridTextBoxCell)base.Clone();
+            if (HasStyle) cell.Style = new DataGridViewCellStyle(Style);
+            return cell;
+        }
+
         /// <summary>
         ///     取得/設定原生資料
         /// </summary>

@@ -54,7 +54,7 @@ namespace TorneNex
       , OVERSEA = MARKET_FOREIGN_FUTURE
       , OMKT_OPTION = MARKET_OPT
       , SYMB_MARKET_TSE = MARKET_TSE
-      , INTER = 18
+      , INTER = MARKET_STOCK                      //自選股的股票市場, 我的最愛迷你版(109)
       , SOCK = MARKET_STOCK
       , TAIEX = MARKET_IDX
       , Emerging = MARKET_EGM
@@ -148,8 +148,8 @@ namespace TorneNex
       , OptionQuotes = MARKET_OPT              //086 選擇權跨月行情: 月份報價的商品連動與下單觸發
       , Taiwan = MARKET_STOCK                  //股票閃電容器的技術線圖 (TS010500)
       , MixMexroute = 56
-      , SMKT_PY_ANSI = 57
-      , SMKT_STK_TAIEX = 58
+      , SMKT_PY_ANSI = MARKET_STOCK                 //096 TX_ClassifiedQuotes: 分類報價的個股 (連動/下單)
+      , SMKT_STK_TAIEX = MARKET_IDX                 //096: 類股指數 (21011)
       , _FX = 59
       , NullMarket = MARKET_NONE
       , Nasdaq = 60
@@ -191,7 +191,7 @@ namespace TorneNex
       , Warrant = 76
       , Index_Taiex = MARKET_IDX
       , FOrder = 77
-      , Taifex = MARKET_FUT
+      , Taifex = MARKET_IDX                         //080 指數迷你報價: 報價表與商品選單為指數 (21011)
       , Empty = MARKET_NONE
       , OverseaFutures = MARKET_FOREIGN_FUTURE
       , FUTURE_FUT = MARKET_FUT
@@ -713,11 +713,11 @@ namespace TorneNex
       , NameTrigger = 14
       , NoTrigger = 15
       , RightTrigger = Sell                         //017: 賣出價欄 (如 004 的 Sell)
-      , OTM_BUY = 17
-      , OTM_NONE = 18
+      , OTM_BUY = Buy                               //049 TX_Portfolio: 買進價欄雙擊 = 買進
+      , OTM_NONE = None
       , OTM_PRIC = 19
       , OTM_QTY = 20
-      , OTM_SELL = 21
+      , OTM_SELL = Sell                             //049 TX_Portfolio: 賣出價欄雙擊 = 賣出
       , Last = 22
       , Cancel = 23
       , Deal = 24

@@ -538,7 +538,7 @@ namespace TorneNex
         , Flat = 400
         , CONTENT_BACKGROUND_3 = 401
         , Div5 = 402
-        , AxWhite = 403
+        , AxWhite = KCLR_TXTGRIDHEAD                  //069 興櫃行情: 表頭字 (白)
         , FF000000 = 404
         , SysColor146 = KCLR_BGLABEL
         , SysColor94 = KCLR_BLUE
@@ -617,8 +617,8 @@ namespace TorneNex
         , CONTENT_BACKGROUND_8 = 463
         , CONTENT_BACKGROUND_9 = 464
         , tstAccent2 = 465
-        , AxBluery = 466
-        , AxFieldery = 467
+        , AxBluery = KCLR_BLUE                        //069: 表頭底 (藍)
+        , AxFieldery = KCLR_TXTOTC                    //069: 股名字 (黃)
         , MemoFore = 468
         , SysColor0 = KCLR_TXTNORMAL
         , SysColor152 = KCLR_BGGRIDROWEVEN
@@ -768,10 +768,10 @@ namespace TorneNex
         , tstAccent1 = 601
         , tstCandleMax = 602
         , tstCandleMaxMinus = 603
-        , AxBlue = 604
+        , AxBlue = KCLR_BLUE                          //069: 冷卻中股名底 (藍)
         , AxGrayly = 605
-        , AxUnsetlery = 606
-        , AxUnsetluery = 607
+        , AxUnsetlery = KCLR_BGGRIDROWODD             //069: 奇數列底
+        , AxUnsetluery = KCLR_BGGRIDROWEVEN           //069: 偶數列底
         , BlueViolet = 608
         , SysColor161 = KCLR_BGTAB
         , BLACK_FF = 609
@@ -946,12 +946,12 @@ namespace TorneNex
         , Mid = 0x48
         , Static = 0x4c
         , RxPTS = TX_OUT                      //086 選擇權跨月行情: 讀回覆的欄位與下拉盒
-        , MODE_TX = 0x54
+        , MODE_TX = TX_BOTH                   //096 分類報價: 送出查詢並讀回覆
         , Private = 0x58
         , PreRcvEnabled = 0x5c
         , Read = TX_OUT
         , From0040 = 0x60
-        , MODE_NONE = 0x64
+        , MODE_NONE = TX_NONE
         , Manual = 0x68
         , Response = TX_OUT
         , Both = TX_BOTH
@@ -964,7 +964,7 @@ namespace TorneNex
         , TxRx = TX_BOTH
         , Send_Recv = TX_BOTH
         , PLAY = 0x78
-        , MODE_RTS_SHOW = 0x7c
+        , MODE_RTS_SHOW = TX_OUT              //096: 只讀回覆與即時行情
         , Out_TS = TX_OUT
         , BINDIN_ONLY = 0x80
         , Declare_Type_Req = 0x84
@@ -972,7 +972,7 @@ namespace TorneNex
         , EveryRun = 0x8c
         , Custom = 0x90
         , TxPTX = TX_BOTH                     //086 選擇權跨月行情: 送出查詢並讀回覆的回傳值
-        , MODE_TX_RTS_SELF = 0x98
+        , MODE_TX_RTS_SELF = TX_BOTH
         , WriteOnly = TX_IN
         , LOT = 0x9c
         , Tx_Send = TX_OUT       //017: 填入回覆的表格與下拉盒
@@ -1021,7 +1021,7 @@ namespace TorneNex
         , ATTRIBUTE = 0xf8
         , Generate = 0xfc
         , Get = TX_OUT
-        , Time = 0x100
+        , Time = TX_BOTH                      //080 指數迷你報價: 即時報價表送出查詢並讀回覆
         , MultiTx = 0x104
         , OneTx = 0x108
         , fmRead = TX_OUT                     //股票閃電容器: 試撮時間欄位讀回覆
@@ -1096,7 +1096,7 @@ namespace TorneNex
         , Direct = 126
         , Quote = 127
         , Trade = 128
-        , PTX_NONE = TX_NONE
+        , PTX_NONE = TX_AXIS                  //096: 畫面設計的「無指定」路由 (同 None)
         , UseSysTxPath = 129
         , HTS_TX_WAY_ONLINE = 130
         , Async = 131

@@ -10,6 +10,13 @@ namespace TorneNex
         , menuZoom = 0x02
     }
 
+    //畫面使用的其他寫法 (AxPopupMenuSetting)
+    public enum PopupMenuMode : ulong
+    {
+          TabMenu = HtsAxPopupMenu.menuFont
+        , MergeMenu = HtsAxPopupMenu.menuZoom
+    }
+
     public enum HtsZoomApplyMode : byte
     {
          applyNone = 0
