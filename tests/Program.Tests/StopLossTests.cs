@@ -65,6 +65,22 @@ namespace Program.Tests
             }
         }
 
+        //買賣別 / 狀態篩選: 換選項即重查回報 (庫存回覆之後仍可篩選)
+        [Fact]
+        public void TheBuySellAndStateFiltersRequeryTheReport()
+        {
+            using (var form = new Form())
+            {
+                var panel = Open(form);
+                Ctl<ComboBox>(panel, "comboBuySell").SelectedIndex = 1;                        //現股
+                AxisHost.Pump(800);
+                Assert.Equal(new[] { "00000011" }, Col(panel, "colOdno"));
+                Ctl<ComboBox>(panel, "comboState").SelectedIndex = 1;                          //含已刪除
+                AxisHost.Pump(800);
+                Assert.Equal(new[] { "00000013", "00000011" }, Col(panel, "colOdno"));
+            }
+        }
+
         [Fact]
         public void ADealOfAnUnmonitoredStockSendsOneStopLossConditionOrder()
         {

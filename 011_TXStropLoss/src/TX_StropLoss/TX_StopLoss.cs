@@ -2691,7 +2691,7 @@ namespace TX_StopLoss
             this.comboBuySell.TxId = "";
             this.comboBuySell.TxIOSeqNo = 0;
             this.comboBuySell.TxLength = 0;
-            this.comboBuySell.TxMode = TorneNex.HTSTxMode.Receive;
+            this.comboBuySell.TxMode = TorneNex.HTSTxMode.None;    //固定的買賣別篩選, 不取庫存回覆 (取回覆會清空選項, 回報查詢便不再送出)
             this.comboBuySell.SelectedIndexChanged += new System.EventHandler(this.comboBuySell_SelectedIndexChanged);
             // 
             // panelBuy

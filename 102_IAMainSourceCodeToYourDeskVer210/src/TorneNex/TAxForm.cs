@@ -912,14 +912,14 @@ namespace TorneNex
             }
             return true;
         }
-        //商品選單 (代碼或 K 線商品) 換值, 同 TAxPanel: 記為同步商品, 自動查詢, 非外部觸發時連動其他畫面
+        //商品選單 (代碼或 K 線商品) 選定項目, 同 TAxPanel: 記為同步商品, 自動查詢, 非外部觸發時連動其他畫面
         private void onValueChangedTriggerNotify(Control sender)
         {
             var member = TAxUtility.MemberType((sender as IHtsTxInterface)?.TxId);
-            if (!((IHtsTriggerInterface)sender).AutoTrigger || member == HTSMember.MB_CODE || (member & (HTSMember.MB_CODE | HTSMember.MB_CANDLE)) == 0) return;
+            if (!((IHtsTriggerInterface)sender).AutoTrigger || !((sender as ComboBox)?.SelectedItem is TAxComboItem) || member == HTSMember.MB_CODE || (member & (HTSMember.MB_CODE | HTSMember.MB_CANDLE)) == 0) return;
             SymbSyncCode = sender.Text;
             if (IsTxAutoMode()) TxSend();
-            if (!TriggerMode.HasFlag(TriMode.modeOutside) && !TriggerMode.HasFlag(TriMode.modeRefresh)) Trigger(((IHtsTxInterface)sender).TxId + "\t" + sender.Text, true);
+            if ((TriggerMode & (TriMode.modeOutside | TriMode.modeRefresh | TriMode.SkipTrigger)) == 0) Trigger(((IHtsTxInterface)sender).TxId + "\t" + sender.Text, true);
         }
         public virtual void onFire()
         {
