@@ -107,7 +107,7 @@ namespace Program.Tests
                 var p = Start(form, out var host, out _);
                 var grid = AxisStart.Find<TAxGrid>(p, "gridContent");
                 host.SendRealtime();
-                AxisHost.Pump(500);
+                for (int i = 0; i < 30 && Col(grid, "colCurr")[0] != "603"; i++) AxisHost.Pump(100);     //行情經 DISPROXY 背景執行緒, 忙碌時較慢
                 Assert.Equal(new[] { "603", "105", "418" }, Col(grid, "colCurr"));
                 Assert.Equal("1.25", Col(grid, "colIORate")[0]);                          //15000/12000
                 Assert.Equal("2.02", Col(grid, "colAmpl")[0]);                            //(606-594)/595
