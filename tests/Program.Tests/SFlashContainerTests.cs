@@ -87,6 +87,7 @@ namespace Program.Tests
         private static void ClickBuy(TAxForm sfc, string price)
         {
             var ladder = Member(Flash(sfc), "PGrid");
+            for (int i = 0; i < 30 && !Column(sfc, 3).Contains(price); i++) AxisHost.Pump(100);    //等五檔到達
             var row = ((IEnumerable)Member(ladder, "Rows")).Cast<IList>().First(r => (string)Member(r[3], "Value") == price);
             var bound = (Rectangle)Member(row[1], "Bound");
             var click = new MouseEventArgs(MouseButtons.Left, 1, bound.X + bound.Width / 2, bound.Y + bound.Height / 2, 0);
