@@ -86,6 +86,7 @@ namespace Program.Tests
             combo.Text = symb;
             ffc.GetType().GetMethod("comboSymb_KeyDown", All).Invoke(ffc, new object[] { combo, new KeyEventArgs(Keys.Return) });
             AxisHost.Pump(1500);
+            for (var i = 0; i < 30 && Get<Control>(ffc, "labMsg").Text == ""; i++) AxisHost.Pump(100);     //等保證金查詢 (vohofomk) 的回覆
         }
         private static string[] Cells(TAxForm ffc, string table)
         {
