@@ -166,6 +166,11 @@ namespace Axis
         {
             foreach (var name in Services)
                 if (File.Exists(Path.Combine(BinDir, name + ".dll"))) Open(name, parent, string.Empty, true);
+            //as after log-in: the code-data service has loaded its code files (on its own threads) before a screen opens
+            var key = string.Empty;
+            lock (Store) Store.TryGetValue("HtsAxisCodeDataProxy", out key);
+            var proxy = long.TryParse(key, out var handle) ? Control.FromHandle(new IntPtr(handle)) as ITAxCodeInterface : null;
+            for (var i = 0; proxy != null && i < 100 && !proxy.IsDataReady.HasFlag(AxDataFlag.CodeData); i++) Pump(100);
         }
         #endregion
 
