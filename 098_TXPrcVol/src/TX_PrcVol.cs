@@ -291,9 +291,9 @@ namespace TX_PrcVol
 
                     for (int i = rts.Count - 1; i >= 0; i--)
                     {
-                        if (string.IsNullOrEmpty(tradedet_txid) || rts.TryGetValue(i, tradedet_txid, ref txdet))
+                        if (string.IsNullOrEmpty(tradedet_txid) || rts.TryGetValue(i, tradedet_txid, out txdet))
                         {
-                            if (rts.TryGetValue(i, colPrc.TxId, ref txprc) && rts.TryGetValue(i, colVol.TxId, ref txvol))
+                            if (rts.TryGetValue(i, colPrc.TxId, out txprc) && rts.TryGetValue(i, colVol.TxId, out txvol))
                             {
                                 decimal prc = TxStringToDecimal(txprc);
                                 decimal vol = TxStringToDecimal(txvol, HTSAttribute.DECIMAL_WITH_RTS_ADDITION);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -86,6 +87,21 @@ namespace Program.Tests
             timer.Dispose();
             AxisHost.Pump(800);
         }
+
+        //欄位編輯 / 存檔對話框: step 處理完成時傳回 true
+        private static Timer Drive(Func<Form, bool> step)
+        {
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dlg != null && step(dlg)) timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 
         [Fact]
         public void AnIndexPickedInTheCodeDialogQueriesItsSectorQuotes()
@@ -176,6 +192,50 @@ namespace Program.Tests
             {
                 AxisHost.Store.Remove("HtsAxis.WinHandle");
                 assistant.Dispose();
+            }
+        }
+
+        [Fact]
+        public void FieldEditorHidesAColumnAndTheGridIsExported()
+        {
+            using (var form = new Form())
+            {
+                var cq = Open(form, out _);
+                Field<TAxRadioButton>(cq, "radio_gruop").Checked = true;
+                AxisHost.Pump(800);
+                using (Drive(dlg =>
+                {
+                    if (!(dlg is ColumnEditor)) return false;
+                    var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
+                    sel.ClearSelected();
+                    sel.SelectedIndex = sel.Items.Cast<ColEditItem>().ToList().FindIndex(i => i.Col.Name == "col_hprice");
+                    ((Button)typeof(ColumnEditor).GetField("btnDel", All).GetValue(dlg)).PerformClick();
+                    ((Button)typeof(ColumnEditor).GetField("btnOK", All).GetValue(dlg)).PerformClick();
+                    return true;
+                }))
+                    Field<ToolStripMenuItem>(cq, "miFieldEditor").PerformClick();
+                Assert.False(Field<DataGridViewColumn>(cq, "col_hprice").Visible);
+
+                var file = Path.Combine(Path.GetTempPath(), "classifiedquotes096.xls");
+                File.Delete(file);
+                string offered = null;
+                using (Drive(dlg =>
+                {
+                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (box == null) return false;
+                    offered = box.Text;
+                    box.Text = file;
+                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return true;
+                }))
+                    Field<ToolStripMenuItem>(cq, "ExcelToolStripMenuItem").PerformClick();
+                var lines = File.ReadAllLines(file, System.Text.Encoding.Default);
+                File.Delete(file);
+                Assert.Equal("分類報價行情.xls", offered);
+                Assert.Equal(3, lines.Length);
+                Assert.DoesNotContain("最高", lines[0]);
+                Assert.StartsWith("代號\t名稱\t成交", lines[0]);
+                Assert.StartsWith("3443\t創意\t1,620\t", lines[2]);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -75,6 +76,26 @@ namespace Program.Tests
                 ((Button)button).PerformClick();
             }
             return got;
+        }
+
+        //回答開啟的對話框 (DALVIREL 的自選股設定/警示設定): 對話框出現後執行 act
+        private static Timer Answer(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dlg == null) return;
+                timer.Stop();
+                dlg.BeginInvoke(new Action(() => act(dlg)));
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static T Field<T>(Form dlg, string name) where T : class
+        {
+            return dlg.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg) as T;
         }
 
         [Fact]
@@ -179,6 +200,52 @@ namespace Program.Tests
                 Cell(grid, "OnCellDoubleClick", "colAsk", 1);
                 Cell(grid, "OnCellDoubleClick", "colCurr", 2);
                 Assert.Equal(new[] { "LEGS\t50\nOCOD\t2330\nBSCD\tB\nOQTY\t0", "LEGS\t50\nOCOD\t2317\nBSCD\tS\nOQTY\t0", "LEGS\t50\nOCOD\t6488\nOQTY\t0" }, orders);
+            }
+        }
+
+        [Fact]
+        public void GroupsEditedInTheSettingDialogBecomeTabsAndAnAlertSetIsKept()
+        {
+            using (var form = new Form())
+            {
+                var p = Start(form, out _, out _);
+                var tab = AxisStart.Find<TAxTabControl>(p, "tabGroup");
+                //自選股設定: 新增群組 "觀察" 後確定 → DALVIREL 存檔並通知, 頁籤重建
+                using (Answer(dlg =>
+                {
+                    Field<Button>(dlg, "btnGpNew").PerformClick();
+                    var g = Field<DataGridView>(dlg, "gridGroup");
+                    g.EditingControl.Text = "觀察";
+                    g.EndEdit();
+                    Field<Button>(dlg, "btnOK").PerformClick();
+                }))
+                    AxisStart.Find<Button>(p, "btnSetting").PerformClick();
+                AxisHost.Pump(500);
+                Assert.Equal(new[] { "電子", "其他", "觀察" }, tab.Pages.Cast<TAxTabPage>().Select(t => t.Text));
+
+                //警示設定 (開在警示頁): 2330 成交價 610 註冊後確定, 再開時仍在已註冊清單
+                int page = -1;
+                using (Answer(dlg =>
+                {
+                    page = Field<TabControl>(dlg, "tabSetup").SelectedIndex;
+                    var comm = Field<DataGridView>(dlg, "gridWComm");
+                    comm.CurrentCell = comm.Rows.Cast<DataGridViewRow>().First(r => "2330".Equals(r.Cells[Field<DataGridViewColumn>(dlg, "colWCommCode").Index].Value)).Cells[0];
+                    Field<CheckBox>(dlg, "cbCondCurr").Checked = true;
+                    Field<TextBox>(dlg, "textCondCurr").Text = "610";
+                    Field<Button>(dlg, "btnWNew").PerformClick();
+                    Field<Button>(dlg, "btnOK").PerformClick();
+                }))
+                    AxisStart.Find<Button>(p, "btnAlert").PerformClick();
+                string[] kept = null;
+                using (Answer(dlg =>
+                {
+                    kept = AxisStart.Column(Field<DataGridView>(dlg, "gridRegW"), Field<DataGridViewColumn>(dlg, "colRWName").Index);
+                    Field<Button>(dlg, "btnCancel").PerformClick();
+                }))
+                    AxisStart.Find<Button>(p, "btnAlert").PerformClick();
+                Assert.Equal(1, page);
+                Assert.Equal(new[] { "台積電" }, kept);
+                File.Delete(Path.Combine(UserDir, "SiseCatch.ini"));
             }
         }
 

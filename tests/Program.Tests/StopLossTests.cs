@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -49,6 +50,37 @@ namespace Program.Tests
         {
             typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(Grid(panel), new object[] { new DataGridViewCellEventArgs(Grid(panel).Columns[col].Index, row) });
             AxisHost.Pump(500);
+        }
+
+        //強制回應對話框 (代碼小視窗, 欄位編輯, 存檔): step 處理完成時傳回 true
+        private static Timer Drive(Func<Form, bool> step)
+        {
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dlg != null && step(dlg)) timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+
+        //代碼小視窗 (DALVIREL): 點選 code (null: 取消)
+        private static void PickSymbol(TAxForm panel, string code)
+        {
+            using (Drive(dlg =>
+            {
+                if (code == null) { dlg.DialogResult = DialogResult.Cancel; return true; }
+                var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", All).GetValue(dlg);
+                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == code);
+                grid.CurrentCell = row.Cells[0];
+                typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                return true;
+            }))
+                Ctl<Button>(panel, "btnSelSymb").PerformClick();
+            AxisHost.Pump(800);
         }
 
         [Fact]
@@ -167,6 +199,77 @@ namespace Program.Tests
                 Ctl<NumericUpDown>(panel, "numLimitUpTicks").Value = 2;
                 Ctl<ComboBox>(panel, "comboPrice").SelectedIndex = 0;
             }
+        }
+        //商品篩選: 代碼小視窗取消不變, 選 2330 只列其條件單
+        [Fact]
+        public void ASymbolPickedInTheCodeDialogFiltersTheList()
+        {
+            using (var form = new Form())
+            {
+                var panel = Open(form);
+                Ctl<CheckBox>(panel, "cbSymb").Checked = true;
+                PickSymbol(panel, null);
+                Assert.Empty(Ctl<ComboBox>(panel, "comboSymb").Items);
+                PickSymbol(panel, "2330");
+                Assert.Equal("2330", ((TAxComboItem)Ctl<ComboBox>(panel, "comboSymb").SelectedItem).code);
+                Assert.Equal("台積電", Ctl<Control>(panel, "labSymbName").Text);
+                Assert.Equal(new[] { "00000011" }, Col(panel, "colOdno"));
+            }
+        }
+
+        [Fact]
+        public void FieldEditorHidesAColumnAndTheGridIsExported()
+        {
+            using (var form = new Form())
+            {
+                var panel = Open(form);
+                using (Drive(dlg =>
+                {
+                    if (!(dlg is ColumnEditor)) return false;
+                    var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
+                    sel.ClearSelected();
+                    sel.SelectedIndex = sel.Items.Cast<ColEditItem>().ToList().FindIndex(i => i.Col.Name == "colTTime");
+                    ((Button)typeof(ColumnEditor).GetField("btnDel", All).GetValue(dlg)).PerformClick();
+                    ((Button)typeof(ColumnEditor).GetField("btnOK", All).GetValue(dlg)).PerformClick();
+                    return true;
+                }))
+                    ((ToolStripMenuItem)panel.GetType().GetField("miFieldEditor", All).GetValue(panel)).PerformClick();
+                Assert.False(Grid(panel).Columns["colTTime"].Visible);
+
+                var file = Path.Combine(Path.GetTempPath(), "stoploss011.xls");
+                File.Delete(file);
+                using (Drive(dlg =>
+                {
+                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (box == null) return false;
+                    box.Text = file;
+                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return true;
+                }))
+                    ((ToolStripMenuItem)panel.GetType().GetField("miExcel", All).GetValue(panel)).PerformClick();
+                var lines = File.ReadAllLines(file, System.Text.Encoding.Default);
+                File.Delete(file);
+                Assert.Equal(3, lines.Length);
+                Assert.DoesNotContain("設定時間", lines[0]);
+                Assert.Contains("監控商品", lines[0]);
+                Assert.Contains(lines, l => l.Contains("台積電") && l.Contains("00000011"));
+            }
+        }
+
+        //委託回報按鈕: 向主程式要求開啟 TS051000 (不在本庫, 主程式開不出來)
+        [Fact]
+        public void TheOrderReportButtonAsksTheHostForTS051000()
+        {
+            var said = new StringWriter();
+            var err = Console.Error;
+            using (var form = new Form())
+            {
+                var panel = Open(form);
+                Console.SetError(said);
+                try { Ctl<Button>(panel, "btnRpttOrder").PerformClick(); }
+                finally { Console.SetError(err); }
+            }
+            Assert.Contains("Axis: cannot open TS051000", said.ToString());
         }
     }
 }

@@ -88,7 +88,7 @@ namespace TorneNex
         Spread = 8,
         FutOpt = 9,
         FutOptFutSpMerged = 10,
-        StockFuturesIndex = 11,
+        StockFuturesIndex = All,        // 098 成交價量表的選商品: 不限種類 (股票/期貨/指數)
         ETF = 12,
         CBAS = 13,
         MixNo = 14,

@@ -87,6 +87,15 @@ namespace TX_FlashContract
             rts.Clear();
         }
 
+        //RtsRawQue.Pop() 交出的是待處理佇列: 取完再更新
+        private void RtsUpdate(System.Collections.Concurrent.ConcurrentQueue<string> que)
+        {
+            List<string> rts = new List<string>();
+            while (que.TryDequeue(out string raw))
+                rts.Add(raw);
+            RtsUpdate(rts);
+        }
+
         #endregion
 
         #region Class Feature

@@ -53,6 +53,15 @@ namespace RalvoTia
             foreach (DataGridViewRow row in Rows)
                 DataSourceEx.Add(RowToData(row));
             onAfterOubUpdate?.Invoke(DataSourceEx);
+            //onAfterOubUpdate 改寫的值/顏色寫回格線
+            for (int r = 0; r < DataSourceEx.Count && r < Rows.Count; r++)
+                for (int c = 0; c < DataSourceEx[r].Count && c < Columns.Count; c++)
+                {
+                    SSData item = DataSourceEx[r][c];
+                    if (item == null || !(Rows[r].Cells[c] is TAxGridTextBoxCell tc)) continue;
+                    if (Convert.ToString(tc.Value) != item.Value) tc.Value = item.Value;
+                    if (tc.ForeColorIndex != item.Fg || tc.BackColorIndex != item.Bg) UpdateCellPalette(tc, item.Fg, item.Bg, false);
+                }
         }
 
         /// <summary>

@@ -391,7 +391,7 @@ namespace RalvoTia
             {
                 DateTime now = DateTime.Now;
                 tc.RtsTime = now.Hour * 10000 + now.Minute * 100 + now.Second;
-                onAfterRtsUpdateCell?.Invoke(this, tc.TxId, value);
+                onAfterRtsUpdateCell?.Invoke(cell, tc.TxId, value);      //畫面以 sender 取得更新的儲存格 (同 TAxGrid)
             }
         }
 

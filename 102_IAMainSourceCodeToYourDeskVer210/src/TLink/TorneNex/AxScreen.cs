@@ -1392,6 +1392,8 @@ namespace TorneNex
                 case TabMember.Replace: TSeq.Change(seq, ctrl);  break;
                 case TabMember.AddNewMember: TSeq.Insert(seq, ctrl); break;
                 case TabMember.RemoveCurMember: TSeq.Delete(seq, ctrl); break;
+                case TabMember.Remember: TSeq.Remember(seq, ctrl); break;
+                case TabMember.Restore: TSeq.Restore(seq, ctrl); break;
             }
         }
 

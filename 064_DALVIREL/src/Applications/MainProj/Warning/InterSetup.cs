@@ -546,6 +546,7 @@ namespace DALVIREL
         /// </summary>
         private void gridGroup_SelectionChanged(object sender, EventArgs e)
         {
+            if (Disposing) return;      //Mono 於關閉時清除欄位也發出此事件
             GroupToInterSymbols();
         }
 

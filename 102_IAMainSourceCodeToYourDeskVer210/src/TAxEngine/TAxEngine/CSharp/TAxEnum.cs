@@ -110,9 +110,9 @@ namespace TorneNex
       , PSE = 39
       , SymbEmerging = MARKET_STOCK
       , EQUITY_OPT = MARKET_OPT
-      , _FI = MARKET_FOREIGN_FUTURE
+      , _FI = MARKET_FUT                            //098 TX_PrcVol: 期貨 (31011)
       , _OP = MARKET_OPT
-      , _TT = 40
+      , _TT = MARKET_STOCK                          //098 TX_PrcVol: 股票 (1011)
       , MiscMarket = MARKET_ALL                     //104 TKAP3083: 各市場 (商品查詢不限市場)
       , EAGLE = MARKET_ALL                          //鷹眼通 (106 TX_RptEagle): 條件單不限市場
       , TWO = MARKET_OTC
@@ -325,7 +325,7 @@ namespace TorneNex
         [Description("第二盤收盤前試撮")]
         StopTrySecondClose = 0X0800,
         //畫面使用的其他寫法
-        preorder = 0x20,
+        preorder = kMktSessionOpen,                 //試撮中 (QuaraNo 盤別元件的寫法)
         BeforeTrading = kMktSessionBeforeTrading,  //開盤前(試撮)
         FROM_1430 = 0x2000,
         EAfterHour = 0x4000,
@@ -338,9 +338,9 @@ namespace TorneNex
         PostOpen = StkDelayOpen,                   //延開
         Default = None,
         PostMkt = 0x8000000,
-        preopen = 0x10000000,
-        tradeflag_down = 0x20000000,
-        tradeflag_up = 0x40000000,
+        preopen = kMktSessionBeforeTrading,         //開盤前
+        tradeflag_down = StkStopDown,               //趨跌
+        tradeflag_up = StkStopUp,                   //趨漲
         //QuaraNo 使用的寫法
         Trial = StopTry,
         Closed = Close,

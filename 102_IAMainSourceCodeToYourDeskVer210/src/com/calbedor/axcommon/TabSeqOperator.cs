@@ -304,6 +304,21 @@ namespace TorneNex
             }
         }
 
+        //暫代成員: 記住 seqno 原來的成員, 由 ctrl 接手 (嵌入的面板); Restore 放回原成員
+        private readonly Dictionary<int, Control> Kept = new Dictionary<int, Control>();
+        public void Remember(int seqno, Control ctrl)
+        {
+            Control _ctrl;
+            if (Map.TryGetValue(seqno, out _ctrl) && _ctrl != ctrl && !Kept.ContainsKey(seqno)) Kept.Add(seqno, _ctrl);
+            Set(seqno, ctrl);
+        }
+        public void Restore(int seqno, Control ctrl)
+        {
+            Control _ctrl;
+            if (Kept.TryGetValue(seqno, out _ctrl)) { Kept.Remove(seqno); Set(seqno, _ctrl); }
+            else if (SeqNo(ctrl) == seqno) Remove(seqno);
+        }
+
         //加入成員: seqno 起的成員往後調一號
         public void Insert(int seqno, Control ctrl)
         {

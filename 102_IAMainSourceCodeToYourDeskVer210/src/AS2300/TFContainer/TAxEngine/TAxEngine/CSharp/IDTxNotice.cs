@@ -1002,7 +1002,7 @@ namespace TorneNex
         , RequestAndResponse = TX_BOTH
         , ResponseOnly = TX_OUT
         , DEF = 0xd0
-        , LISTMODE_FORMULA = 0xd4
+        , LISTMODE_FORMULA = TX_BOTH          //038 內外盤量: 報價表送出訂閱並讀回覆與即時行情
         , eInput = TX_IN
         , Write = TX_IN
         , Subscribe = TX_BOTH                 //057 期貨小行情: 報價表送出查詢(訂閱)並讀回覆
@@ -1038,11 +1038,11 @@ namespace TorneNex
         , S = 0x124
         , Sender = TX_IN
         , Sortable = 0x128 | TX_OUT         //119 行情表元: 可排序, 接收回覆
-        , Parallel = 0x12c
+        , Parallel = TX_BOTH                    //123 最佳五檔: 五檔表送出查詢並讀回覆與即時行情
         , DataOub = TX_OUT
-        , DataOubAutoConnect = 0x130
+        , DataOubAutoConnect = 0x130 | TX_OUT          //127 成交明細: 格線讀回覆並接 RTS
         , TxMode_Send = TX_IN
-        , Single = 0x134
+        , Single = TX_BOTH                      //132 個股簡易資訊: 報價表送出代碼查詢並讀回覆
         , CommID = 0x138
         , RealtimeSimple = TX_BOTH              //觸價A下單B: 報價表查詢並讀回覆
         //RalvoTia 使用的寫法
