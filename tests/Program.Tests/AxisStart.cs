@@ -35,5 +35,21 @@ namespace Program.Tests
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();
         }
+
+        //強制回應對話框 (代碼小視窗, 欄位編輯, 存檔): step 處理完成時傳回 true
+        public static Timer Drive(Func<Form, bool> step)
+        {
+            var timer = new Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (dlg != null && step(dlg)) timer.Stop();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
+            c == null ? Enumerable.Empty<Control>() : c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
     }
 }

@@ -88,21 +88,6 @@ namespace Program.Tests
             AxisHost.Pump(800);
         }
 
-        //欄位編輯 / 存檔對話框: step 處理完成時傳回 true
-        private static Timer Drive(Func<Form, bool> step)
-        {
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (dlg != null && step(dlg)) timer.Stop();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
         [Fact]
         public void AnIndexPickedInTheCodeDialogQueriesItsSectorQuotes()
         {
@@ -203,7 +188,7 @@ namespace Program.Tests
                 var cq = Open(form, out _);
                 Field<TAxRadioButton>(cq, "radio_gruop").Checked = true;
                 AxisHost.Pump(800);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
                     if (!(dlg is ColumnEditor)) return false;
                     var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
@@ -219,13 +204,13 @@ namespace Program.Tests
                 var file = Path.Combine(Path.GetTempPath(), "classifiedquotes096.xls");
                 File.Delete(file);
                 string offered = null;
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
-                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box == null) return false;
                     offered = box.Text;
                     box.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                     return true;
                 }))
                     Field<ToolStripMenuItem>(cq, "ExcelToolStripMenuItem").PerformClick();

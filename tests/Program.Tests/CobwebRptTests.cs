@@ -55,7 +55,6 @@ namespace Program.Tests
         }
         private static TAxGrid Grid(TAxForm rpt) => AxisStart.Find<TAxGrid>(rpt, "gridRpt");
         private static string[] Col(TAxForm rpt, string col) => AxisStart.Column(Grid(rpt), Grid(rpt).Columns[col].Index).Select(s => s.Trim()).ToArray();
-        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 
         [Fact]
         public void OrderKeysOfTheEngineLoadTheirReportsAndNoticesUpdateThem()
@@ -180,11 +179,11 @@ namespace Program.Tests
                 timer.Tick += (s, e) =>
                 {
                     var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    var name = dlg == null ? null : Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var name = dlg == null ? null : AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name == null) return;
                     timer.Stop();
                     name.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 };
                 timer.Start();
                 ((ToolStripMenuItem)rpt.GetType().GetField("miExcel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rpt)).PerformClick();

@@ -204,11 +204,11 @@ namespace Program.Tests
                 timer.Tick += (s, e) =>
                 {
                     var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    var name = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var name = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name == null) return;
                     timer.Stop();
                     name.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 };
                 timer.Start();
                 Field<ToolStripMenuItem>(egm, "ExcelToolStripMenuItem").PerformClick();
@@ -217,16 +217,6 @@ namespace Program.Tests
                 Assert.Equal(4, lines.Length);
                 Assert.DoesNotContain("單量", lines[0]);
                 Assert.StartsWith("6823\t濾能\t78.5", lines[2]);
-            }
-        }
-
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            if (c == null) yield break;
-            foreach (Control chc in c.Controls)
-            {
-                yield return chc;
-                foreach (var d in Descendants(chc)) yield return d;
             }
         }
     }

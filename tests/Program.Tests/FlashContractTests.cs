@@ -42,11 +42,11 @@ namespace Program.Tests
             timer.Tick += (s, e) =>
             {
                 var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                var name = dlg == null ? null : Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                var name = dlg == null ? null : AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                 if (name == null) return;
                 timer.Stop();
                 name.Text = file;
-                Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
             };
             timer.Start();
             mi.PerformClick();
@@ -54,7 +54,6 @@ namespace Program.Tests
             for (int i = 0; i < 40 && !File.Exists(file); i++) AxisHost.Pump(100);
             timer.Dispose();
         }
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 
         [Fact]
         public void ASymbolQueriesItsTradesAndLiveTicksComeOnTop()

@@ -135,11 +135,11 @@ namespace Program.Tests
                 timer.Tick += (s, e) =>
                 {
                     var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    var name = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var name = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name == null) return;
                     timer.Stop();
                     name.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 };
                 timer.Start();
                 Field<ToolStripMenuItem>(far, "匯出ExcelToolStripMenuItem").PerformClick();
@@ -148,16 +148,6 @@ namespace Program.Tests
                 Assert.Equal(4, lines.Length);
                 Assert.DoesNotContain("未平倉量", lines[0]);
                 Assert.StartsWith("TXFA5\t臺指期01\t23,055", lines[2]);
-            }
-        }
-
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            if (c == null) yield break;
-            foreach (Control chc in c.Controls)
-            {
-                yield return chc;
-                foreach (var d in Descendants(chc)) yield return d;
             }
         }
 

@@ -49,20 +49,6 @@ namespace Program.Tests
             return (string)args[0];
         }
 
-        private static Timer Drive(Func<Form, bool> step)
-        {
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (dlg != null && step(dlg)) timer.Stop();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
         [Fact]
         public void TseThenOtcQueriesFillTheSectorsWithTheirTurnoverShare()
         {
@@ -143,7 +129,7 @@ namespace Program.Tests
             using (var form = new Form())
             {
                 var idx = Open(form, out _);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
                     if (!(dlg is ColumnEditor)) return false;
                     var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
@@ -158,12 +144,12 @@ namespace Program.Tests
 
                 var file = Path.Combine(Path.GetTempPath(), "idxquotes092.xls");
                 File.Delete(file);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
-                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box == null) return false;
                     box.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                     return true;
                 }))
                     Field<ToolStripMenuItem>(idx, "ExcelToolStripMenuItem").PerformClick();

@@ -141,11 +141,11 @@ namespace Program.Tests
                 timer.Tick += (s, e) =>
                 {
                     var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    var name = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var name = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name == null) return;
                     timer.Stop();
                     name.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 };
                 timer.Start();
                 Field<ToolStripMenuItem>(q, "miExcel").PerformClick();
@@ -171,16 +171,6 @@ namespace Program.Tests
                 Assert.True(string.IsNullOrEmpty(System.Convert.ToString(target.Rows[0].Cells[1].Value)));
                 Assert.Equal("成交量", target.Rows[0].Cells[5].Value);
                 Assert.Equal("210", Cell(q, "colCMon1", 0));
-            }
-        }
-
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            if (c == null) yield break;
-            foreach (Control chc in c.Controls)
-            {
-                yield return chc;
-                foreach (var d in Descendants(chc)) yield return d;
             }
         }
     }

@@ -35,8 +35,6 @@ namespace Program.Tests
             Field<ComboBox>(rpt, combo).SelectedIndex = index;
             AxisHost.Pump(200);
         }
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
-            c == null ? Enumerable.Empty<Control>() : c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         private static int Row(TAxForm rpt, string condid) => Array.IndexOf(Column(rpt, "colOdno"), condid);
 
         //另一個子面板: 記下畫面送來的通知
@@ -190,11 +188,11 @@ namespace Program.Tests
                 timer.Tick += (s, e) =>
                 {
                     var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    var name = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var name = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name == null) return;
                     timer.Stop();
                     name.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 };
                 timer.Start();
                 Field<ToolStripMenuItem>(rpt, "miExcel").PerformClick();

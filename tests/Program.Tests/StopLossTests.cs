@@ -52,25 +52,10 @@ namespace Program.Tests
             AxisHost.Pump(500);
         }
 
-        //強制回應對話框 (代碼小視窗, 欄位編輯, 存檔): step 處理完成時傳回 true
-        private static Timer Drive(Func<Form, bool> step)
-        {
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (dlg != null && step(dlg)) timer.Stop();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
         //代碼小視窗 (DALVIREL): 點選 code (null: 取消)
         private static void PickSymbol(TAxForm panel, string code)
         {
-            using (Drive(dlg =>
+            using (AxisStart.Drive(dlg =>
             {
                 if (code == null) { dlg.DialogResult = DialogResult.Cancel; return true; }
                 var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", All).GetValue(dlg);
@@ -223,7 +208,7 @@ namespace Program.Tests
             using (var form = new Form())
             {
                 var panel = Open(form);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
                     if (!(dlg is ColumnEditor)) return false;
                     var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
@@ -238,12 +223,12 @@ namespace Program.Tests
 
                 var file = Path.Combine(Path.GetTempPath(), "stoploss011.xls");
                 File.Delete(file);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
-                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box == null) return false;
                     box.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                     return true;
                 }))
                     ((ToolStripMenuItem)panel.GetType().GetField("miExcel", All).GetValue(panel)).PerformClick();

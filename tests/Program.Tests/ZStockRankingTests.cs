@@ -57,20 +57,6 @@ namespace Program.Tests
             return (string)args[0];
         }
 
-        private static Timer Drive(Func<Form, bool> step)
-        {
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (dlg != null && step(dlg)) timer.Stop();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        private static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
-
         [Fact]
         public void TheRankingQueryFillsTheGridAndTrialMatchSwitchesTheFieldIds()
         {
@@ -134,7 +120,7 @@ namespace Program.Tests
                 AxisHost.Pump(300);
                 Assert.True(symb.Enabled);
                 Field<TAxGrid>(z, "QuotesGrid").Rows.Clear();
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
                     var list = Field<DataGridView>(dlg, "gridSymbList");
                     var row = list.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[0].Value) == "2317");
@@ -187,7 +173,7 @@ namespace Program.Tests
                 Assert.Equal("鴻海(2317)", name.ToolTipText);
 
                 //欄位編輯: 移除最高價
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
                     if (!(dlg is ColumnEditor)) return false;
                     var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
@@ -203,12 +189,12 @@ namespace Program.Tests
                 //匯出Excel: 存檔對話框填入檔名
                 var file = Path.Combine(Path.GetTempPath(), "zstockranking035.xls");
                 File.Delete(file);
-                using (Drive(dlg =>
+                using (AxisStart.Drive(dlg =>
                 {
-                    var box = Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box == null) return false;
                     box.Text = file;
-                    Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                     return true;
                 }))
                     Field<ToolStripMenuItem>(z, "ExcelToolStripMenuItem").PerformClick();
