@@ -157,8 +157,8 @@ namespace TX_SimpleTick
             TxOrder(mkt, //商品市場
                 Strs[1], //symbol
                 "", //買賣別
-                Strs[2], //委託量
                 "", //指值觸發價
+                Strs[2], //委託量
                 "", //指值價
                 ((mkt == SymbMarket.FUTURE || mkt == SymbMarket.OPTION) ? "1" : ""), //當沖別
                 "", //指值1=限價 2=市價 3=範圍市價

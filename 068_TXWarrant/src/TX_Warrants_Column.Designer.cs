@@ -113,6 +113,7 @@ namespace TX_Warrant
             this.tbSymb.TxIOSeqNo = 0;
             this.tbSymb.TxLength = 6;
             this.tbSymb.TxMode = TorneNex.HTSTxMode.tsOutputable;
+            this.tbSymb.KeyUp += new System.Windows.Forms.KeyEventHandler(this.cmbSymb_KeyUp);
             // 
             // btnReload
             // 

@@ -3,7 +3,7 @@
 // creates the service screens at start, answers TAxForm's requests (AxisView) and stands in for the
 // trading server with the files of a data folder: a TR's reply is the file named after its TR code,
 // "alert" lines go out as DLL_ALERT and "notice" lines as DLL_NOTICE.
-//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--apps]
+//   mono bin/Axis.exe NAME [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--select MAP] [--apps]
 //   mono bin/Axis.exe APP.exe "PARAMETERS" [--data DIR] ...   (an out-of-process app, e.g. TKAP3083.exe "From=...|Symbol=...")
 using System;
 using System.Collections.Generic;
@@ -161,6 +161,13 @@ namespace Axis
             TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_DOMINO, 0), ptr);
             Marshal.FreeHGlobal(ptr);
         }
+        //DLL_SELECT: the map number a package screen was opened for ("0561" of TS0560AA), before it starts
+        public static void Select(TAxScreen screen, string maps)
+        {
+            var ptr = Marshal.StringToHGlobalAnsi(maps);
+            TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_SELECT, 0), ptr);
+            Marshal.FreeHGlobal(ptr);
+        }
 
         public void StartServices(Control parent)
         {
@@ -314,7 +321,7 @@ namespace Axis
         [STAThread]
         public static int Main(string[] args)
         {
-            string name = null, data = null, user = null, param = string.Empty, domino = null;
+            string name = null, data = null, user = null, param = string.Empty, domino = null, select = null;
             var apps = false;
             for (var i = 0; i < args.Length; i++)
             {
@@ -322,6 +329,7 @@ namespace Axis
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
                 else if (args[i] == "--apps") apps = true;     //out-of-process apps that a manager (TS391000) starts run in this process
                 else if (args[i] == "--domino" && i + 1 < args.Length) domino = args[++i];   //DLL_DOMINO to the screen after it is created
+                else if (args[i] == "--select" && i + 1 < args.Length) select = args[++i];   //DLL_SELECT: the map number of a package screen
                 else if (args[i] == "--push" && i + 1 < args.Length && args[i + 1].IndexOf('=') > 0)  //a value the host holds in its Push/Pop store (user settings)
                     Store[args[++i].Split('=')[0]] = args[i].Substring(args[i].IndexOf('=') + 1);
                 else if (name == null) name = args[i];
@@ -329,7 +337,7 @@ namespace Axis
             }
             if (string.IsNullOrEmpty(name))
             {
-                Console.Error.WriteLine("usage: mono Axis.exe NAME|APP.exe [PARAMETERS] [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--apps]");
+                Console.Error.WriteLine("usage: mono Axis.exe NAME|APP.exe [PARAMETERS] [--data DIR] [--user ID] [--push KEY=VALUE]... [--domino DATA] [--select MAP] [--apps]");
                 return 2;
             }
             Application.EnableVisualStyles();
@@ -344,6 +352,7 @@ namespace Axis
             }
             if (apps) host.WatchApps(main);     //only then the host's main window is published: DALVIREL owns its dialogs by it, which Mono's WinForms can't do
             if (host.OpenWindow(name, param, main) == null) return 1;     //after a screen NAME: its OptionParams ("layout=fully|mainmap=3025")
+            if (select != null) Select(host.Views.Last().Screen, select);
             if (domino != null) Domino(host.Views.Last().Screen, domino);
             host.StartRealtime();
             Application.Run(main);

@@ -60,6 +60,9 @@ namespace Axis
                     return InvokeTR(lParam);
                 case WizardFireDispatch.getPALETTE:
                     return (IntPtr)ColorTranslator.ToWin32(TAxUtility.GetDesignPaletteColor((HTSColorIndex)hiword));
+                case WizardFireDispatch.sizeDLL:        //lParam = MAKELONG(width, height), no string: the host fits its window to the screen
+                    if (!Hidden && Parent is Form frame) frame.ClientSize = new Size(TAxUtility.LOWORD(lParam), TAxUtility.HIWORD(lParam));
+                    return IntPtr.Zero;
             }
             var arg = lParam == IntPtr.Zero ? string.Empty : Marshal.PtrToStringAnsi(lParam) ?? string.Empty;
             switch (dispatch)
@@ -78,7 +81,11 @@ namespace Axis
                 case WizardFireDispatch.viewDLL:
                     var map = arg;
                     var name = TAxUtility.Parser(ref map, '\t');
-                    Host.OpenWindow(name, map)?.Show();
+                    //"/t/s/p5/dDATA": the window's options; DATA after /d goes to the new screen as DLL_DOMINO
+                    var at = map.StartsWith("/") ? map.IndexOf("/d") : -1;
+                    var window = Host.OpenWindow(name, map.StartsWith("/") ? string.Empty : map);
+                    if (window != null && at >= 0 && !map.Substring(at + 2).StartsWith("/")) AxisHost.Domino(Host.Views.Last().Screen, map.Substring(at + 2));
+                    window?.Show();
                     return IntPtr.Zero;
             }
             return IntPtr.Zero;

@@ -62,6 +62,11 @@ namespace Axis
                 var ctrl = Control.FromHandle(hwnd);
                 object target = ctrl ?? (object)NativeWindow.FromHandle(hwnd);
                 if (target == null) return IntPtr.Zero;
+                if (msg == 2051 && ctrl is Form && lParam != IntPtr.Zero && Control.FromHandle(wParam) is Control frame)
+                {
+                    frame.Text = Marshal.PtrToStringAnsi(lParam);       //HTS_MSG_ACTIVE_RENAME_AXIS_TAB to the main window: the tab of frame wParam (here its window) takes the name
+                    return IntPtr.Zero;
+                }
                 if (post != 0)
                 {
                     var owner = ctrl ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);

@@ -169,7 +169,7 @@ namespace Program.Tests
                 Assert.False(split.Panel2Collapsed);
                 Assert.True(Field<DataGridViewColumn>(far, "ColTime").Visible);
                 Assert.Equal("TX_SimpleTick.TX_SimpleTick.TX_SimpleTick", split.Panel2Ex.DLL);
-                Assert.Null(split.Panel2Ex.AxForm);                //TX_SimpleTick (023) 不在 bin/: 窗格空白
+                Assert.Equal("TX_SimpleTick", split.Panel2Ex.AxForm.GetType().Name);
 
                 //窗格有畫面時, 每次回覆後送出目前列的代碼
                 var tick = new RecordForm();

@@ -37,10 +37,10 @@ namespace TorneNex
     public enum DLLDefine : int
     {
         WM_USER = 0x0400,
-        WM_AXI_BASE = WM_USER + 700,                    //例外事件 700 開頭
+        WM_AXI_BASE = WM_USER + 20015,                  //例外事件: 主程式送的鍵盤通知 21040 (TAxFlashGrid, TX_RptOrder, TX_SquareDivision), 滑鼠 21042 (TAxSplitContainer)
         AXI_NOTIFY_KEYBOARDMSG = WM_AXI_BASE + 1,
-        AXI_NOTIFY_MOUSEMSG = WM_AXI_BASE + 2,
-        WM_NOTIFY_NCACTIVATE = WM_AXI_BASE + 3
+        AXI_NOTIFY_MOUSEMSG = WM_AXI_BASE + 3,
+        WM_NOTIFY_NCACTIVATE = WM_AXI_BASE + 5
     }
 
     /// <summary>

@@ -101,7 +101,7 @@ namespace TorneNex
         RecentCode = 21,
         KindTXCanUse = 22,
         BasicAndIndex = 23,
-        FinanceStock = 24,
+        FinanceStock = Normal,          // 025 資券庫存的選股: 一般股票 (信用交易)
         MarketOTCA = 25,
         AXIS_GET_FUTURE_OPTION_TERM_TABLE = 26,
         AXIS_GET_FUTURE_OPTION_COMBO_TERM_TABLE = 27,

@@ -687,8 +687,14 @@ namespace TorneNex
 
         public static Delegate LoadFunction<T>(string pathDLL, string nameFunction)
         {
-            IntPtr hModule = LoadLibrary(pathDLL);
-            IntPtr procAddres = GetProcAddress(hModule, nameFunction);
+            IntPtr procAddres;
+            try
+            {
+                IntPtr hModule = LoadLibrary(pathDLL);
+                procAddres = GetProcAddress(hModule, nameFunction);
+            }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException) { return null; }   //無 Kernel32 (Mono)
+            if (procAddres == IntPtr.Zero) return null;                                                                    //DLL 或函式不存在: 呼叫端以 null 判斷
 
             return Marshal.GetDelegateForFunctionPointer(procAddres, typeof(T));
         }

@@ -47,10 +47,11 @@ namespace TorneNex
         NONE = 0,
         ONLY_READ = 1
     }
-    public enum HtsEditAttributes : int
+    //欄位的 EditAttribute 為 int (值同 RalvoTia.ColumnEditAttribute); 005 TX_Maintenance: NoEdit = 不參與欄位編輯 (IsUnsupported)
+    public static class HtsEditAttributes
     {
-        Never = 0,
-        NoEdit = Never
+        public const int Never = 0;
+        public const int NoEdit = 4;
     }
     public enum EnumDataAttribute : int
     {
@@ -71,13 +72,19 @@ namespace TorneNex
         public const int GRADIENT_0 = 0;
         public const int GRADIENT_60 = 60;
     }
-    public enum GradientMode : int
+    //FTbCell.Gradient 的階層數 (Gradient 為 int)
+    public static class GradientMode
     {
-        None = 0
+        public const int None = 0;
     }
     public enum AxTriggerScope : int
     {
         TS_LAYOUT = 1                                               //= TAxForm.DLLENCODE_TRIGGER: Proc 轉送的 "ID\t內容" 通知 (AXCODE.ONPORTFOLIO ...)
+    }
+    //DLL_TRIGGER 的 Stat (畫面的寫法)
+    public enum ScreenDllMsgStat : ushort
+    {
+        STAT_DATAKICK = TAxForm.DLLENCODE_TRIGGER                   //Proc 轉送的 "ID\t內容" 通知 (AXCODE.READY.ONCODEDATA ...)
     }
     //GetNameDLL 的套件別 (證券 = 0, 與 GetNameDLL() 同)
     public enum PkgType : int

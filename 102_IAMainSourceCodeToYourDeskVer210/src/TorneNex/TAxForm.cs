@@ -565,7 +565,7 @@ namespace TorneNex
         public void TxOrder(SymbMarket mkt, string symbol, string bs, string price, string qty, string newf, string legs, string cond,
             string accn, string stgy, string symbol2, string bs2, TAxForm target = null)
         {
-            var stock = mkt == SymbMarket.MARKET_TSE || mkt == SymbMarket.MARKET_OTC || mkt == SymbMarket.MARKET_STOCK || mkt == SymbMarket.MARKET_EGM || mkt == SymbMarket.MARKET_ODD;
+            var stock = mkt == SymbMarket.MARKET_TSE || mkt == SymbMarket.MARKET_OTC || mkt == SymbMarket.MARKET_STOCK || mkt == SymbMarket.MARKET_EGM || mkt == SymbMarket.MARKET_ODD || mkt == SymbMarket.WT;     //WT 權證: 證券下單匣
             var sb = new StringBuilder();
             sb.Append($"LEGS\t{(mkt == SymbMarket.MARKET_EGM ? "54" : stock ? "50" : mkt == SymbMarket.MARKET_OPT ? (legs == "2" ? "2" : "1") : legs == "2" ? "4" : "0")}\n");
             if (!string.IsNullOrEmpty(stgy)) sb.Append($"STGY\t{stgy}\n");     //策略先於商品: 換策略會清空各腳
@@ -608,7 +608,7 @@ namespace TorneNex
         }
         private ContextMenuStrip _AxPopupMenu;
         //將畫面的右鍵選單項目合併至 menu (mergeTop 置前, 其他置後, mergeSeparator 加分隔線)
-        public void PopupMenuMergeTo(ref ContextMenuStrip menu, PopupMenuMergeInfo info, int index = 0)
+        public bool PopupMenuMergeTo(ref ContextMenuStrip menu, PopupMenuMergeInfo info, int index = 0)
         {
             if (menu == null) menu = new ContextMenuStrip();
             var items = new List<ToolStripItem>();
@@ -617,13 +617,14 @@ namespace TorneNex
                 var src = item;
                 items.Add(new ToolStripMenuItem(src.Text, src.Image, (s, e) => src.PerformClick()));
             }
-            if (items.Count == 0) return;
+            if (items.Count == 0) return true;     //無可合併項目, menu 照常可用
             var top = info.HasFlag(PopupMenuMergeInfo.mergeTop);
             if (info.HasFlag(PopupMenuMergeInfo.mergeSeparator) && menu.Items.Count > 0)
                 items.Insert(top ? items.Count : 0, new ToolStripSeparator());
             var pos = top ? Math.Max(0, Math.Min(index, menu.Items.Count)) : menu.Items.Count;
             foreach (var item in items)
                 menu.Items.Insert(pos++, item);
+            return true;
         }
         public void PopupMenuMergeTo(ref ContextMenuStrip menu, PopupMenuMergeInfo info, PopupMenuMergeInfo info2)
         {
@@ -632,6 +633,17 @@ namespace TorneNex
         public void PopupMenuMergeTo(ref ContextMenuStrip menu)
         {
             PopupMenuMergeTo(ref menu, PopupMenuMergeInfo.mergeBottom | PopupMenuMergeInfo.mergeSeparator, 0);
+        }
+        //將 menu 的項目移入畫面的右鍵選單 (自 index 起, 與原有項目間加分隔線)
+        public void PopupMenuMergeFrom(ContextMenuStrip menu, PopupMenuMergeInfo info, int index = 0)
+        {
+            if (menu == null || menu.Items.Count == 0) return;
+            var items = new ToolStripItem[menu.Items.Count];
+            menu.Items.CopyTo(items, 0);
+            var pos = Math.Max(0, Math.Min(index, AxPopupMenu.Items.Count));
+            if (AxPopupMenu.Items.Count > 0) AxPopupMenu.Items.Insert(pos, new ToolStripSeparator());
+            foreach (var item in items)
+                AxPopupMenu.Items.Insert(pos++, item);
         }
         //連動其他畫面的商品
         public void TxSymbTrigger(SymbMarket mkt, string symbol)
@@ -828,6 +840,7 @@ namespace TorneNex
         {
             XmlPathBasicSettings = nodeParent + Name;
             if (xmlDoc != null) LoadMiscSettings(xmlDoc, XmlPathBasicSettings, this);
+            LoadSymbSyncSettings(xmlDoc, XmlPathBasicSettings, this);                         //商品連動設定 (如 055 依 mkt= 指定動態市場)
         }
         public void SaveBasicSettings(XmlDocument xmlDoc)
         {
@@ -1008,7 +1021,22 @@ namespace TorneNex
             return onMiscNotice(id, message);
         }
         public virtual object onMiscNotice(string id, object message = null) { return null; }
-        public virtual void onNoticeZoom(HTSZoomMode mode) { }
+        //縮放: 自動縮放的子元件依模式換字型 (子 TAxForm 由畫面各自通知), 再通知畫面調整佈局
+        public virtual void onNoticeZoom(HTSZoomMode mode)
+        {
+            if (AutoZoom == HtsZoomApplyMode.applyNone) return;
+            ZoomChildren(this, mode);
+            onNoticeZoomLayout(mode, Font);
+        }
+        private static void ZoomChildren(Control container, HTSZoomMode mode)
+        {
+            foreach (Control chc in container.Controls)
+            {
+                if (chc is TAxForm) continue;                                   //TAxPanel 無縮放: 其內元件屬本畫面 (025 資券庫存的格線在 TAxPanel 內)
+                (chc as IHtsZoomInterface)?.Zoom(mode);
+                ZoomChildren(chc, mode);
+            }
+        }
         public virtual void onNoticeZoomChangeFont(Font font) { }
         public virtual void onNoticeZoomLayout(HTSZoomMode mode, Font newFont) { }
         public virtual int onNotifyReload() { return 0; }
@@ -1021,7 +1049,7 @@ namespace TorneNex
             return !string.IsNullOrEmpty(synccode);
         }
         //"exch\tsymb\tname" 形式的連動
-        public virtual bool SyncSymbol(string synccode, out string exch, out string symb, out string name)
+        protected virtual bool SyncSymbol(string synccode, out string exch, out string symb, out string name)
         {
             var data = synccode ?? string.Empty;
             exch = TAxUtility.Parser(ref data, '\t');

@@ -443,6 +443,7 @@ namespace RalvoTia
                 else
                 {
                     index = 0;
+                    if (select && SelectedIndex == 0) { NoIndexChanged = true; SelectedIndex = -1; NoIndexChanged = false; }   //Mono 插入首位時選取不移位: 先清除, 選新項目才發出變更
                     this.Items.Insert(index, item);
                 }
                 if (select)

@@ -288,6 +288,15 @@ namespace RalvoTia
             return 0;
         }
 
+        //固定長度欄位依 ANSI 解碼; 不是 UTF-8 的欄位 (伺服器的 Big5 欄位, 如 4 bytes 的 "小計") 以 950 (Big5) 解碼
+        private static string FixFieldString(IntPtr ptr, int len)
+        {
+            byte[] raw = new byte[len];
+            Marshal.Copy(ptr, raw, 0, len);
+            try { return new UTF8Encoding(false, true).GetString(raw); }
+            catch (ArgumentException) { return Encoding.GetEncoding(950).GetString(raw); }
+        }
+
         private static bool ColumnSkip(DataGridViewColumn col)
         {
             if (col is IHtsGridColInterface t) return t.Skip;
@@ -393,6 +402,19 @@ namespace RalvoTia
         // rows
         //**********************************************************************
         #region rows
+        //Rows.AddCopy 如 .NET 只複製列的樣式, 不帶儲存格的值 (Mono 連值一起複製; 005 維持率試算的小計列由 AddCopy 建立)
+        protected override DataGridViewRowCollection CreateRowsInstance() => new TAxGridRows(this);
+        private class TAxGridRows : DataGridViewRowCollection
+        {
+            public TAxGridRows(DataGridView grid) : base(grid) { }
+            public override int AddCopy(int indexSource)
+            {
+                int index = base.AddCopy(indexSource);
+                foreach (DataGridViewCell cell in this[index].Cells) cell.Value = null;
+                return index;
+            }
+        }
+
         public void BeginInit()
         {
             ((ISupportInitialize)this).BeginInit();
@@ -973,7 +995,7 @@ namespace RalvoTia
                     foreach (DataGridViewColumn col in cols)
                     {
                         int len = ColumnTxLength(col);
-                        rec.Add(Marshal.PtrToStringAnsi(oub + offset, len).TrimEnd(trim));
+                        rec.Add(FixFieldString(oub + offset, len).TrimEnd(trim));
                         offset += len;
                     }
                     records.Add(rec);

@@ -13,6 +13,15 @@ using TorneNex;
 namespace RalvoTia
 {
     /// <summary>
+    /// TAxTable.DataUpdate 的顯示樣式
+    /// </summary>
+    public enum TAxStyle
+    {
+        ReadOnly = 0,
+        NumFormat = 1,
+    }
+
+    /// <summary>
     /// 超三專屬表格元件: 固定版面 (TSettings 的 FTbCell/FTbColumn/FTbRow 與合併儲存格), 依各儲存格 TxId 對應電文與RTS
     /// </summary>
     [ToolboxBitmap(typeof(DataGridView))]
@@ -367,6 +376,14 @@ namespace RalvoTia
         public void DataUpdate(int row, int col, string value, bool flash = false, bool evenRow = false)
         {
             DataUpdate(row, col, value, (HTSAttribute)(FindTCell(row, col)?.Attributes ?? 0UL), flash, evenRow);
+        }
+
+        /// <summary>
+        /// 以顯示樣式 style 更新儲存格 (ReadOnly 原字串, NumFormat 千分位數值)
+        /// </summary>
+        public void DataUpdate(int row, int col, string value, TAxStyle style)
+        {
+            DataUpdate(row, col, value, style == TAxStyle.NumFormat ? HTSAttribute.AT_COMMA : HTSAttribute.AT_NONE);
         }
 
         /// <summary>

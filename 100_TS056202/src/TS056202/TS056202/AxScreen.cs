@@ -101,6 +101,8 @@ namespace TS056202
 
         #endregion
 
+        private TorneNex.TAxForm tAxForm;
+
         #endregion
     }
 }

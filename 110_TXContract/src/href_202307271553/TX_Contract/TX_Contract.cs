@@ -615,7 +615,7 @@ namespace TX_Contract
             this.axSymbol.OptionParams = "";
             this.axSymbol.ProxyProp = ((int)(1));
             this.axSymbol.RTSSelfDispatch = false;
-            this.axSymbol.RTSUpdateInterval = ((uint)(50u));
+            this.axSymbol.RTSUpdateInterval = ((int)(50u));
             this.axSymbol.Size = new System.Drawing.Size(150, 22);
             this.axSymbol.SymbSync = TorneNex.modeSymbSync.GroupA;
             this.axSymbol.SymbSyncCode = "";

@@ -98,15 +98,15 @@ namespace TS000000
             string strVal = null;
             if (node != null)
             {
-                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTopDistance", ref strVal))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTopDistance", out strVal))
                 {
                     SetSplitRatio(splitTop, strVal);
                 }
-                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTLDistance", ref strVal))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTLDistance", out strVal))
                 {
                     SetSplitRatio(splitTL, strVal);
                 }
-                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTRDistance", ref strVal))
+                if (TAxUtility.TryGetXmlNodeAttr(node, "SplitTRDistance", out strVal))
                 {
                     SetSplitRatio(splitTR, strVal);
                 }

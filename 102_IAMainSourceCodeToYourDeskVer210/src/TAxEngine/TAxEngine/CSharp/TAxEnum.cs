@@ -72,7 +72,7 @@ namespace TorneNex
       , TW_Odd = MARKET_ODD
       , STK = MARKET_STOCK
       , Simulation = 22
-      , TradeSystem = 23
+      , TradeSystem = MARKET_STOCK                 //058 個股新聞: 股票代碼 (1011)
       , FFuture = MARKET_FOREIGN_FUTURE
       , ForeignFuture = MARKET_FOREIGN_FUTURE
       , WAR = 24
@@ -95,7 +95,7 @@ namespace TorneNex
       , Opt = MARKET_OPT
       , HSCEI2 = 33
       , GreTai = MARKET_OTC
-      , CASH_TW = 34
+      , CASH_TW = MARKET_STOCK                     //023 簡易走勢: 台股現貨
       , ALL = MARKET_ALL
       , EvmSTK = MARKET_EGM
       , StockOTC = MARKET_OTC
@@ -728,10 +728,10 @@ namespace TorneNex
       , OTM_Refresh = 29
       , OTM_SymbolName = 30
       , NONE = None
-      , ORDER_BUY = 31
+      , ORDER_BUY = Buy                             //113 TX_StkInventory: 買進價欄雙擊 = 買進
       , ORDER_BUYSELL = 32
       , ORDER_DEFAULT = 33
-      , ORDER_SELL = 34
+      , ORDER_SELL = Sell                           //113 TX_StkInventory: 賣出價欄雙擊 = 賣出
     }
 
     public enum PopupMenuMergeInfo : int

@@ -7,6 +7,7 @@ using System.Xml;
 using QuaraNo;
 using RalvoTia;
 using TorneNex;
+using MainScreen = TorneNex.TAxScreen;     //GetMainScreen() 的主畫面 (TorneNex.TAxScreen)
 
 namespace TX_MarginDetail
 {

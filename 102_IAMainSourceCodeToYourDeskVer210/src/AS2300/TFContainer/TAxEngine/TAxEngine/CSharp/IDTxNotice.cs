@@ -913,7 +913,7 @@ namespace TorneNex
         , Tx = TX_BOTH
         , InputOnly = TX_IN
         , Output = TX_OUT
-        , Normal = 0xc
+        , Normal = TX_BOTH
         , Transaction = TX_BOTH
         , Send = TX_IN
         , Receiver = TX_OUT
@@ -938,7 +938,7 @@ namespace TorneNex
         , tmNone = TX_NONE
         , TSeq = TX_OUT
         , TxQuery = 0x38
-        , Table = 0x3c
+        , Table = TX_OUT                      //005 維持率試算: 格線與摘要表讀固定長度回覆 (查詢由 MakeTxReqs 組成)
         , Local = 0x40
         , TW_SF_CL = 0x44
         , ReadOnly = TX_OUT
@@ -947,7 +947,7 @@ namespace TorneNex
         , Static = 0x4c
         , RxPTS = TX_OUT                      //086 選擇權跨月行情: 讀回覆的欄位與下拉盒
         , MODE_TX = TX_BOTH                   //096 分類報價: 送出查詢並讀回覆
-        , Private = 0x58
+        , Private = TX_OUT                    //134 補繳試算: 表格讀固定長度回覆 (errc/emsg/t_time/維持率/補繳金額)
         , PreRcvEnabled = 0x5c
         , Read = TX_OUT
         , From0040 = 0x60
@@ -956,7 +956,7 @@ namespace TorneNex
         , Response = TX_OUT
         , Both = TX_BOTH
         , HTS_TX_INPUT_OUTPUT = TX_BOTH
-        , ReceiveTx = 0x6c
+        , ReceiveTx = TX_OUT     //110: 報價列接收回覆
         , ReceiveOnly = TX_OUT
         , CHANGE = 0x70
         , Tx_Receive = TX_IN     //017: 送出查詢的輸入欄 (功能別+商品)
@@ -966,7 +966,7 @@ namespace TorneNex
         , PLAY = 0x78
         , MODE_RTS_SHOW = TX_OUT              //096: 只讀回覆與即時行情
         , Out_TS = TX_OUT
-        , BINDIN_ONLY = 0x80
+        , BINDIN_ONLY = TX_OUT                //023 簡易走勢: 只接收回覆的欄位
         , Declare_Type_Req = 0x84
         , CELLMODE_UPDATE = 0x88
         , EveryRun = 0x8c
@@ -986,7 +986,7 @@ namespace TorneNex
         , InOut = TX_BOTH
         , Txn_A = 0xb0
         , SendRecv = TX_BOTH
-        , TxRequest = TX_IN
+        , TxRequest = TX_BOTH                 //073 整合看盤: 表格送出查詢並讀回覆
         , Search = 0xb4
         , RxPMX = TX_OUT                      //086 選擇權跨月行情: 讀回覆的清單與報價表
         , None_TS = TX_NONE
@@ -996,7 +996,7 @@ namespace TorneNex
         , SendOnly = TX_IN
         , SelectTable = 0xbc
         , RtsCode = 0xc0
-        , RETRIEVE = 0xc4
+        , RETRIEVE = TX_BOTH                  //023 簡易走勢: 以其值查詢的商品選單
         , Change = TX_OUT
         , Auto = 0xcc
         , RequestAndResponse = TX_BOTH
@@ -1009,9 +1009,9 @@ namespace TorneNex
         , Sync = 0xdc
         , TX_SEND_ONCE = 0xe0
         , List = 0xe4
-        , GET = TX_OUT
-        , SET = TX_IN
-        , tsOutputable = 0xe8
+        , GET = TX_IN                         //068 個股權證: 代碼下拉盒送出查詢
+        , SET = TX_OUT                        //068 個股權證: 權證表讀回覆
+        , tsOutputable = TX_BOTH              //068 權證基本資料: 代碼欄送出查詢, 回覆帶回代碼
         , SendRecvAll = TX_BOTH
         , OFF = 0xec
         , Recv_Only_Always = TX_OUT
@@ -1188,10 +1188,10 @@ namespace TorneNex
         , UpDownColor = 16384
         , Comma = AT_COMMA
         , _decimal1 = 32768
-        , Color = 65536
+        , Color = AT_CONDITION                 //081 未實現損益明細 (084 同): "2 值"/"5 值"/"3 值" 損益顏色碼
         , DecimalPoint = 131072
-        , RtsPaintDown = 262144
-        , RtsPaintUp = 524288
+        , RtsPaintDown = AT_CONDITION          //007 交割憑單: "2 值"/"5 值"/"3 值" 漲跌顏色碼
+        , RtsPaintUp = AT_CONDITION
         , _decimal11 = 1048576
         , ymd = 2097152
         , FgRed = 4194304
@@ -1250,8 +1250,8 @@ namespace TorneNex
        , HTSZOOM_INIT = 7
        , HTSZOOM_OUT = 8
        , Default = 9
-       , Enlarge = 10
-       , Reduce = 11
+       , Enlarge = zoomIn                      //025 TX_MarginDetail: 放大 (MagnifyGlass)
+       , Reduce = zoomOut                      //025 TX_MarginDetail: 縮小 (CorrectGlass)
        , ZoomReset = 12
        , zoomout_h = 13
         //RalvoTia 使用的寫法
@@ -1345,7 +1345,7 @@ namespace TorneNex
         //RalvoTia 使用的寫法
         , Subscriber = MB_CANDLE        //TAxLabel: 代碼欄 (1011/31011... MemberType 帶 MB_CANDLE) 訂閱其文字的行情
         , kID = MB_CODE
-        , M_SYCOD = MB_CODE
+        , M_SYCOD = MB_CANDLE         //TAxComboBox: 同步代碼欄 (MemberType 帶 MB_CANDLE 與市場)
     };
 
     public enum HTSSelectionStyle : byte

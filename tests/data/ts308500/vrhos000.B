@@ -1,0 +1,1 @@
+../squaredivision/vrhos000.B

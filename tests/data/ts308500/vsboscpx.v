@@ -1,0 +1,1 @@
+../squaredivision/vsboscpx.v
