@@ -148,8 +148,25 @@ namespace Axis
             Console.Error.WriteLine($"Axis: TR {trc} key={th.key} from {DllName}/{form} req={th.size} bytes -> reply {reply.Length} bytes");
             var key = th.key;
             var screen = Screen ?? AppScreen(form);
-            BeginInvoke(new Action(() => Host.Reply(screen, key, reply)));
+            foreach (var oub in Oubs(reply))
+                BeginInvoke(new Action(() => Host.Reply(screen, key, oub)));
             return (IntPtr)1;
+        }
+
+        //a reply holding several DLL_OUBs for one request, each ended by "\v\n" (044's currency combos, then its inventory)
+        private static System.Collections.Generic.List<byte[]> Oubs(byte[] reply)
+        {
+            var oubs = new System.Collections.Generic.List<byte[]>();
+            var start = 0;
+            for (var i = 0; i + 1 < reply.Length; i++)
+                if (reply[i] == 0x0B && reply[i + 1] == (byte)'\n')
+                {
+                    oubs.Add(reply.Skip(start).Take(i - start).ToArray());
+                    start = i + 2;
+                    i++;
+                }
+            if (start < reply.Length || oubs.Count == 0) oubs.Add(reply.Skip(start).ToArray());
+            return oubs;
         }
 
         //a reply file holding several replies, each ended by "\f\n", answers this window's successive requests for it in turn

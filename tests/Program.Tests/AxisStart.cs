@@ -49,6 +49,17 @@ namespace Program.Tests
             return timer;
         }
 
+        //代碼小視窗 (DALVIREL 的 gridSymbList): 清單有 code 時點選該列
+        public static Timer PickCode(string code) => Drive(dlg =>
+        {
+            var grid = Descendants(dlg).OfType<DataGridView>().FirstOrDefault();
+            var row = grid?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[0].Value) == code);
+            if (row == null) return false;
+            grid.CurrentCell = row.Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+            return true;
+        });
+
         public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
             c == null ? Enumerable.Empty<Control>() : c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
     }

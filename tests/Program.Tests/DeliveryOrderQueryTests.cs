@@ -74,14 +74,7 @@ namespace Program.Tests
                 Field<CheckBox>(dq, "checkSymb").Checked = true;
                 AxisHost.Pump(800);
                 Assert.Equal("1", Sent(dq, "mid_usesymb"));
-                using (AxisStart.Drive(dlg =>
-                {
-                    var grid = AxisStart.Descendants(dlg).OfType<DataGridView>().FirstOrDefault();
-                    if (grid == null) return false;
-                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2330");
-                    typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                    return true;
-                }))
+                using (AxisStart.PickCode("2330"))
                     Click(Field<Control>(dq, "btnSelSymb"));
                 AxisHost.Pump(300);
                 Field<Button>(dq, "btnRefresh").PerformClick();

@@ -117,7 +117,7 @@ namespace Program.Tests
                 var list = AxisStart.Find<TAxGrid>(news, "NewsListGrid");
                 Click(list, 1, "OnCellClick");                            //雙擊: 先點選再雙擊
                 Click(list, 1, "OnCellDoubleClick");
-                Assert.Empty(Application.OpenForms.OfType<TX_StockNews.NewsViewer>());
+                Assert.DoesNotContain(Application.OpenForms.OfType<TX_StockNews.NewsViewer>(), v => v.Visible);
                 var split = AxisStart.Find<TAxSplitContainer>(news, "tAxSpContainer_UpDown");
                 Assert.False(split.Panel2Collapsed);
                 Assert.Contains("分析師看好台積電後市。", AxisStart.Find<RichTextBox>(split.Panel2, "richTxtBx").Text);

@@ -92,7 +92,7 @@ namespace TorneNex
         ETF = 12,
         CBAS = 13,
         MixNo = 14,
-        Code = 15,
+        Code = Normal,                  // 063 未實現損益的選商品 (證券市場): 一般股票
         SYMBOL = 16,
         Object = 17,
         CUSTOM = 18,

@@ -91,6 +91,28 @@ namespace TorneNex
     {
         TSE = 0
     }
+    //GetNameDLL(NameID.NAMEDLL) 的寫法 (020 TX_DayTradeEstimate): 本畫面 DLL 名稱
+    public static class NameID
+    {
+        public const int NAMEDLL = (int)PkgType.TSE;
+    }
+    //onDllTrigger 的 Stat (020 TX_DayTradeEstimate 的寫法); TGR_SYMBOLEX 為 "exch\tsymb\tname" 商品連動, 值為佔位
+    public enum WmTriggerKind : ushort
+    {
+        TGR_MESSAGE = TAxForm.DLLENCODE_TRIGGER,
+        TGR_SYMBOLEX = 0x0010
+    }
+    //Proc 通知 "ID\t內容" 的分隔字元 (020 TX_DayTradeEstimate)
+    public enum NameMsg : ushort
+    {
+        MSG_SEPARATOR = TAxForm.TAB_CHAR
+    }
+    //StockSendOrder 的作業旗標 (020 TX_DayTradeEstimate): 不出示錯誤訊息
+    [System.Flags]
+    public enum WorkFlag : uint
+    {
+        SKIPERRMSG = 0x0001
+    }
     #endregion
 
     //公用常數與轉換 (using static 匯入)

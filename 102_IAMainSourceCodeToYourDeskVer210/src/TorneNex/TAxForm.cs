@@ -549,7 +549,7 @@ namespace TorneNex
         public void TxOrderTrigger(SymbMarket mkt, string symbol, OrderTriggerMode mode, string qty)
         {
             var bs = mode == OrderTriggerMode.Buy ? "B" : mode == OrderTriggerMode.Sell ? "S" : string.Empty;
-            TxOrder(mkt, symbol, bs, string.Empty, qty, string.Empty, "1", string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            TxOrder(mkt, symbol, bs, string.Empty, qty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
         }
         //下單觸發帶價格 (五檔點價: mode Bid/Ask 只帶價格)
         public void TxOrderTriggerEx(SymbMarket mkt, string symbol, OrderTriggerMode mode, string price, string qty, string newf, string cond, string legs)
@@ -571,6 +571,7 @@ namespace TorneNex
             if (!string.IsNullOrEmpty(stgy)) sb.Append($"STGY\t{stgy}\n");     //策略先於商品: 換策略會清空各腳
             sb.Append($"OCOD\t{symbol}\n");
             if (!string.IsNullOrEmpty(bs)) sb.Append($"BSCD\t{bs}\n");
+            if (stock && (legs == "1" || legs == "2")) sb.Append($"OTYP\t{legs}\n");      //證券: 第 7 個參數為信用別 (1 融資, 2 融券; 005, 063 的沖銷)
             if (!string.IsNullOrEmpty(cond)) sb.Append($"COND\t{cond}\n");
             if (!string.IsNullOrEmpty(price)) sb.Append($"OPRC\t{price}\n");
             if (!string.IsNullOrEmpty(qty)) sb.Append($"OQTY\t{qty}\n");

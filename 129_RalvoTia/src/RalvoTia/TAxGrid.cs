@@ -306,6 +306,15 @@ namespace RalvoTia
             return true;
         }
 
+        //回傳值是否變更的寫法 (020 TX_DayTradeEstimate: bool updated = grid.DataUpdate(r, c, v))
+        public bool DataUpdate(int row, int col, string value)
+        {
+            if (row < 0 || row >= Rows.Count || col < 0 || col >= Columns.Count) return false;
+            object old = Rows[row].Cells[col].Value;
+            DataUpdate(row, col, value, false);
+            return !Equals(old, Rows[row].Cells[col].Value);
+        }
+
         public void DataUpdate(int row, int col, string value, bool flash = false)
         {
             if (col < 0 || col >= Columns.Count) return;

@@ -123,6 +123,7 @@ namespace TS356800
         protected override void SaveMiscSettings(System.Xml.XmlDocument xmlDoc, System.Xml.XmlNode nodeParent,System.Windows.Forms.Control obj)
         {
             base.SaveMiscSettings(xmlDoc, nodeParent, obj);
+            SaveFrameSize(xmlDoc, nodeParent);          //外框視窗大小存入設定 (SaveFrameSize 原本無人呼叫)
         }
 
         /// <summary> 

@@ -19,89 +19,6 @@ namespace TX_StkDeliveryDetail
         private Boolean m_bIsOnFire = false;
 
         private System.ComponentModel.IContainer components;
-        private RalvoTia.TAxSplitContainer splitMain;
-        private RalvoTia.TAxGrid gridInv;
-        private RalvoTia.TAxComboBox comboAcc;
-        private RalvoTia.TAxLabel labInv;
-        private RalvoTia.TAxTable tbSummary;
-        private RalvoTia.TAxGrid gridDT;
-        private RalvoTia.TAxLabel labDT;
-        private TorneNex.TAxPanel panelDT;
-        private RalvoTia.TAxButton btnRefresh;
-        private RalvoTia.TAxComboBox comboCurrency;
-        private RalvoTia.TAxLabel outDTHead;
-        private RalvoTia.TAxLabel inDT;
-        private RalvoTia.TAxButton btnExcel;
-        private RalvoTia.TAxButton btnExcelDT;
-        private RalvoTia.TAxButton btnSelSymb;
-        private RalvoTia.TAxComboBox comboSymb;
-        private RalvoTia.TAxCheckBox cbSymb;
-        private QuaraNo.TAxSymbol axSymbol;
-        private ContextMenuStrip menuSRTIncome;
-        private ToolStripMenuItem miFieldEditor;
-        private ToolStripMenuItem miExcel;
-        private QuaraNo.TAxIDAcno tAxIDAcno1;
-        private RalvoTia.TAxLabel ACCNA_;
-        private RalvoTia.TAxTable tAxTable1;
-        private RalvoTia.TAxTable tAxTable2;
-        private RalvoTia.TAxTable tAxTable3;
-        private RalvoTia.TAxGridTextBoxColumn colSeq;
-        private RalvoTia.TAxGridTextBoxColumn colBhno;
-        private RalvoTia.TAxGridTextBoxColumn colAcno;
-        private RalvoTia.TAxGridTextBoxColumn colOType;
-        private RalvoTia.TAxGridTextBoxColumn colBS;
-        private RalvoTia.TAxGridTextBoxColumn colSymb;
-        private RalvoTia.TAxGridTextBoxColumn colName;
-        private RalvoTia.TAxGridTextBoxColumn colSymbName;
-        private RalvoTia.TAxGridTextBoxColumn colTypeName;
-        private RalvoTia.TAxGridTextBoxColumn colTerm;
-        private RalvoTia.TAxGridTextBoxColumn colQty;
-        private RalvoTia.TAxGridTextBoxColumn colAPrc;
-        private RalvoTia.TAxGridTextBoxColumn colAmt;
-        private RalvoTia.TAxGridTextBoxColumn colFee;
-        private RalvoTia.TAxGridTextBoxColumn colTax;
-        private RalvoTia.TAxGridTextBoxColumn colInsuFee;
-        private RalvoTia.TAxGridTextBoxColumn colCrDbAmt;
-        private RalvoTia.TAxGridTextBoxColumn colCrSfAmt;
-        private RalvoTia.TAxGridTextBoxColumn colGtAmt;
-        private RalvoTia.TAxGridTextBoxColumn colDnAmt;
-        private RalvoTia.TAxGridTextBoxColumn colCrSfDnAmt;
-        private RalvoTia.TAxGridTextBoxColumn colCrDbGtAmt;
-        private RalvoTia.TAxGridTextBoxColumn colCrDbInt;
-        private RalvoTia.TAxGridTextBoxColumn colBondInt;
-        private RalvoTia.TAxGridTextBoxColumn colDbdlBnFee;
-        private RalvoTia.TAxGridTextBoxColumn colNetAmt;
-        private RalvoTia.TAxGridTextBoxColumn colNetPl;
-        private RalvoTia.TAxGridTextBoxColumn colCurrency;
-        private RalvoTia.TAxGridTextBoxColumn colCurrencyName;
-        private RalvoTia.TAxGridExButtonColumn colDetail;
-        private RalvoTia.TAxGridTextBoxColumn ColDIFFQTY;
-        private RalvoTia.TAxGridTextBoxColumn colDTSeq;
-        private RalvoTia.TAxGridTextBoxColumn colDTBhno;
-        private RalvoTia.TAxGridTextBoxColumn colDTAcno;
-        private RalvoTia.TAxGridTextBoxColumn colDTSymb;
-        private RalvoTia.TAxGridTextBoxColumn colDTName;
-        private RalvoTia.TAxGridTextBoxColumn colDTSymbName;
-        private RalvoTia.TAxGridTextBoxColumn colDTOType;
-        private RalvoTia.TAxGridTextBoxColumn colDTQty;
-        private RalvoTia.TAxGridTextBoxColumn colDTBAPrc;
-        private RalvoTia.TAxGridTextBoxColumn colDTBAmt;
-        private RalvoTia.TAxGridTextBoxColumn colDTBFee;
-        private RalvoTia.TAxGridTextBoxColumn colDTBSub;
-        private RalvoTia.TAxGridTextBoxColumn colDTSAPrc;
-        private RalvoTia.TAxGridTextBoxColumn colDTSAmt;
-        private RalvoTia.TAxGridTextBoxColumn colDTSFee;
-        private RalvoTia.TAxGridTextBoxColumn colDTSTax;
-        private RalvoTia.TAxGridTextBoxColumn colDTSInsuFee;
-        private RalvoTia.TAxGridTextBoxColumn colDTSDlFee;
-        private RalvoTia.TAxGridTextBoxColumn colDTSSub;
-        private RalvoTia.TAxGridTextBoxColumn colDTPnlX;
-        private RalvoTia.TAxGridTextBoxColumn colDTPnlNX;
-        private RalvoTia.TAxGridTextBoxColumn colDTCurrency;
-        private RalvoTia.TAxGridTextBoxColumn colDTCurrencyName;
-        private RalvoTia.TAxGridExButtonColumn colDTDetail;
-        private RalvoTia.TAxGridExButtonColumn tAxGridExButtonColumn1;
-        private RalvoTia.TAxGridExButtonColumn tAxGridExButtonColumn2;
 
         public TX_StkDeliveryDetail()
         {
@@ -125,6 +42,10 @@ namespace TX_StkDeliveryDetail
             };
 
             this.miFieldEditorDT.Click += new EventHandler(this.miFieldEditorDT_Click);
+
+            //當沖明細的右鍵選單 (onFire 再置入 匯出Excel)
+            this.gridDT.ContextMenuStrip = new ContextMenuStrip(this.components);
+            this.gridDT.ContextMenuStrip.Items.Add(this.miFieldEditorDT);
 
         }
 
@@ -371,7 +292,6 @@ namespace TX_StkDeliveryDetail
             }
         }
         #region ## ## 多執行緒連線而作
-        private static readonly Object _critical_locked = new Object();
         public override void onLoadBasicSettings(string nodeParent, System.Xml.XmlDocument xmlDoc)
         {
             this.ParseOptionParams();

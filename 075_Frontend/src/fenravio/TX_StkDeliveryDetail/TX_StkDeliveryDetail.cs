@@ -515,7 +515,7 @@ namespace TX_StkDeliveryDetail
             gridInv.TabIndex = 0;
             gridInv.TxId = "";
             gridInv.TxIOSeqNo = ((ushort)(1));
-            gridInv.TxMode = TorneNex.HTSTxMode.Send;
+            gridInv.TxMode = TorneNex.HTSTxMode.Recv;
             gridInv.VisibleRows = ((ushort)(30));
             gridInv.onCellClickExec += new RalvoTia.TAxGrid.eventCellClickExec(this.gridInv_onCellClickExec);
             gridInv.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.gridInv_SortCompare);
@@ -1496,7 +1496,7 @@ namespace TX_StkDeliveryDetail
             tAxTable2.TxId = "";
             tAxTable2.TxIdValue = "";
             tAxTable2.TxIOSeqNo = ((ushort)(0));
-            tAxTable2.TxMode = TorneNex.HTSTxMode.Send;
+            tAxTable2.TxMode = TorneNex.HTSTxMode.Recv;
             // 
             // ACCNA_
             // 
@@ -1653,7 +1653,7 @@ namespace TX_StkDeliveryDetail
             gridDT.TabIndex = 2;
             gridDT.TxId = "";
             gridDT.TxIOSeqNo = ((ushort)(1));
-            gridDT.TxMode = TorneNex.HTSTxMode.Send;
+            gridDT.TxMode = TorneNex.HTSTxMode.Recv;
             gridDT.VisibleRows = ((ushort)(30));
             gridDT.onCellClickExec += new RalvoTia.TAxGrid.eventCellClickExec(this.gridDT_onCellClickExec);
             gridDT.SortCompare += new System.Windows.Forms.DataGridViewSortCompareEventHandler(this.gridDT_SortCompare);
@@ -2450,7 +2450,7 @@ namespace TX_StkDeliveryDetail
             outDTHead.TxId = "";
             outDTHead.TxIOSeqNo = ((ushort)(0));
             outDTHead.TxLength = ((ushort)(84));
-            outDTHead.TxMode = TorneNex.HTSTxMode.Send;
+            outDTHead.TxMode = TorneNex.HTSTxMode.Recv;
             outDTHead.UnitFormat = "";
             outDTHead.Visible = false;
             // 
@@ -2504,7 +2504,7 @@ namespace TX_StkDeliveryDetail
             inDT.TxId = "";
             inDT.TxIOSeqNo = ((ushort)(0));
             inDT.TxLength = ((ushort)(24));
-            inDT.TxMode = TorneNex.HTSTxMode.Received;
+            inDT.TxMode = TorneNex.HTSTxMode.Send;
             inDT.UnitFormat = "";
             inDT.Visible = false;
             // 

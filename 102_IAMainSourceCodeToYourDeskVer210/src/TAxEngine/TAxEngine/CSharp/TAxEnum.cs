@@ -128,7 +128,7 @@ namespace TorneNex
       , HKFUTURE = MARKET_FOREIGN_FUTURE
       , FI = MARKET_FOREIGN_FUTURE
       , TwseIndex = MARKET_OPT                      //臺指選擇權 (042 價格/口數元件的延伸市場)
-      , ESB = MARKET_EGM
+      , ESB = MARKET_STOCK                     //044 TX_Inventory: 市場別非 "6" 的庫存股票 (下單/連動)
       , Emerge = MARKET_EGM
       , EmgStock = MARKET_EGM
       , Nation = 47
@@ -139,7 +139,7 @@ namespace TorneNex
       , SPMarket = 50
       , WAR_INFO = 51
       , WT = 52
-      , TSE_Line = MARKET_TSE
+      , TSE_Line = MARKET_STOCK             //075 交割明細: 選股與代碼查詢的證券市場
       , 上市 = MARKET_TSE
       , SymbStock = MARKET_STOCK
       , TWA = MARKET_TSE
@@ -172,7 +172,7 @@ namespace TorneNex
       , TWFinanceRealTime = 66
       , Master = 67
       , UserDefine = 68
-      , NGTF = 69
+      , NGTF = MARKET_EGM                      //044 TX_Inventory: 市場別 "6" 興櫃 (如 049 的 "6" = EmgStock)
       , OptTAIFEX = MARKET_OPT
       , OverseaSubject = MARKET_FOREIGN_FUTURE
       , MKT_NONE = MARKET_NONE

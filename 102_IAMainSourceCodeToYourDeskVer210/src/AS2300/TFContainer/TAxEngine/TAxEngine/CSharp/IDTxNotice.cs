@@ -440,7 +440,7 @@ namespace TorneNex
         , Silver = 293
         , HILIGHT_FR_NORMAL = 294
         , InputLabelKey = 295
-        , NORMAL = 296
+        , NORMAL = KCLR_TXTNORMAL                    //078 非當沖交割金損益明細: 摘要表一般字 (損益為 0)
         , BG21 = KCLR_LNBOX
         , GridBack = 297
         , BackGround = Background
@@ -777,8 +777,8 @@ namespace TorneNex
         , BLACK_FF = 609
         , BLACK_GDD = 610
         , BLACK3 = 611
-        , DN_P = 612
-        , DN = 613
+        , DN_P = KCLR_TXTUP                          //078: 總損益/總報酬率 > 0 (紅)
+        , DN = KCLR_TXTDOWN                          //078: 總損益/總報酬率 < 0 (綠)
         , BackColor = 614
         , EqualColor = 615
         , Preview = 616
@@ -1019,7 +1019,7 @@ namespace TorneNex
         , Send_Recv_Always = TX_BOTH
         , Received = TX_OUT
         , ATTRIBUTE = 0xf8
-        , Generate = 0xfc
+        , Generate = TX_IN                    //078: 查詢鍵 mid (帳號/商品/序號) 送出
         , Get = TX_OUT
         , Time = TX_BOTH                      //080 指數迷你報價: 即時報價表送出查詢並讀回覆
         , MultiTx = 0x104

@@ -21,4 +21,12 @@ namespace TorneNex
         bool EEyeDelOrder(EEyeDelReq Req, IWin32Window Owner = null, bool Asynchronous = true);
         bool EEyeDelOrder(EEyeDelReq_2_0 Req, IWin32Window Owner = null, bool Asynchronous = true);
     }
+    //StockSendOrder(req, owner, (uint)WorkFlag.X, async) 的寫法 (020 TX_DayTradeEstimate): 旗標版, 筆數用預設 50
+    public static class TAxOrderInterfaceEx
+    {
+        public static Object StockSendOrder(this ITAxOrderInterface ord, SOrdReq SOReq, IWin32Window Owner, uint Flags, bool Asynchronous = true)
+        {
+            return ord.StockSendOrder(SOReq, Owner, 50, Asynchronous);
+        }
+    }
 }
