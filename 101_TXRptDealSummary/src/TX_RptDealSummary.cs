@@ -85,7 +85,7 @@ namespace TX_RptDealSummary
 
             bool is_onBeforTxSend = comboCCOD.TxMode == HTSTxMode.Tx && comboBSAMT.TxMode == HTSTxMode.Tx;
 
-            if (is_onAfterTxReceive & is_onBeforTxSend)
+            if (is_onAfterTxReceive == is_onBeforTxSend)    //101: 送出前只由查詢前狀態切換 (帳號先選時種類未選, 未送出也已切換, 下次送出又切回, 回覆不入格線)
             {
                 return false;
             }

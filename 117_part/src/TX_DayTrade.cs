@@ -359,7 +359,7 @@ namespace TX_DayTrade
             }
             // 價格
             decimal price = 0;
-            TPriceFlag flag = cellPrice.GetPrice(ref price);
+            TPriceFlag flag = cellPrice.GetPrice(out price);
 
             if (flag == TPriceFlag.none && price <= 0)
             {

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TorneNex;
 using RalvoTia;
+using TSAxConstants;
 
 namespace TX_RptOrder
 {
@@ -258,7 +259,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle4.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
 			dataGridViewCellStyle4.NullValue = ((object)(resources.GetObject("dataGridViewCellStyle3.NullValue")));
 			this.colCheck.DefaultCellStyle = dataGridViewCellStyle4;
-			this.colCheck.EditAttribute = ((ulong)(0ul));
+			this.colCheck.EditAttribute = ((int)(0ul));
 			this.colCheck.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colCheck.Frozen = true;
 			this.colCheck.HeaderImage = null;
@@ -275,7 +276,7 @@ namespace TX_RptOrder
 			// 
 			this.colCancel.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colCancel.BaseFont = baseFontInfo2;
-			this.colCancel.EditAttribute = ((ulong)(0ul));
+			this.colCancel.EditAttribute = ((int)(0ul));
 			this.colCancel.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colCancel.Frozen = true;
 			this.colCancel.HeaderImage = null;
@@ -289,7 +290,7 @@ namespace TX_RptOrder
 			// 
 			this.colChgQty.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colChgQty.BaseFont = baseFontInfo3;
-			this.colChgQty.EditAttribute = ((ulong)(0ul));
+			this.colChgQty.EditAttribute = ((int)(0ul));
 			this.colChgQty.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colChgQty.Frozen = true;
 			this.colChgQty.HeaderImage = null;
@@ -303,7 +304,7 @@ namespace TX_RptOrder
 			// 
 			this.colChgPrc.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colChgPrc.BaseFont = baseFontInfo4;
-			this.colChgPrc.EditAttribute = ((ulong)(0ul));
+			this.colChgPrc.EditAttribute = ((int)(0ul));
 			this.colChgPrc.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colChgPrc.Frozen = true;
 			this.colChgPrc.HeaderImage = null;
@@ -319,7 +320,7 @@ namespace TX_RptOrder
 			this.colTsmsg.Attributes = ((ulong)(0ul));
 			this.colTsmsg.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colTsmsg.BaseFont = baseFontInfo5;
-			this.colTsmsg.EditAttribute = ((ulong)(0ul));
+			this.colTsmsg.EditAttribute = ((int)(0ul));
 			this.colTsmsg.ExcelHeaderText = "";
 			this.colTsmsg.Filter = "";
 			this.colTsmsg.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -342,7 +343,7 @@ namespace TX_RptOrder
 			this.colAcc.BaseFont = baseFontInfo6;
 			dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
 			this.colAcc.DefaultCellStyle = dataGridViewCellStyle5;
-			this.colAcc.EditAttribute = ((ulong)(0ul));
+			this.colAcc.EditAttribute = ((int)(0ul));
 			this.colAcc.ExcelHeaderText = "";
 			this.colAcc.Filter = "";
 			this.colAcc.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -363,7 +364,7 @@ namespace TX_RptOrder
 			this.colSymName.Attributes = ((ulong)(0ul));
 			this.colSymName.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colSymName.BaseFont = baseFontInfo7;
-			this.colSymName.EditAttribute = ((ulong)(0ul));
+			this.colSymName.EditAttribute = ((int)(0ul));
 			this.colSymName.ExcelHeaderText = "";
 			this.colSymName.Filter = "";
 			this.colSymName.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -384,7 +385,7 @@ namespace TX_RptOrder
 			this.colKind.Attributes = ((ulong)(0ul));
 			this.colKind.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colKind.BaseFont = baseFontInfo8;
-			this.colKind.EditAttribute = ((ulong)(0ul));
+			this.colKind.EditAttribute = ((int)(0ul));
 			this.colKind.ExcelHeaderText = "";
 			this.colKind.Filter = "";
 			this.colKind.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -407,7 +408,7 @@ namespace TX_RptOrder
 			this.colBS.BaseFont = baseFontInfo9;
 			dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			this.colBS.DefaultCellStyle = dataGridViewCellStyle6;
-			this.colBS.EditAttribute = ((ulong)(0ul));
+			this.colBS.EditAttribute = ((int)(0ul));
 			this.colBS.ExcelHeaderText = "";
 			this.colBS.Filter = "";
 			this.colBS.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -431,7 +432,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle7.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOPrc.DefaultCellStyle = dataGridViewCellStyle7;
-			this.colOPrc.EditAttribute = ((ulong)(0ul));
+			this.colOPrc.EditAttribute = ((int)(0ul));
 			this.colOPrc.ExcelHeaderText = "";
 			this.colOPrc.Filter = "";
 			this.colOPrc.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -455,7 +456,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle8.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOQty.DefaultCellStyle = dataGridViewCellStyle8;
-			this.colOQty.EditAttribute = ((ulong)(0ul));
+			this.colOQty.EditAttribute = ((int)(0ul));
 			this.colOQty.ExcelHeaderText = "";
 			this.colOQty.Filter = "";
 			this.colOQty.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -479,7 +480,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle9.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colDQty.DefaultCellStyle = dataGridViewCellStyle9;
-			this.colDQty.EditAttribute = ((ulong)(0ul));
+			this.colDQty.EditAttribute = ((int)(0ul));
 			this.colDQty.ExcelHeaderText = "";
 			this.colDQty.Filter = "";
 			this.colDQty.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -503,7 +504,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle10.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colKQty.DefaultCellStyle = dataGridViewCellStyle10;
-			this.colKQty.EditAttribute = ((ulong)(0ul));
+			this.colKQty.EditAttribute = ((int)(0ul));
 			this.colKQty.ExcelHeaderText = "";
 			this.colKQty.Filter = "";
 			this.colKQty.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -527,7 +528,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle11.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colWQty.DefaultCellStyle = dataGridViewCellStyle11;
-			this.colWQty.EditAttribute = ((ulong)(0ul));
+			this.colWQty.EditAttribute = ((int)(0ul));
 			this.colWQty.ExcelHeaderText = "";
 			this.colWQty.Filter = "";
 			this.colWQty.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -551,7 +552,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle12.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOdno.DefaultCellStyle = dataGridViewCellStyle12;
-			this.colOdno.EditAttribute = ((ulong)(0ul));
+			this.colOdno.EditAttribute = ((int)(0ul));
 			this.colOdno.ExcelHeaderText = "";
 			this.colOdno.Filter = "";
 			this.colOdno.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -574,7 +575,7 @@ namespace TX_RptOrder
 			this.colTDate.BaseFont = baseFontInfo16;
 			dataGridViewCellStyle13.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colTDate.DefaultCellStyle = dataGridViewCellStyle13;
-			this.colTDate.EditAttribute = ((ulong)(0ul));
+			this.colTDate.EditAttribute = ((int)(0ul));
 			this.colTDate.ExcelHeaderText = "";
 			this.colTDate.Filter = "";
 			this.colTDate.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -597,7 +598,7 @@ namespace TX_RptOrder
 			this.colTTime.BaseFont = baseFontInfo17;
 			dataGridViewCellStyle14.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colTTime.DefaultCellStyle = dataGridViewCellStyle14;
-			this.colTTime.EditAttribute = ((ulong)(0ul));
+			this.colTTime.EditAttribute = ((int)(0ul));
 			this.colTTime.ExcelHeaderText = "";
 			this.colTTime.Filter = "";
 			this.colTTime.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -620,7 +621,7 @@ namespace TX_RptOrder
 			this.colODate.BaseFont = baseFontInfo18;
 			dataGridViewCellStyle15.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colODate.DefaultCellStyle = dataGridViewCellStyle15;
-			this.colODate.EditAttribute = ((ulong)(0ul));
+			this.colODate.EditAttribute = ((int)(0ul));
 			this.colODate.ExcelHeaderText = "";
 			this.colODate.Filter = "";
 			this.colODate.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -643,7 +644,7 @@ namespace TX_RptOrder
 			this.colOTime.BaseFont = baseFontInfo19;
 			dataGridViewCellStyle16.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOTime.DefaultCellStyle = dataGridViewCellStyle16;
-			this.colOTime.EditAttribute = ((ulong)(0ul));
+			this.colOTime.EditAttribute = ((int)(0ul));
 			this.colOTime.ExcelHeaderText = "";
 			this.colOTime.Filter = "";
 			this.colOTime.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -667,7 +668,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 			dataGridViewCellStyle17.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOSrc.DefaultCellStyle = dataGridViewCellStyle17;
-			this.colOSrc.EditAttribute = ((ulong)(0ul));
+			this.colOSrc.EditAttribute = ((int)(0ul));
 			this.colOSrc.ExcelHeaderText = "";
 			this.colOSrc.Filter = "";
 			this.colOSrc.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -688,7 +689,7 @@ namespace TX_RptOrder
 			this.colEMsg.Attributes = ((ulong)(0ul));
 			this.colEMsg.BackColorIndex = TorneNex.HTSColorIndex.Invalid;
 			this.colEMsg.BaseFont = baseFontInfo21;
-			this.colEMsg.EditAttribute = ((ulong)(0ul));
+			this.colEMsg.EditAttribute = ((int)(0ul));
 			this.colEMsg.ExcelHeaderText = "";
 			this.colEMsg.Filter = "";
 			this.colEMsg.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -712,7 +713,7 @@ namespace TX_RptOrder
 			dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			dataGridViewCellStyle18.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colAPrc.DefaultCellStyle = dataGridViewCellStyle18;
-			this.colAPrc.EditAttribute = ((ulong)(1ul));
+			this.colAPrc.EditAttribute = ((int)(1ul));
 			this.colAPrc.ExcelHeaderText = "";
 			this.colAPrc.Filter = "";
 			this.colAPrc.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -736,7 +737,7 @@ namespace TX_RptOrder
 			this.colOSeq.BaseFont = baseFontInfo23;
 			dataGridViewCellStyle19.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colOSeq.DefaultCellStyle = dataGridViewCellStyle19;
-			this.colOSeq.EditAttribute = ((ulong)(1ul));
+			this.colOSeq.EditAttribute = ((int)(1ul));
 			this.colOSeq.ExcelHeaderText = "";
 			this.colOSeq.Filter = "";
 			this.colOSeq.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;
@@ -760,7 +761,7 @@ namespace TX_RptOrder
 			this.colRTime.BaseFont = baseFontInfo24;
 			dataGridViewCellStyle20.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.colRTime.DefaultCellStyle = dataGridViewCellStyle20;
-			this.colRTime.EditAttribute = ((ulong)(1ul));
+			this.colRTime.EditAttribute = ((int)(1ul));
 			this.colRTime.ExcelHeaderText = "";
 			this.colRTime.Filter = "";
 			this.colRTime.ForeColorIndex = TorneNex.HTSColorIndex.Invalid;

@@ -49,16 +49,21 @@ namespace Program.Tests
             return timer;
         }
 
-        //代碼小視窗 (DALVIREL 的 gridSymbList): 清單有 code 時點選該列
-        public static Timer PickCode(string code) => Drive(dlg =>
+        //代碼小視窗 (DALVIREL 的 gridSymbList): 清單有 code 時點選該列; 5 秒內未列出則關閉 (測試於其斷言失敗)
+        public static Timer PickCode(string code)
         {
-            var grid = Descendants(dlg).OfType<DataGridView>().FirstOrDefault();
-            var row = grid?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[0].Value) == code);
-            if (row == null) return false;
-            grid.CurrentCell = row.Cells[0];
-            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-            return true;
-        });
+            var tries = 0;
+            return Drive(dlg =>
+            {
+                var grid = Descendants(dlg).OfType<DataGridView>().FirstOrDefault();
+                var row = grid?.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Convert.ToString(r.Cells[0].Value) == code);
+                if (row == null && ++tries > 33) dlg.Close();
+                if (row == null) return tries > 33;
+                grid.CurrentCell = row.Cells[0];
+                typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
+                return true;
+            });
+        }
 
         public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
             c == null ? Enumerable.Empty<Control>() : c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));

@@ -141,7 +141,7 @@ namespace Program.Tests
                 var sfc = Open(form, host: host);
                 var quot = Ctl<TAxTable>(sfc, "tbQuot");
                 Ctl<TAxComboBox>(sfc, "comboSymb").Text = "2330";
-                AxisHost.Pump(800);
+                for (var i = 0; i < 30 && Convert.ToString(quot[2, 1].Value) != "602"; i++) AxisHost.Pump(100);     //等報價的回覆
                 Assert.Equal("台積電", Ctl<Label>(sfc, "labSymbName").Text);
                 Assert.Equal(new[] { "602", "601", "602" }, Enumerable.Range(0, 3).Select(c => Convert.ToString(quot[c, 1].Value)));
 

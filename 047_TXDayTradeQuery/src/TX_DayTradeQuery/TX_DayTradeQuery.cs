@@ -22,6 +22,7 @@ namespace TX_DayTradeQuery
             btnExcel.Image = TAxUtility.StreamTSImage(GetHome, "EXCEL.PNG");
             btnRefresh.Image = TAxUtility.StreamTSImage(GetHome, "REFRESH.PNG");
             btnSelSymb.Image = TAxUtility.StreamTSImage(GetHome, "selsymb.png");
+            btnField.Image = TAxUtility.StreamTSImage(GetHome, "FIELD.PNG");
             TxSend();
             PopupMenuMergeTo(ref menuDayTrade, PopupMenuMergeInfo.Top, 0);
         }
@@ -47,7 +48,7 @@ namespace TX_DayTradeQuery
             string name;
             byte cm = 0;
 
-            name = GetCodeName(comboSymb.Text, ref cm);
+            name = GetCodeName(comboSymb.Text, out cm);
             if (!string.IsNullOrEmpty(name))
             {
                 labSymbName.Text = name;
@@ -59,7 +60,7 @@ namespace TX_DayTradeQuery
         {
             if (AxisCode != null)
             {
-                string code = AxisCode.GetCodeByDlg(PointToScreen(new System.Drawing.Point(btnSelSymb.Left, btnSelSymb.Top)), SymbMarket.ALL, CodeDataKind.ALL, GetMainScreen().AxisMainWindow);
+                string code = AxisCode.GetCodeByDlg(PointToScreen(new System.Drawing.Point(btnSelSymb.Left, btnSelSymb.Top)), SymbMarket.Stock, CodeDataKind.ALL, GetMainScreen().AxisMainWindow);   //047: 代碼小視窗 (DALVIREL FormSelCode) 不列 ALL 市場, 清單空白; 本畫面查國內證券
                 if (!string.IsNullOrEmpty(code))
                 {
                     string symb = TAxUtility.Parser(ref code, '\t');
@@ -400,6 +401,7 @@ namespace TX_DayTradeQuery
             this.menuDayTrade = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.ExcelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.btn_0802 = new RalvoTia.TAxButton();
+            this.btnField = new RalvoTia.TAxButton();   //047: btnField_Click 的按鈕 (設計碼缺)
             this.a_pnl_nx = new RalvoTia.TAxLabel();
             this.a_pnl_x = new RalvoTia.TAxLabel();
             this.t_time = new RalvoTia.TAxLabel();
@@ -460,7 +462,7 @@ namespace TX_DayTradeQuery
             this.a_repeat.TxId = "";
             this.a_repeat.TxIOSeqNo = 11;
             this.a_repeat.TxLength = 1;
-            this.a_repeat.TxMode = TorneNex.HTSTxMode.Request;
+            this.a_repeat.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.a_repeat.UnitFormat = "";
             this.a_repeat.Visible = false;
             // 
@@ -487,7 +489,7 @@ namespace TX_DayTradeQuery
             this.err.TxId = "";
             this.err.TxIOSeqNo = 6;
             this.err.TxLength = 4;
-            this.err.TxMode = TorneNex.HTSTxMode.Request;
+            this.err.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.err.UnitFormat = "";
             this.err.Visible = false;
             // 
@@ -756,7 +758,7 @@ namespace TX_DayTradeQuery
             this.gridDayTrade.TabIndex = 47;
             this.gridDayTrade.TxId = "";
             this.gridDayTrade.TxIOSeqNo = 12;
-            this.gridDayTrade.TxMode = TorneNex.HTSTxMode.Request;
+            this.gridDayTrade.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位 (本檔 Send 為送出, Request 為回覆; 框架 Request = TX_IN 為 035 所用)
             this.gridDayTrade.VisibleRows = 30;
             // 
             // tAxTable_msg
@@ -1210,6 +1212,7 @@ namespace TX_DayTradeQuery
             this.ExcelToolStripMenuItem.Name = "ExcelToolStripMenuItem";
             this.ExcelToolStripMenuItem.Size = new System.Drawing.Size(142, 24);
             this.ExcelToolStripMenuItem.Text = "匯出Excel";
+            this.ExcelToolStripMenuItem.Click += new System.EventHandler(this.btnExcel_Click);   //047: 選單匯出
             // 
             // btn_0802
             // 
@@ -1232,6 +1235,15 @@ namespace TX_DayTradeQuery
             this.btn_0802.ToolTipText = "";
             this.btn_0802.UseVisualStyleBackColor = true;
             this.btn_0802.Click += new System.EventHandler(this.btn_0802_Click);
+            // 
+            // btnField
+            // 
+            this.btnField.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnField.Location = new System.Drawing.Point(1125, 0);
+            this.btnField.Name = "btnField";
+            this.btnField.Size = new System.Drawing.Size(26, 24);
+            this.btnField.Text = "欄位設定";
+            this.btnField.Click += new System.EventHandler(this.btnField_Click);
             // 
             // a_pnl_nx
             // 
@@ -1256,7 +1268,7 @@ namespace TX_DayTradeQuery
             this.a_pnl_nx.TxId = "";
             this.a_pnl_nx.TxIOSeqNo = 10;
             this.a_pnl_nx.TxLength = 14;
-            this.a_pnl_nx.TxMode = TorneNex.HTSTxMode.Request;
+            this.a_pnl_nx.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.a_pnl_nx.UnitFormat = "";
             this.a_pnl_nx.Visible = false;
             // 
@@ -1283,7 +1295,7 @@ namespace TX_DayTradeQuery
             this.a_pnl_x.TxId = "";
             this.a_pnl_x.TxIOSeqNo = 9;
             this.a_pnl_x.TxLength = 14;
-            this.a_pnl_x.TxMode = TorneNex.HTSTxMode.Request;
+            this.a_pnl_x.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.a_pnl_x.UnitFormat = "";
             this.a_pnl_x.Visible = false;
             // 
@@ -1310,7 +1322,7 @@ namespace TX_DayTradeQuery
             this.t_time.TxId = "";
             this.t_time.TxIOSeqNo = 8;
             this.t_time.TxLength = 6;
-            this.t_time.TxMode = TorneNex.HTSTxMode.Request;
+            this.t_time.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.t_time.UnitFormat = "";
             this.t_time.Visible = false;
             // 
@@ -1337,7 +1349,7 @@ namespace TX_DayTradeQuery
             this.emsg.TxId = "";
             this.emsg.TxIOSeqNo = 7;
             this.emsg.TxLength = 60;
-            this.emsg.TxMode = TorneNex.HTSTxMode.Request;
+            this.emsg.TxMode = TorneNex.HTSTxMode.Receive;   //047: 回覆欄位
             this.emsg.UnitFormat = "";
             this.emsg.Visible = false;
             // 
@@ -1998,6 +2010,7 @@ namespace TX_DayTradeQuery
             this.Controls.Add(this.t_time);
             this.Controls.Add(this.emsg);
             this.Controls.Add(this.btn_0802);
+            this.Controls.Add(this.btnField);
             this.Controls.Add(this.a_repeat);
             this.Controls.Add(this.err);
             this.Controls.Add(this.tAxTable_msg);
@@ -2054,6 +2067,7 @@ namespace TX_DayTradeQuery
         private RalvoTia.TAxLabel a_repeat;
         private RalvoTia.TAxLabel err;
         private RalvoTia.TAxButton btn_0802;
+        private RalvoTia.TAxButton btnField;
         private RalvoTia.TAxLabel a_pnl_nx;
         private RalvoTia.TAxLabel a_pnl_x;
         private RalvoTia.TAxLabel t_time;

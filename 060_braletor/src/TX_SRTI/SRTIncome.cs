@@ -21,6 +21,9 @@ namespace TX_SRTI
             None = 0,       //初始狀態
             Inventory = 1,  //庫存損益
             DayTrade = 2    //當沖損益
+            //060: SRTIncome/SRTIncome.cs 的寫法 (另一版本的名稱)
+            , oubUpdated = Inventory
+            , oubUpdatedDT = DayTrade
         }
 
         private readonly SummaryCurrency Summary = new SummaryCurrency();
@@ -120,6 +123,7 @@ namespace TX_SRTI
         public SRTIncome()
         {
             InitializeComponent();
+            this.gridDT.ContextMenuStrip = new ContextMenuStrip(this.components);     //當沖格線的右鍵選單 (onFire 加入 miExcelDT; 同 075 TX_StkDeliveryDetail)
             this.miExcelDT = new ToolStripMenuItem
             {
                 Name = "miExcelDT",

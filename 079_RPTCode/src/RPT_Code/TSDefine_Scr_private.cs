@@ -288,7 +288,7 @@ namespace RPTORDER
         public RptRec GetRpt(SymbMarket mkt, string acno, string oseq)
         {
             string key = string.Format("{0}.{1}", acno, oseq);
-            if (mkt == SymbMarket.Stock)
+            if (mkt == SymbMarket.Stock || mkt == SymbMarket.AllMarket)
             {
                 RptRec rec;
                 if (this.SRpt.TryGetValue(key, out rec))
@@ -398,7 +398,7 @@ namespace RPTORDER
         public RptRec GetDealRpt(SymbMarket mkt, string acno, string oseq)
         {
             string key = string.Format("{0}.{1}", acno, oseq);
-            if (mkt == SymbMarket.Stock)
+            if (mkt == SymbMarket.Stock || mkt == SymbMarket.AllMarket)
             {
                 RptRec rec;
                 if (this.SDRpt.TryGetValue(key, out rec))

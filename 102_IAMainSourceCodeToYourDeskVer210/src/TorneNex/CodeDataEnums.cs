@@ -94,13 +94,13 @@ namespace TorneNex
         MixNo = 14,
         Code = Normal,                  // 063 未實現損益的選商品 (證券市場): 一般股票
         SYMBOL = 16,
-        Object = 17,
+        Object = Normal,                // 117 當沖的選股: 一般股票
         CUSTOM = 18,
         H = 19,
         Flat = Normal,                  // 證券下單匣的選股: 一般股票
         RecentCode = 21,
-        KindTXCanUse = 22,
-        BasicAndIndex = 23,
+        KindTXCanUse = Normal,          // 007 交割憑單的選股: 一般股票
+        BasicAndIndex = Normal,         // 044 證券庫存的選股: 一般股票
         FinanceStock = Normal,          // 025 資券庫存的選股: 一般股票 (信用交易)
         MarketOTCA = 25,
         AXIS_GET_FUTURE_OPTION_TERM_TABLE = 26,

@@ -26,11 +26,12 @@ namespace RalvoTia
         NORMAL = modeAutoBalanced, ModeAll = modeAutoBalanced, Internal = modeAutoBalanced, Manual = modeAutoBalanced,
         wisteria_Reset = modeAutoBalanced, AutoModeNone = modeAutoBalanced,
 
-        Fixed = modeFixed, None = modeFixed, NONE = modeFixed, fixContent = modeFixed, Adjustment_Fixed = modeFixed,
+        fixContent = modeAutoBalanced, fixHeader = modeAutoBalanced,     //033 歷史已實現損益明細: 表格欄依內容定寬 (設計值 Width = 2)
+        Fixed = modeFixed, None = modeFixed, NONE = modeFixed, Adjustment_Fixed = modeFixed,
         FIXED_WIDTH_BY_GRID = modeFixed, Lock = modeFixed, Fix = modeFixed, Pixels = modeFixed,
         Exact = modeFixed, ColumnWidth = modeFixed, FixedWidth = modeFixed, Width = modeFixed, Absolute = modeFixed,
         Off = modeFixed, Disable = modeFixed, MinWidth = modeFixed, LEFT = modeFixed, Left = modeFixed,
-        fixHeader = modeFixed, MODECW_MAXSIZE = modeFixed, Budget = modeFixed, Separate = modeFixed,
+        MODECW_MAXSIZE = modeFixed, Budget = modeFixed, Separate = modeFixed,
 
         Fill = modeAverage, Ratio = modeAverage, Percent = modeAverage, Percentage75 = modeAverage, FillWidth = modeAverage,
         Proportional = modeAverage, Percentage = modeAverage, FullSize = modeAverage, HideAndFill = modeAverage,

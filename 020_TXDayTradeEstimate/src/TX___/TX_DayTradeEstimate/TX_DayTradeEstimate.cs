@@ -216,7 +216,7 @@ namespace TX_DayTradeEstimate
         /// </summary>
         /// <param name="acc">帳號</param>
         /// <returns></returns>
-        public string GetUserAccString(string acc, bool OnlyUserName)
+        public string GetUserAccString(string acc, bool OnlyUserName = false)
         {
             string str = string.Empty;
             TAxAccountItem item = null;

@@ -22,7 +22,7 @@ namespace RalvoTia
         [Description("取得或設定顯示文字")]
         public string Text
         {
-            get => Value as string;
+            get => Value as string ?? string.Empty;      //未設定時為空字串 (020 TX_DayTradeEstimate 以 Text.Equals 比對)
             set => Value = value;
         }
     }

@@ -7,7 +7,22 @@ namespace TX_DayTradeEstimate
         None = 0,
         New = 1,
         Update = 2,
-        Delete = 4
+        Delete = 4,
+        //畫面 NoticeUpdate 的寫法: 新增明細 / 明細加減量 / 部位沖銷完畢
+        NewDetail = New,
+        InsertDetail = Update,
+        PosClose = Delete
+    }
+
+    /// <summary>
+    /// ArExtraFee 的索引 (手續費折扣, 每筆最低, 現股當沖交易稅, 融券手續費率)。
+    /// </summary>
+    public enum ExtraValue
+    {
+        FeeDiscount = 0,
+        DLimitFee = 1,
+        TaxRate = 2,
+        LendFeeRate = 3
     }
 
     /// <summary>

@@ -11,7 +11,7 @@ using RalvoTia;
 
 namespace TX_HistoryRpt
 {
-    public class TX_HistoryRpt : TAxForm
+    public partial class TX_HistoryRpt : TAxForm
     {
         private const string txidAccountSym = "ACCNAS";
         private const string txidAccountFut = "ACCNAF";

@@ -56,7 +56,7 @@ namespace TorneNex
       , SYMB_MARKET_TSE = MARKET_TSE
       , INTER = MARKET_STOCK                      //自選股的股票市場, 我的最愛迷你版(109)
       , SOCK = MARKET_STOCK
-      , TAIEX = MARKET_IDX
+      , TAIEX = MARKET_STOCK                       //128 TX_RptOrder: 證券 (rec.Mkt, 代碼小視窗, 清盤訊號)
       , Emerging = MARKET_EGM
       , TS = MARKET_STOCK                          //證券 (TX_StopLoss 的股票代碼)
       , OMKT_STOCK = MARKET_STOCK
@@ -81,7 +81,7 @@ namespace TorneNex
       , Stk = MARKET_STOCK
       , HSI = 26
       , HSTECH = 27
-      , TelProd = 28
+      , TelProd = MARKET_STOCK                      //117 TX_DayTrade: 當沖沖銷的股票 (商品名稱/選股/下單)
       , Forex = 29
       , Currency = MARKET_STOCK      //現貨 (TX_StkSimpleInfo 的股票代碼)
       , Auto = 31
@@ -102,7 +102,7 @@ namespace TorneNex
       , Null = MARKET_NONE
       , Examination = MARKET_FUT                    //057 TX_FutMiniQuotes: 期貨 mini 報價 (代碼表 CodeDataKind.Future)
       , id_Taifex = MARKET_FUT
-      , FTWTAIWAN = 37
+      , FTWTAIWAN = MARKET_STOCK                    //060 即時收付試算: 個股篩選/選股的證券市場
       , FCN = 38
       , MKTALL = MARKET_ALL
       , Index_Option = MARKET_OPT
@@ -134,9 +134,9 @@ namespace TorneNex
       , Nation = 47
       , StockTWSE = MARKET_TSE
       , OverseaFuture = MARKET_FOREIGN_FUTURE
-      , Info = 48
+      , Info = MARKET_STOCK                    //052 歷史委託查詢: 代碼小視窗與連動的證券代碼
       , Align = 49
-      , SPMarket = 50
+      , SPMarket = MARKET_STOCK                     //060 即時收付試算: 回報篩選個股與商品連動 (1011)
       , WAR_INFO = 51
       , WT = 52
       , TSE_Line = MARKET_STOCK             //075 交割明細: 選股與代碼查詢的證券市場
@@ -164,7 +164,7 @@ namespace TorneNex
       , TDCC = 63
       , HNC_TWSE_All = MARKET_ALL
       , Both = 64
-      , EM_TSE = MARKET_TSE
+      , EM_TSE = MARKET_STOCK                    //020 TX_DayTradeEstimate: 當沖下單的證券代碼 (CommNrmCode)
       , MK_ALL = MARKET_ALL
       , CASH_UNKNOWN = 65
       , FUTURE_OVERSEA = MARKET_FOREIGN_FUTURE
@@ -209,7 +209,7 @@ namespace TorneNex
       , FOREIGN_FUTURE = MARKET_FOREIGN_FUTURE
       , NotUse = MARKET_NONE
       , CityBureau = 86
-      , Occur = 87
+      , Occur = MARKET_STOCK                 //101 委託成交總表: 代碼小視窗 (DALVIREL FormSelCode) 列國內股票
       , MarketForeign = MARKET_FOREIGN_FUTURE
       , MarketNone = MARKET_NONE
       , Twf = MARKET_FUT
@@ -265,6 +265,12 @@ namespace TorneNex
         , ppOrder = 8
         , ppRTSMerge = 16
         , ppEagleNotice = 32
+    }
+
+    //128 TX_RptOrder: ProxyProp |= TAxProxyProp.ProxyInterest (鷹眼通回報)
+    public static class TAxProxyProp
+    {
+        public const int ProxyInterest = (int)ProxyProperty.ppEagleNotice;
     }
 
     public enum PromptModule : int
@@ -424,8 +430,8 @@ namespace TorneNex
         , ShortClose = 30
         , ShortNew = 31
         , ShortSell = 32
-        , Margin_purchase = 33
-        , Secur_sale = 34
+        , Margin_purchase = Financing         //117 TX_DayTrade: 資買沖銷
+        , Secur_sale = Bearish                //117 TX_DayTrade: 券賣沖銷
           //QuaraNo 使用的寫法
         , Oversold = Oversold_Bear
 
@@ -515,7 +521,7 @@ namespace TorneNex
         , Eq = Flat
         , Floor = DownLimit
         , Mkt = Market
-        , Low_limit = 40
+        , Low_limit = DownLimit               //117 TX_DayTrade: 跌停價
         , Opening = 41
         , Up_limit = UpLimit
         , Magriket = 42

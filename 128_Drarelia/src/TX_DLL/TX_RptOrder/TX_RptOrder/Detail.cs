@@ -196,7 +196,7 @@ namespace TX_RptOrder
             this.inReq.BackColorIndex = TorneNex.HTSColorIndex.COL_LIGHT_GRAY;
             this.inReq.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.inReq.ForeColorIndex = TorneNex.HTSColorIndex.COL_WHITE;
-            this.inReq.Gradient = RalvoTia.modeGradientType.None;
+            this.inReq.Gradient = ((int)(RalvoTia.modeGradientType.None));
             this.inReq.Location = new System.Drawing.Point(346, 80);
             this.inReq.Margin = new System.Windows.Forms.Padding(0);
             this.inReq.Name = "inReq";
@@ -222,7 +222,7 @@ namespace TX_RptOrder
             this.outMsg.BackColorIndex = TorneNex.HTSColorIndex.COL_LIGHT_BLUE;
             this.outMsg.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.outMsg.ForeColorIndex = TorneNex.HTSColorIndex.COL_WHITE;
-            this.outMsg.Gradient = RalvoTia.modeGradientType.None;
+            this.outMsg.Gradient = ((int)(RalvoTia.modeGradientType.None));
             this.outMsg.Location = new System.Drawing.Point(400, 0);
             this.outMsg.Margin = new System.Windows.Forms.Padding(0);
             this.outMsg.Name = "outMsg";
@@ -342,7 +342,7 @@ namespace TX_RptOrder
             this.colFunc.BaseFont = baseFontInfo1;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colFunc.DefaultCellStyle = dataGridViewCellStyle4;
-            this.colFunc.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colFunc.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colFunc.Filter = "";
             this.colFunc.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colFunc.HeaderImage = null;
@@ -362,7 +362,7 @@ namespace TX_RptOrder
             this.colTsmsg.Attributes = ((ulong)(0ul));
             this.colTsmsg.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colTsmsg.BaseFont = baseFontInfo2;
-            this.colTsmsg.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colTsmsg.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colTsmsg.Filter = "";
             this.colTsmsg.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colTsmsg.HeaderImage = null;
@@ -382,7 +382,7 @@ namespace TX_RptOrder
             this.colName1.Attributes = ((ulong)(0ul));
             this.colName1.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colName1.BaseFont = baseFontInfo3;
-            this.colName1.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colName1.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colName1.Filter = "";
             this.colName1.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colName1.HeaderImage = null;
@@ -402,7 +402,7 @@ namespace TX_RptOrder
             this.colYYMM1.Attributes = ((ulong)(0ul));
             this.colYYMM1.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colYYMM1.BaseFont = baseFontInfo4;
-            this.colYYMM1.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colYYMM1.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colYYMM1.Filter = "";
             this.colYYMM1.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colYYMM1.HeaderImage = null;
@@ -422,7 +422,7 @@ namespace TX_RptOrder
             this.colBuys1.Attributes = ((ulong)(0ul));
             this.colBuys1.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colBuys1.BaseFont = baseFontInfo5;
-            this.colBuys1.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colBuys1.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colBuys1.Filter = "";
             this.colBuys1.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colBuys1.HeaderImage = null;
@@ -442,7 +442,7 @@ namespace TX_RptOrder
             this.colName2.Attributes = ((ulong)(0ul));
             this.colName2.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colName2.BaseFont = baseFontInfo6;
-            this.colName2.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colName2.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colName2.Filter = "";
             this.colName2.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colName2.HeaderImage = null;
@@ -462,7 +462,7 @@ namespace TX_RptOrder
             this.colYYMM2.Attributes = ((ulong)(0ul));
             this.colYYMM2.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colYYMM2.BaseFont = baseFontInfo7;
-            this.colYYMM2.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colYYMM2.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colYYMM2.Filter = "";
             this.colYYMM2.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colYYMM2.HeaderImage = null;
@@ -482,7 +482,7 @@ namespace TX_RptOrder
             this.colbuys2.Attributes = ((ulong)(0ul));
             this.colbuys2.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colbuys2.BaseFont = baseFontInfo8;
-            this.colbuys2.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colbuys2.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colbuys2.Filter = "";
             this.colbuys2.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colbuys2.HeaderImage = null;
@@ -502,7 +502,7 @@ namespace TX_RptOrder
             this.colName.Attributes = ((ulong)(0ul));
             this.colName.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colName.BaseFont = baseFontInfo9;
-            this.colName.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colName.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colName.Filter = "";
             this.colName.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colName.HeaderImage = null;
@@ -524,7 +524,7 @@ namespace TX_RptOrder
             this.colOknd.BaseFont = baseFontInfo10;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colOknd.DefaultCellStyle = dataGridViewCellStyle5;
-            this.colOknd.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOknd.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOknd.Filter = "";
             this.colOknd.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOknd.HeaderImage = null;
@@ -544,7 +544,7 @@ namespace TX_RptOrder
             this.colBuys.Attributes = ((ulong)(0ul));
             this.colBuys.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colBuys.BaseFont = baseFontInfo11;
-            this.colBuys.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colBuys.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colBuys.Filter = "";
             this.colBuys.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colBuys.HeaderImage = null;
@@ -566,7 +566,7 @@ namespace TX_RptOrder
             this.colBSName.BaseFont = baseFontInfo12;
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.colBSName.DefaultCellStyle = dataGridViewCellStyle6;
-            this.colBSName.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colBSName.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colBSName.Filter = "";
             this.colBSName.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colBSName.HeaderImage = null;
@@ -589,7 +589,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOPrc.DefaultCellStyle = dataGridViewCellStyle7;
-            this.colOPrc.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOPrc.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOPrc.Filter = "";
             this.colOPrc.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOPrc.HeaderImage = null;
@@ -612,7 +612,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle8.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOqty.DefaultCellStyle = dataGridViewCellStyle8;
-            this.colOqty.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOqty.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOqty.Filter = "";
             this.colOqty.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOqty.HeaderImage = null;
@@ -635,7 +635,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle9.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOdno.DefaultCellStyle = dataGridViewCellStyle9;
-            this.colOdno.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOdno.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOdno.Filter = "";
             this.colOdno.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOdno.HeaderImage = null;
@@ -658,7 +658,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle10.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colODate.DefaultCellStyle = dataGridViewCellStyle10;
-            this.colODate.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colODate.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colODate.Filter = "";
             this.colODate.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colODate.HeaderImage = null;
@@ -681,7 +681,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle11.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOTime.DefaultCellStyle = dataGridViewCellStyle11;
-            this.colOTime.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOTime.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOTime.Filter = "";
             this.colOTime.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOTime.HeaderImage = null;
@@ -704,7 +704,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle12.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colRTime.DefaultCellStyle = dataGridViewCellStyle12;
-            this.colRTime.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colRTime.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colRTime.Filter = "";
             this.colRTime.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colRTime.HeaderImage = null;
@@ -724,7 +724,7 @@ namespace TX_RptOrder
             this.colOSrc.Attributes = ((ulong)(0ul));
             this.colOSrc.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colOSrc.BaseFont = baseFontInfo19;
-            this.colOSrc.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOSrc.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOSrc.Filter = "";
             this.colOSrc.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOSrc.HeaderImage = null;
@@ -747,7 +747,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle13.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOLin.DefaultCellStyle = dataGridViewCellStyle13;
-            this.colOLin.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOLin.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOLin.Filter = "";
             this.colOLin.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOLin.HeaderImage = null;
@@ -769,7 +769,7 @@ namespace TX_RptOrder
             this.colOseq.BaseFont = baseFontInfo21;
             dataGridViewCellStyle14.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colOseq.DefaultCellStyle = dataGridViewCellStyle14;
-            this.colOseq.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colOseq.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colOseq.Filter = "";
             this.colOseq.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colOseq.HeaderImage = null;
@@ -792,7 +792,7 @@ namespace TX_RptOrder
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle15.Font = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.colECode.DefaultCellStyle = dataGridViewCellStyle15;
-            this.colECode.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colECode.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colECode.Filter = "";
             this.colECode.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colECode.HeaderImage = null;
@@ -812,7 +812,7 @@ namespace TX_RptOrder
             this.colEMsg.Attributes = ((ulong)(0ul));
             this.colEMsg.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colEMsg.BaseFont = baseFontInfo23;
-            this.colEMsg.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colEMsg.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colEMsg.Filter = "";
             this.colEMsg.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colEMsg.HeaderImage = null;
@@ -832,7 +832,7 @@ namespace TX_RptOrder
             this.colRbno.Attributes = ((ulong)(0ul));
             this.colRbno.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.colRbno.BaseFont = baseFontInfo24;
-            this.colRbno.EditAttribute = RalvoTia.HTSEditAttribute.none;
+            this.colRbno.EditAttribute = ((int)(RalvoTia.HTSEditAttribute.none));
             this.colRbno.Filter = "";
             this.colRbno.ForeColorIndex = TorneNex.HTSColorIndex.None;
             this.colRbno.HeaderImage = null;
@@ -876,7 +876,7 @@ namespace TX_RptOrder
             this.labAccName.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.labAccName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.labAccName.ForeColorIndex = TorneNex.HTSColorIndex.COL_WHITE;
-            this.labAccName.Gradient = RalvoTia.modeGradientType.None;
+            this.labAccName.Gradient = ((int)(RalvoTia.modeGradientType.None));
             this.labAccName.Location = new System.Drawing.Point(44, 0);
             this.labAccName.Margin = new System.Windows.Forms.Padding(0);
             this.labAccName.Name = "labAccName";
@@ -901,7 +901,7 @@ namespace TX_RptOrder
             this.labAcno.BackColorIndex = TorneNex.HTSColorIndex.None;
             this.labAcno.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.labAcno.ForeColorIndex = TorneNex.HTSColorIndex.COL_WHITE;
-            this.labAcno.Gradient = RalvoTia.modeGradientType.None;
+            this.labAcno.Gradient = ((int)(RalvoTia.modeGradientType.None));
             this.labAcno.Location = new System.Drawing.Point(2, 0);
             this.labAcno.Margin = new System.Windows.Forms.Padding(0);
             this.labAcno.Name = "labAcno";

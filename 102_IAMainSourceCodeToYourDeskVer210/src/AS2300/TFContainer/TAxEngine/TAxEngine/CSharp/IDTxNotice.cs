@@ -926,7 +926,7 @@ namespace TorneNex
         , NONE = TX_NONE
         , tsLabel = 0x1c
         , OneShot = 0x20
-        , DataLink = 0x24
+        , DataLink = TX_IN                    //052 歷史委託/成交查詢: 送出查詢的欄位 (mcod/acct/sday...)
         , 非從功能樹啟動 = 0x28
         , tx_Outcoming = 0x2c
         , Recv = TX_OUT
@@ -940,8 +940,8 @@ namespace TorneNex
         , TxQuery = 0x38
         , Table = TX_OUT                      //005 維持率試算: 格線與摘要表讀固定長度回覆 (查詢由 MakeTxReqs 組成)
         , Local = 0x40
-        , TW_SF_CL = 0x44
-        , ReadOnly = TX_OUT
+        , TW_SF_CL = TX_OUT                   //060 即時收付試算: 讀固定長度回覆的格線/表格/表頭
+        , ReadOnly = TX_NONE                  //101 成交明細: 固定標題 (帳號/種類/備註) 不收回覆 (收回覆時清空, 重新查詢送出空帳號)
         , NULL = TX_NONE
         , Mid = 0x48
         , Static = 0x4c
@@ -952,7 +952,7 @@ namespace TorneNex
         , Read = TX_OUT
         , From0040 = 0x60
         , MODE_NONE = TX_NONE
-        , Manual = 0x68
+        , Manual = TX_OUT                     //033 歷史已實現損益明細: 讀固定長度回覆的格線與表格
         , Response = TX_OUT
         , Both = TX_BOTH
         , HTS_TX_INPUT_OUTPUT = TX_BOTH
@@ -995,10 +995,10 @@ namespace TorneNex
         , TxMode_Recv = TX_OUT
         , SendOnly = TX_IN
         , SelectTable = 0xbc
-        , RtsCode = 0xc0
+        , RtsCode = TX_OUT                    //020 當沖估算: 讀報價回覆的隱藏報價表 (RtsGrid)
         , RETRIEVE = TX_BOTH                  //023 簡易走勢: 以其值查詢的商品選單
         , Change = TX_OUT
-        , Auto = 0xcc
+        , Auto = TX_IN                        //033 歷史已實現損益明細: 送出查詢的輸入欄 (lbInput)
         , RequestAndResponse = TX_BOTH
         , ResponseOnly = TX_OUT
         , DEF = 0xd0
@@ -1007,7 +1007,7 @@ namespace TorneNex
         , Write = TX_IN
         , Subscribe = TX_BOTH                 //057 期貨小行情: 報價表送出查詢(訂閱)並讀回覆
         , Sync = 0xdc
-        , TX_SEND_ONCE = 0xe0
+        , TX_SEND_ONCE = TX_IN                //060 即時收付試算: 當沖查詢的輸入欄
         , List = 0xe4
         , GET = TX_IN                         //068 個股權證: 代碼下拉盒送出查詢
         , SET = TX_OUT                        //068 個股權證: 權證表讀回覆
@@ -1197,7 +1197,7 @@ namespace TorneNex
         , FgRed = 4194304
         , UpDownType = 8388608
         , ATTR_MONEY = 16777216
-        , ComparedWithPrevious = 33554432
+        , ComparedWithPrevious = AT_CONDITION  //033 歷史已實現損益明細: "2 值"/"5 值"/"3 值" 損益/報酬率顏色碼
         , ATTR_ColorCompare = AT_CONDITION
         , ATTR_NUMBER = 134217728
         , AllowMinus = 268435456

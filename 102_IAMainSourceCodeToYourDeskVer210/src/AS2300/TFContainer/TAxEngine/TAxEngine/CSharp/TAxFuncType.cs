@@ -125,7 +125,7 @@ namespace TorneNex
         , Fixed = kindFixing
         , Odd = kindOdd
         , Stock = kindNormal
-        , Deal = 104
+        , Deal = kindALL                        //020 TX_DayTradeEstimate: 成交回報 (不分交易種類)
         , SP_KIND_FUTURE = Future               //036 TX_CobwebRpt: 期貨一般單
         , SP_KIND_OPTION = Option               //036 TX_CobwebRpt: 選擇權一般單
         , SP_KIND_STOCK = kindNormal            //036 TX_CobwebRpt: 證券普通單
@@ -134,14 +134,14 @@ namespace TorneNex
         , FSpread = FutureMulti
         , ONormal = Option
         , OSpread = OptionMulti
-        , ALL = 113
+        , ALL = kindALL                         //128 TX_RptOrder: 種類 "99" 全部
         , COND = 114
         , CONT = 115
-        , F_Spd = 116
-        , F_Vanilla = 117
-        , NORMAL = 118
-        , O_Spd = 119
-        , O_Vanilla = 120
+        , F_Spd = FutureMulti
+        , F_Vanilla = Future
+        , NORMAL = kindNormal
+        , O_Spd = OptionMulti
+        , O_Vanilla = Option
           //QuaraNo 使用的寫法
         , STOCK = kindNormal
         , FUT = Future
@@ -159,7 +159,7 @@ namespace TorneNex
       , statePreOrder = 5           // 預約單（在預約單報價中）
       //畫面使用的其他寫法
       , All = stateALL
-      , ALL = 7
+      , ALL = stateALL                        //128 TX_RptOrder: 狀態 "0" 全部委託
       , MODIFIABLE = 8
       , CallAuc = 9
       , Cancel = stateCancel
@@ -187,8 +187,8 @@ namespace TorneNex
       , RtsCurrency = 0x1400
       , RtsSymbol = 0x1800
       , One_Eagle = EagleAll
-      , Init = 0x2000
-      , LastInit = 0x2400
+      , Init = SOrder                               //020 TX_DayTradeEstimate: 證券委託回報就緒
+      , LastInit = SDeal                            //020 TX_DayTradeEstimate: 證券成交回報 (最後載入) 就緒
       , RPT_BASE_IsReady = 0x2800
       , RPT_DATE_IsReady = 0x2c00
       , SP = OrderALL                               //036 TX_CobwebRpt: 證券+期權委託回報就緒
@@ -203,9 +203,9 @@ namespace TorneNex
       , AllDeal = DealALL
       , AllOrder = OrderALL
       , ONEAGLERPT = EagleAll
-      , DealRpt = 0x6000
+      , DealRpt = DealALL                           //128 TX_RptOrder: 證券+期權成交回報就緒
       , EagleFund = 0x6400
-      , Rpt = 0x6800
+      , Rpt = OrderALL                              //128 TX_RptOrder: 證券+期權委託回報就緒
         //QuaraNo 使用的寫法
       , All = OrderALL | DealALL
       , BCanRead = OrderALL
@@ -223,7 +223,7 @@ namespace TorneNex
         DR_SrvFuture = Future,
         DR_SrvOption = Option,
         DR_Validity = CFlag,
-        Normal = 0x1c0,
+        Normal = Symbol,                       //020 TX_DayTradeEstimate: 一般查詢 (有指定商品時過濾商品)
         SP_FILTER_SJ = 0x200,
         DELREG = CFlag | Odno,                 //可刪之委託: 有效且有委託書號
         ReportOnly = 0x280,

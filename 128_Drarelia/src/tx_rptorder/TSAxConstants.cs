@@ -1,0 +1,24 @@
+namespace TSAxConstants
+{
+    // 128_Drarelia: palette indices the report grid's designer names (TSAxColorIndex.Custom_R_G_B),
+    // given the values other screens' report grids use for the same slots (back 140, head 146, odd 151, even 152).
+    internal enum TSAxColorIndex : int
+    {
+        Custom_30_30_30 = 140,
+        Custom_0_0_30 = 146,
+        Custom_30_40_30 = 151,
+        Custom_40_40_0 = 152,
+    }
+
+    // 128_Drarelia: column edit states the report screen sets (the designer writes 0 / 1 into the int EditAttribute).
+    internal static class EditAttribute
+    {
+        public const int None = 0;
+        public const int Editable = 1;
+    }
+}
+
+namespace TSExceptionHandler
+{
+    // 128_Drarelia: named by a using in TX_RO/TX_RptOrder.cs; nothing in it is used.
+}

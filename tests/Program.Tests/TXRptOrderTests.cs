@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Axis;
+using RalvoTia;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 128 TX_RptOrder 委託/成交回報: RPTORDER 服務 (vrhos000/vrhof000 回覆) 的回報依帳號、狀態填入表格
+    public class TXRptOrderTests
+    {
+        static AxisHost Host;
+
+        static TAxGrid Open(string data, string param, Form form)
+        {
+            var host = Host = new AxisHost(AxisStart.Data(data));
+            host.StartServices(form);
+            var view = host.Open("TX_RptOrder.TX_RptOrder.TX_RptOrder", form, param);
+            form.Show();
+            AxisHost.Pump(2000);
+            return AxisStart.Find<TAxGrid>(view.Screen, "gridRpt");
+        }
+
+        [Fact]
+        public void OrderReportListsTheAccountsOrdersAndFiltersByState()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                Assert.Equal(new[] { "鴻海", "台積電" }, AxisStart.Column(grid, grid.Columns["colSymName"].Index));
+                Assert.Equal(new[] { "0", "2,000" }, AxisStart.Column(grid, grid.Columns["colWQty"].Index));
+
+                //委託未成交: 只留未成交量的委託
+                AxisStart.Find<ComboBox>(form, "comboState").SelectedIndex = 1;
+                AxisHost.Pump(300);
+                Assert.Equal(new[] { "台積電" }, AxisStart.Column(grid, grid.Columns["colSymName"].Index));
+            }
+        }
+
+        [Fact]
+        public void AnOrderNoticeUpdatesTheOrdersRow()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                Assert.Equal(new[] { "賣", "買" }, AxisStart.Column(grid, grid.Columns["colBS"].Index));
+
+                //主動回報: S00000001 成交 1
+                Host.SendRealtime();
+                AxisHost.Pump(1500);
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colOSeq"].Value == "S00000001");
+                Assert.Equal("1,000", row.Cells["colDQty"].Value);
+                Assert.Equal("1,000", row.Cells["colWQty"].Value);
+            }
+        }
+
+        static void Click(TAxGrid grid, string col, int row) =>
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[col].Index, row) });
+
+        static T Field<T>(object dlg, string name) => (T)dlg.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
+
+        //下單服務 (ORDERMGM) 的確認盒列出的委託書號, 按確定送出; 改量/改價對話框先填入 input
+        static Timer Confirm(List<string> sent, object input = null) => AxisStart.Drive(dlg =>
+        {
+            if (dlg.GetType().Name == "ChangeQty")
+                Field<QuaraNo.TAxAmount>(dlg, "axQty").SetQty((decimal)input);
+            else if (dlg.GetType().Name == "ChangePrice")
+                Field<QuaraNo.TAxPrice>(dlg, "axPrice").SetPrice(QuaraNo.TPriceFlag.None, (decimal)input);
+            else if (dlg.GetType().Name == "Prompt")
+            {
+                var grid = Field<DataGridView>(dlg, "gridSummary");
+                sent.AddRange(AxisStart.Column(grid, grid.Columns["colOdno"].Index));
+            }
+            else return false;
+            var ok = Field<Button>(dlg, "btnOK");
+            dlg.BeginInvoke(new Action(() => ok.PerformClick()));
+            return dlg.GetType().Name == "Prompt";
+        });
+
+        [Fact]
+        public void CancelOneAllCheckedOrTheHotKeyRowGoesToTheOrderService()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                var odnos = new List<string>();
+                using (Confirm(odnos))
+                {
+                    Click(grid, "colCancel", 1);                 //台積電 A0001 的刪單鈕
+                    AxisHost.Pump(1500);
+                }
+                Assert.Equal(new[] { "A0001" }, odnos);
+
+                odnos.Clear();
+                using (Confirm(odnos))
+                {
+                    AxisStart.Find<Button>(form, "btnDel").PerformClick();
+                    AxisHost.Pump(1500);
+                }
+                Assert.Equal(new[] { "A0001" }, odnos);
+
+                //主畫面熱鍵指令 "Del": 刪目前列
+                odnos.Clear();
+                grid.CurrentCell = grid.Rows[1].Cells["colSymName"];
+                using (Confirm(odnos))
+                {
+                    ((TorneNex.TAxForm)grid.Parent).NoticeTxMessageRecursive("WELRETO.ORDER.EXECUTE.COMMAND", "Del");
+                    AxisHost.Pump(1500);
+                }
+                Assert.Equal(new[] { "A0001" }, odnos);
+            }
+        }
+
+        //下單服務送出的電文 (ORDERMGM 的 TraceLog "mid(vohosodr,..)=...")
+        class Sent : System.Diagnostics.TraceListener
+        {
+            public readonly List<string> Lines = new List<string>();
+            public Sent() { System.Diagnostics.Trace.Listeners.Add(this); }
+            public override void Write(string message) { }
+            public override void WriteLine(string message) { if (message.Contains("mid(vohosodr")) lock (Lines) Lines.Add(message.Substring(message.IndexOf(")=") + 2)); }
+            protected override void Dispose(bool disposing) { System.Diagnostics.Trace.Listeners.Remove(this); base.Dispose(disposing); }
+        }
+
+        [Fact]
+        public void ChangeQtyAndChangePriceSendTheChangedOrder()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                using (var log = new Sent())
+                {
+                    using (Confirm(new List<string>(), 1m))
+                    {
+                        Click(grid, "colChgQty", 1);             //台積電 A0001 未成交 2 張, 減 1 張
+                        AxisHost.Pump(1500);
+                    }
+                    using (Confirm(new List<string>(), 601m))
+                    {
+                        Click(grid, "colChgPrc", 1);             //改價 600 -> 601 (不出確認盒, 直接送出)
+                        AxisHost.Pump(1500);
+                    }
+                    var sent = log.Lines.Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToArray();
+                    Assert.Equal(2, sent.Length);
+                    Assert.Contains("S00000001 A0001B2330 600.00 1000 ", sent[0]);
+                    Assert.Contains("S00000001 A0001B2330 601 2000 ", sent[1]);
+                }
+            }
+        }
+
+        //雙擊列: 委託明細 / 成交明細 視窗 (TX 查詢 vrhos000 "E" / "F")
+        [Fact]
+        public void DoubleClickShowsTheOrderDetailOrTheDealDetail()
+        {
+            foreach (var (param, dialog, col, expected) in new[] { ("mode=stock", "Detail", "colFunc", "新單"), ("mode=stock|rpt=deal", "DealDetail", "colDPrc", "588.00") })
+                using (var form = new Form())
+                {
+                    var grid = Open("txrptorder", param, form);
+                    typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["colSymName"].Index, 0) });
+                    AxisHost.Pump(800);
+                    var dtl = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == dialog);
+                    Assert.True(dtl.Visible);
+                    Assert.StartsWith(dialog == "Detail" ? "ESC" : "FSC", AxisStart.Find<Control>(dtl, "inReq").Text);
+                    Assert.Contains("S00000002", AxisStart.Find<Control>(dtl, "inReq").Text);
+                    var dg = AxisStart.Find<TAxGrid>(dtl, "gridDtl");
+                    Assert.Equal(expected, AxisStart.Column(dg, dg.Columns[col].Index)[0]);
+                    dtl.Dispose();
+                }
+        }
+
+        //清盤訊號 (DLL_ALERT "ORDRPT" 891=0 整股): RPTORDER 把可刪旗標清為 0, 畫面的刪單鈕與勾選跟著關閉
+        [Fact]
+        public void MarketClearSignalTurnsOffTheCancelOfOpenOrders()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                Assert.Equal("1", grid.Rows[1].Cells["colCancel"].Tag);
+                Host.Broadcast(null, TorneNex.TAxUtility.MAKEDWORD((ushort)TorneNex.DLLDispatch.DLL_ALERT, 0), "ORDRPT\t891\t0\t894\t*\t");
+                AxisHost.Pump(800);
+                Assert.Equal("0", grid.Rows[1].Cells["colCancel"].Tag);
+                Assert.Equal(CheckFlagEx.None, ((TAxGridExCheckBoxCell)grid.Rows[1].Cells["colCheck"]).Check);
+            }
+        }
+
+        //右鍵 "匯出Excel": 存檔視窗建議 excel= 參數的檔名; 欄位設定鈕開欄位編輯器
+        [Fact]
+        public void ExcelExportIsNamedFromTheParameterAndTheColumnEditorOpens()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock|excel=委託回報", form);
+                var file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "txrptorder.xls");
+                System.IO.File.Delete(file);
+                string offered = null;
+                using (AxisStart.Drive(dlg =>
+                {
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (box == null) return false;
+                    offered = box.Text;
+                    box.Text = file;
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return true;
+                }))
+                    Field<ToolStripMenuItem>(grid.Parent, "miExcel").PerformClick();
+                Assert.Equal("委託回報.xls", offered);
+                Assert.True(new System.IO.FileInfo(file).Length > 0);
+
+                string editor = null;
+                using (AxisStart.Drive(dlg => { editor = dlg.GetType().Name; dlg.Close(); return true; }))
+                    AxisStart.Find<Button>(form, "btnField").PerformClick();
+                Assert.NotNull(editor);
+            }
+        }
+
+        [Fact]
+        public void DealReportListsTheDeals()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock|rpt=deal", form);
+                Assert.Equal(new[] { "鴻海" }, AxisStart.Column(grid, grid.Columns["colSymName"].Index));
+                Assert.Equal("A0002", AxisStart.Column(grid, grid.Columns["colOdno"].Index)[0]);
+            }
+        }
+
+        [Fact]
+        public void WithoutTheFuturesReportTheOrderReportIsNotReadyAndStaysEmpty()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("rptorder", "mode=stock", form);
+                Assert.Empty(AxisStart.Column(grid, 0));
+            }
+        }
+    }
+}

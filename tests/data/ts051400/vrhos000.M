@@ -1,0 +1,1 @@
+../historyrpt/vrhos000.M

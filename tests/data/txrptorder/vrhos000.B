@@ -1,0 +1,1 @@
+../rptorder/vrhos000.B
