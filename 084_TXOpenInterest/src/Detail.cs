@@ -23,6 +23,7 @@ namespace TX_OI
         //CP
         private string strCP = "";
 
+#if OLD_DETAIL // 084: older handlers (TAxTransactionCfg/TSQry API); the logic of src/TX_OI/Detail.cs is built
         public Detail()
         {
             InitializeComponent();
@@ -254,6 +255,7 @@ namespace TX_OI
         }
 
         #endregion
+#endif
 
         #region Windows Form Designer generated code
 

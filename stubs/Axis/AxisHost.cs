@@ -155,10 +155,10 @@ namespace Axis
         }
 
         //DLL_DOMINO to a screen, as the host sends a screen that it opens on a path (its last session: "#Load#...")
-        public static void Domino(TAxScreen screen, string data)
+        public static void Domino(TAxScreen screen, string data, UInt16 stat = 0)     //stat: HIWORD, e.g. DLLENCODE_NOTICE for a DIY script's start (107)
         {
             var ptr = Marshal.StringToHGlobalAnsi(data);
-            TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_DOMINO, 0), ptr);
+            TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_DOMINO, stat), ptr);
             Marshal.FreeHGlobal(ptr);
         }
         //DLL_SELECT: the map number a package screen was opened for ("0561" of TS0560AA), before it starts
@@ -237,7 +237,7 @@ namespace Axis
             int.TryParse(TAxUtility.Parser(ref arg, '\t'), out var x);
             int.TryParse(arg, out var y);
             var codes = kind == axisCode.optionCODE || kind == axisCode.index ? proxy.OptionCommodities.Values.Cast<NrmCode>()
-                : kind == axisCode.futureCODE ? proxy.FutureCommodities.Values.Cast<NrmCode>() : proxy.StockCommodities.Values;
+                : kind == axisCode.futureCODE || kind == axisCode.CS_GROUP ? proxy.FutureCommodities.Values.Cast<NrmCode>() : proxy.StockCommodities.Values;
             using (var dlg = new Form { Name = "AxisCodeDialog", Text = "商品", StartPosition = FormStartPosition.Manual, Location = new Point(x, y), Size = new Size(300, 400) })
             {
                 var list = new ListBox { Name = "listCode", Dock = DockStyle.Fill };
@@ -323,12 +323,14 @@ namespace Axis
         {
             string name = null, data = null, user = null, param = string.Empty, domino = null, select = null;
             var apps = false;
+            UInt16 dominoStat = 0;
             for (var i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (args[i] == "--user" && i + 1 < args.Length) user = args[++i];
                 else if (args[i] == "--apps") apps = true;     //out-of-process apps that a manager (TS391000) starts run in this process
                 else if (args[i] == "--domino" && i + 1 < args.Length) domino = args[++i];   //DLL_DOMINO to the screen after it is created
+                else if (args[i] == "--domino-stat" && i + 1 < args.Length) dominoStat = UInt16.Parse(args[++i]);  //HIWORD of that DLL_DOMINO (2 = DLLENCODE_NOTICE)
                 else if (args[i] == "--select" && i + 1 < args.Length) select = args[++i];   //DLL_SELECT: the map number of a package screen
                 else if (args[i] == "--push" && i + 1 < args.Length && args[i + 1].IndexOf('=') > 0)  //a value the host holds in its Push/Pop store (user settings)
                     Store[args[++i].Split('=')[0]] = args[i].Substring(args[i].IndexOf('=') + 1);
@@ -353,7 +355,7 @@ namespace Axis
             if (apps) host.WatchApps(main);     //only then the host's main window is published: DALVIREL owns its dialogs by it, which Mono's WinForms can't do
             if (host.OpenWindow(name, param, main) == null) return 1;     //after a screen NAME: its OptionParams ("layout=fully|mainmap=3025")
             if (select != null) Select(host.Views.Last().Screen, select);
-            if (domino != null) Domino(host.Views.Last().Screen, domino);
+            if (domino != null) Domino(host.Views.Last().Screen, domino, dominoStat);
             host.StartRealtime();
             Application.Run(main);
             return 0;

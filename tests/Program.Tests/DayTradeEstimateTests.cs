@@ -14,10 +14,10 @@ namespace Program.Tests
     public class DayTradeEstimateTests
     {
         private static AxisHost Host;
-        private static TAxForm Open(out Form form)
+        private static TAxForm Open(out Form form, string user = null)
         {
             form = new Form { Width = 900, Height = 600 };
-            var host = Host = new AxisHost(AxisStart.Data("daytradeestimate"));
+            var host = Host = new AxisHost(AxisStart.Data("daytradeestimate"), user);
             host.StartServices(form);
             var view = host.Open("TX_DayTradeEstimate.TX_DayTradeEstimate.TX_DayTradeEstimate", form);
             form.Show();
@@ -157,8 +157,13 @@ namespace Program.Tests
                     var f = Open(out var form);
                     using (form)
                     {
-                        AxisStart.Find<Button>(f, "btnCur").PerformClick();
-                        AxisStart.Find<Button>(f, "btnDT").PerformClick();
+                        string said = null;                             //商品不存在等訊息: 關閉並記下
+                        using (AxisStart.Drive(dlg => { said = dlg.Text; dlg.BeginInvoke(new Action(dlg.Close)); return true; }))
+                        {
+                            AxisStart.Find<Button>(f, "btnCur").PerformClick();
+                            AxisStart.Find<Button>(f, "btnDT").PerformClick();
+                        }
+                        Assert.Null(said);
                         AxisHost.Pump(1000);
                         Assert.Equal(new[] { "S2330/605/1000" }, Sent(log));
 
@@ -173,6 +178,71 @@ namespace Program.Tests
             finally
             {
                 AxisHost.Store.Remove("ORDER_STATUS");
+            }
+        }
+
+        //勾選標的 → 選股鈕 → 代碼小視窗點 2330: 加入標的清單並只列 2330
+        [Fact]
+        public void SymbolPickerAddsThePickedSymbol()
+        {
+            var f = Open(out var form);
+            using (form)
+            {
+                AxisStart.Find<CheckBox>(f, "tAxCheckEnableSymb").Checked = true;
+                AxisHost.Pump(500);
+                using (AxisStart.PickCode("2330"))
+                    AxisStart.Find<Button>(f, "btnSelSymb").PerformClick();
+                AxisHost.Pump(1000);
+                Assert.StartsWith("2330", AxisStart.Find<ComboBox>(f, "comboSymb").Text);
+                Assert.Equal(new[] { "2330", "" }, Col(f, "UzGrid", "ColSymb"));
+            }
+        }
+
+        //手續費折數: 超過上限改為上限 9.99; 設 8 折存檔 (畫面關閉), 重開後載入並用於已沖銷手續費
+        [Fact]
+        public void FeeSettingsAreClampedSavedAndLoadedBack()
+        {
+            var dir = System.IO.Path.Combine(AxisHost.BinDir, "..", "stubs", "Axis", "home", "user", "DTEST");
+            if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+            var f = Open(out var form, "DTEST");
+            using (form)
+            {
+                var fee = AxisStart.Find<NumericUpDown>(f, "FeeDiscount");
+                fee.Text = "20";
+                Assert.Equal(9.99m, fee.Value);
+                fee.Value = 8;
+                f.GetMainScreen().SaveBasicSettings();
+            }
+            f = Open(out form, "DTEST");
+            using (form)
+            {
+                Assert.Equal(8m, AxisStart.Find<NumericUpDown>(f, "FeeDiscount").Value);
+                Assert.Equal("684", Col(f, "RzGrid", "Col2_B_HandFee")[0]);           //600000 * 0.1425% * 8 折
+            }
+        }
+
+        //未沖銷表欄位編輯: 移除「姓名」欄, 已沖銷表的姓名欄跟著隱藏
+        [Fact]
+        public void ColumnEditorHidesTheNameColumnInBothGrids()
+        {
+            var f = Open(out var form);
+            using (form)
+            {
+                const System.Reflection.BindingFlags All = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+                using (AxisStart.Drive(dlg =>
+                {
+                    if (!(dlg is ColumnEditor)) return false;
+                    var sel = (ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg);
+                    sel.ClearSelected();
+                    sel.SelectedIndex = sel.Items.Cast<ColEditItem>().ToList().FindIndex(i => i.Col.Name == "ColName");
+                    ((Button)typeof(ColumnEditor).GetField("btnDel", All).GetValue(dlg)).PerformClick();
+                    ((Button)typeof(ColumnEditor).GetField("btnOK", All).GetValue(dlg)).PerformClick();
+                    return true;
+                }))
+                    ((ToolStripMenuItem)f.GetType().GetField("miUzColEditor", All).GetValue(f)).PerformClick();
+                Assert.False(AxisStart.Find<DataGridView>(f, "UzGrid").Columns["ColName"].Visible);
+                Assert.False(AxisStart.Find<DataGridView>(f, "RzGrid").Columns["Col2Name"].Visible);
+                Assert.True(AxisStart.Find<DataGridView>(f, "RzGrid").Columns["Col2Acct"].Visible);
             }
         }
     }

@@ -57,6 +57,7 @@ namespace Program.Tests
                 var fquot = Field<TAxTable>(screen, "tbFQuot");
                 Assert.Equal("TXFL6", fquot.TxIdValue);             //期指熱門近月 (hfcode 的 N1 指數期貨中的 TXF)
                 Assert.Equal(new[] { "大盤指數", "23,050.12", "▲ 120.50", "1,500.25" }, Row(iquot, 0).Take(4));
+                Assert.Equal("6,631", Row(iquot, 0)[5]);                        //預估量: 09:30 的成交值 × 4.42 (DALVIREL 的預設比率)
                 Assert.Equal(new[] { "期貨指數", "23,080", "▲ 110", "35,210", "價差", "30" }, Row(iquot, 1));
                 Assert.Equal(new[] { "大盤委買", "6,000", "", "3,000", "", "2.00" }, Row(iquot, 2));
                 Assert.Equal(new[] { "大盤成交", "4,000", "", "2,000", "", "2.00" }, Row(iquot, 4));

@@ -35,7 +35,8 @@ namespace Program.Tests
         [Fact]
         public void TheWarrantListFillsAndAChosenStockRequeriesIt()
         {
-            var warr = Open(out var form);
+            var view = AxisStart.Open(Loader, AxisStart.Data("warrant"), out var form);
+            var warr = AxisStart.Find<TAxForm>(view.Screen, "TX_Warrant");
             using (form)
             {
                 Assert.Equal(new[] { "030012", "030155", "03002P" }, Col(warr, "ColCode"));
@@ -51,6 +52,12 @@ namespace Program.Tests
                 Assert.Equal(1, sent);
                 Assert.Equal("2330", warr.SymbSyncCode);
                 Assert.Equal(3, Col(warr, "ColCode").Length);
+
+                warr.SymbSyncId = "1011";                                       //其他畫面連動股票 (TxSymbTrigger → DLL_TRIGGER)
+                view.Host.Broadcast(null, TAxUtility.MAKEDWORD((ushort)DLLDispatch.DLL_TRIGGER, 0), "1011\t2317");
+                AxisHost.Pump(500);
+                Assert.Equal(2, sent);
+                Assert.Equal("2317", combo.Text);
             }
         }
 

@@ -8,14 +8,7 @@ namespace TX_FutClose
 {
     public partial class TX_FutClose : TAxForm
     {
-        [Flags]
-        enum OptionMode
-        {
-            All = 0,
-            Future = 1 << 0,
-            Option = 1 << 1,
-            Invalid = 1 << 2
-        }
+        //OptionMode 見 TX_FutClose.2.cs (All 為獨立旗標, 匯出依模式命名)
 
         // 平倉損益
         #region FutCloseLossProfit

@@ -10,6 +10,7 @@ namespace TX_OI
     internal enum OIMode : ulong
     {
         None = 0uL,
+        Normal = None,      //layout=normal: 非 Narrow/Professional
         ALL = 1uL,
         Future = 1uL << 1,
         Option = 1uL << 2,
@@ -19,6 +20,21 @@ namespace TX_OI
         ToolEx = 1uL << 16,
         ProfitPercent = 1uL << 17,
         IntraQuery = 1uL << 18,
+    }
+
+    //tbToolEx 欄位 (累計損益 / 權益數)
+    internal static class ChartIdx
+    {
+        public const int PL = 1;
+        public const int Y = 3;
+    }
+
+    //色盤索引
+    internal enum PaletteIndex
+    {
+        Font = HTSColorIndex.KCLR_TXTNORMAL,
+        Up = HTSColorIndex.KCLR_TXTUP,
+        Down = HTSColorIndex.KCLR_TXTDOWN,
     }
     #endregion
 }

@@ -42,10 +42,11 @@ namespace TorneNex
         public const HTSColorIndex OddForeRow = HTSColorIndex.KCLR_BGGRIDROWODD;
         public const HTSColorIndex EvenForeRow = HTSColorIndex.KCLR_BGGRIDROWEVEN;
     }
-    public enum HTSEditAttribute : int
+    //077 海外當日平倉: 設計檔寫入 int EditAttribute; ONLY_READ 是隱藏的總計欄 = 不參與欄位編輯 (IsUnsupported)
+    public static class HTSEditAttribute
     {
-        NONE = 0,
-        ONLY_READ = 1
+        public const int NONE = 0;
+        public const int ONLY_READ = 4;
     }
     //欄位的 EditAttribute 為 int (值同 RalvoTia.ColumnEditAttribute); 005 TX_Maintenance: NoEdit = 不參與欄位編輯 (IsUnsupported)
     public static class HtsEditAttributes
@@ -62,9 +63,10 @@ namespace TorneNex
     {
         public const int None = 0;
     }
-    public enum HTSGradientStyle : int
+    //014 未平倉彙總/077: Gradient 為 int, 故為 int 常數
+    public static class HTSGradientStyle
     {
-        NONE = 0
+        public const int NONE = 0;
     }
     //漸層升降階層數 (Gradient 為 int 階層數)
     public static class HTSColorGradient

@@ -986,7 +986,7 @@ namespace TorneNex
             {
                 var value = line;
                 var id = TAxUtility.Parser(ref value, '\t');
-                if (id == SymbSyncId && SyncSymbol(value.Trim())) ChangeSymbol(value.Trim(), value.Trim(), string.Empty);
+                if (id == SymbSyncId && SyncSymbol(value.Trim())) ChangeSymbol(id, value.Trim(), string.Empty);       //code: 連動代碼 (1011...), 如其他呼叫端
             }
         }
         public virtual void onDllDomino(ushort Stat, string Data) { }

@@ -102,8 +102,8 @@ namespace TX_EquityMini
             this.comboAcc.TabIndex = 2;
             this.comboAcc.ToUpper = true;
             this.comboAcc.TxId = "ACCNFS";
-            this.comboAcc.TxIOSeqNo = ((uint)(0u));
-            this.comboAcc.TxLength = ((uint)(0u));
+            this.comboAcc.TxIOSeqNo = ((int)(0));
+            this.comboAcc.TxLength = ((int)(0));
             this.comboAcc.TxMode = TorneNex.HTSTxMode.ALL;
             this.comboAcc.SelectedIndexChanged += new System.EventHandler(this.comboAcc_SelectedIndexChanged);
             // 
@@ -158,8 +158,8 @@ namespace TX_EquityMini
             this.comboCurrency.TabIndex = 3;
             this.comboCurrency.ToUpper = true;
             this.comboCurrency.TxId = "";
-            this.comboCurrency.TxIOSeqNo = ((uint)(0u));
-            this.comboCurrency.TxLength = ((uint)(0u));
+            this.comboCurrency.TxIOSeqNo = ((int)(0));
+            this.comboCurrency.TxLength = ((int)(0));
             this.comboCurrency.TxMode = TorneNex.HTSTxMode.ALL;
             this.comboCurrency.SelectedIndexChanged += new System.EventHandler(this.comboCurrency_SelectedIndexChanged);
             // 
@@ -243,9 +243,9 @@ namespace TX_EquityMini
             tableCell1.Skip = false;
             tableCell1.Text = "前日餘額";
             tableCell1.TxId = "";
-            tableCell1.TxLength = ((uint)(0u));
+            tableCell1.TxLength = ((int)(0));
             tableCell1.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell1.TxSeqNo = ((uint)(0u));
+            tableCell1.TxSeqNo = ((int)(0));
             tableCell2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell2.Angle = 0F;
             tableCell2.Attributes = ((ulong)(0ul));
@@ -261,9 +261,9 @@ namespace TX_EquityMini
             tableCell2.Skip = false;
             tableCell2.Text = "存提";
             tableCell2.TxId = "";
-            tableCell2.TxLength = ((uint)(0u));
+            tableCell2.TxLength = ((int)(0));
             tableCell2.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell2.TxSeqNo = ((uint)(0u));
+            tableCell2.TxSeqNo = ((int)(0));
             tableCell3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell3.Angle = 0F;
             tableCell3.Attributes = ((ulong)(0ul));
@@ -279,9 +279,9 @@ namespace TX_EquityMini
             tableCell3.Skip = false;
             tableCell3.Text = "手續費";
             tableCell3.TxId = "";
-            tableCell3.TxLength = ((uint)(0u));
+            tableCell3.TxLength = ((int)(0));
             tableCell3.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell3.TxSeqNo = ((uint)(0u));
+            tableCell3.TxSeqNo = ((int)(0));
             tableCell4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell4.Angle = 0F;
             tableCell4.Attributes = ((ulong)(0ul));
@@ -297,9 +297,9 @@ namespace TX_EquityMini
             tableCell4.Skip = false;
             tableCell4.Text = "期交稅";
             tableCell4.TxId = "";
-            tableCell4.TxLength = ((uint)(0u));
+            tableCell4.TxLength = ((int)(0));
             tableCell4.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell4.TxSeqNo = ((uint)(0u));
+            tableCell4.TxSeqNo = ((int)(0));
             tableCell5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell5.Angle = 0F;
             tableCell5.Attributes = ((ulong)(0ul));
@@ -315,9 +315,9 @@ namespace TX_EquityMini
             tableCell5.Skip = false;
             tableCell5.Text = "權利金收入";
             tableCell5.TxId = "";
-            tableCell5.TxLength = ((uint)(0u));
+            tableCell5.TxLength = ((int)(0));
             tableCell5.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell5.TxSeqNo = ((uint)(0u));
+            tableCell5.TxSeqNo = ((int)(0));
             tableCell6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell6.Angle = 0F;
             tableCell6.Attributes = ((ulong)(0ul));
@@ -333,9 +333,9 @@ namespace TX_EquityMini
             tableCell6.Skip = false;
             tableCell6.Text = "權利金支出";
             tableCell6.TxId = "";
-            tableCell6.TxLength = ((uint)(0u));
+            tableCell6.TxLength = ((int)(0));
             tableCell6.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell6.TxSeqNo = ((uint)(0u));
+            tableCell6.TxSeqNo = ((int)(0));
             tableCell7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell7.Angle = 0F;
             tableCell7.Attributes = ((ulong)(0ul));
@@ -351,9 +351,9 @@ namespace TX_EquityMini
             tableCell7.Skip = false;
             tableCell7.Text = "本日選擇權平倉損益";
             tableCell7.TxId = "";
-            tableCell7.TxLength = ((uint)(0u));
+            tableCell7.TxLength = ((int)(0));
             tableCell7.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell7.TxSeqNo = ((uint)(0u));
+            tableCell7.TxSeqNo = ((int)(0));
             tableCell8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell8.Angle = 0F;
             tableCell8.Attributes = ((ulong)(0ul));
@@ -369,9 +369,9 @@ namespace TX_EquityMini
             tableCell8.Skip = false;
             tableCell8.Text = "本日餘額";
             tableCell8.TxId = "";
-            tableCell8.TxLength = ((uint)(0u));
+            tableCell8.TxLength = ((int)(0));
             tableCell8.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell8.TxSeqNo = ((uint)(0u));
+            tableCell8.TxSeqNo = ((int)(0));
             tableCell9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell9.Angle = 0F;
             tableCell9.Attributes = ((ulong)(0ul));
@@ -387,9 +387,9 @@ namespace TX_EquityMini
             tableCell9.Skip = false;
             tableCell9.Text = "未平倉損益";
             tableCell9.TxId = "";
-            tableCell9.TxLength = ((uint)(0u));
+            tableCell9.TxLength = ((int)(0));
             tableCell9.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell9.TxSeqNo = ((uint)(0u));
+            tableCell9.TxSeqNo = ((int)(0));
             tableCell10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell10.Angle = 0F;
             tableCell10.Attributes = ((ulong)(0ul));
@@ -405,9 +405,9 @@ namespace TX_EquityMini
             tableCell10.Skip = false;
             tableCell10.Text = "未沖銷期貨浮動損益";
             tableCell10.TxId = "";
-            tableCell10.TxLength = ((uint)(0u));
+            tableCell10.TxLength = ((int)(0));
             tableCell10.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell10.TxSeqNo = ((uint)(0u));
+            tableCell10.TxSeqNo = ((int)(0));
             tableCell11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.NotSet;
             tableCell11.Angle = 0F;
             tableCell11.Attributes = ((ulong)(0ul));
@@ -423,9 +423,9 @@ namespace TX_EquityMini
             tableCell11.Skip = false;
             tableCell11.Text = "未沖銷選擇權市值";
             tableCell11.TxId = "";
-            tableCell11.TxLength = ((uint)(0u));
+            tableCell11.TxLength = ((int)(0));
             tableCell11.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell11.TxSeqNo = ((uint)(0u));
+            tableCell11.TxSeqNo = ((int)(0));
             tableCell12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell12.Angle = 0F;
             tableCell12.Attributes = ((ulong)(4097ul));
@@ -441,9 +441,9 @@ namespace TX_EquityMini
             tableCell12.Skip = false;
             tableCell12.Text = "";
             tableCell12.TxId = "";
-            tableCell12.TxLength = ((uint)(0u));
+            tableCell12.TxLength = ((int)(0));
             tableCell12.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell12.TxSeqNo = ((uint)(0u));
+            tableCell12.TxSeqNo = ((int)(0));
             tableCell13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell13.Angle = 0F;
             tableCell13.Attributes = ((ulong)(4097ul));
@@ -459,9 +459,9 @@ namespace TX_EquityMini
             tableCell13.Skip = false;
             tableCell13.Text = "";
             tableCell13.TxId = "";
-            tableCell13.TxLength = ((uint)(0u));
+            tableCell13.TxLength = ((int)(0));
             tableCell13.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell13.TxSeqNo = ((uint)(0u));
+            tableCell13.TxSeqNo = ((int)(0));
             tableCell14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell14.Angle = 0F;
             tableCell14.Attributes = ((ulong)(4097ul));
@@ -477,9 +477,9 @@ namespace TX_EquityMini
             tableCell14.Skip = false;
             tableCell14.Text = "";
             tableCell14.TxId = "";
-            tableCell14.TxLength = ((uint)(0u));
+            tableCell14.TxLength = ((int)(0));
             tableCell14.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell14.TxSeqNo = ((uint)(0u));
+            tableCell14.TxSeqNo = ((int)(0));
             tableCell15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell15.Angle = 0F;
             tableCell15.Attributes = ((ulong)(4097ul));
@@ -495,9 +495,9 @@ namespace TX_EquityMini
             tableCell15.Skip = false;
             tableCell15.Text = "";
             tableCell15.TxId = "";
-            tableCell15.TxLength = ((uint)(0u));
+            tableCell15.TxLength = ((int)(0));
             tableCell15.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell15.TxSeqNo = ((uint)(0u));
+            tableCell15.TxSeqNo = ((int)(0));
             tableCell16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell16.Angle = 0F;
             tableCell16.Attributes = ((ulong)(4097ul));
@@ -513,9 +513,9 @@ namespace TX_EquityMini
             tableCell16.Skip = false;
             tableCell16.Text = "";
             tableCell16.TxId = "";
-            tableCell16.TxLength = ((uint)(0u));
+            tableCell16.TxLength = ((int)(0));
             tableCell16.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell16.TxSeqNo = ((uint)(0u));
+            tableCell16.TxSeqNo = ((int)(0));
             tableCell17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell17.Angle = 0F;
             tableCell17.Attributes = ((ulong)(4097ul));
@@ -531,9 +531,9 @@ namespace TX_EquityMini
             tableCell17.Skip = false;
             tableCell17.Text = "";
             tableCell17.TxId = "";
-            tableCell17.TxLength = ((uint)(0u));
+            tableCell17.TxLength = ((int)(0));
             tableCell17.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell17.TxSeqNo = ((uint)(0u));
+            tableCell17.TxSeqNo = ((int)(0));
             tableCell18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell18.Angle = 0F;
             tableCell18.Attributes = ((ulong)(5ul));
@@ -549,9 +549,9 @@ namespace TX_EquityMini
             tableCell18.Skip = false;
             tableCell18.Text = "";
             tableCell18.TxId = "";
-            tableCell18.TxLength = ((uint)(0u));
+            tableCell18.TxLength = ((int)(0));
             tableCell18.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell18.TxSeqNo = ((uint)(0u));
+            tableCell18.TxSeqNo = ((int)(0));
             tableCell19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell19.Angle = 0F;
             tableCell19.Attributes = ((ulong)(4097ul));
@@ -567,9 +567,9 @@ namespace TX_EquityMini
             tableCell19.Skip = false;
             tableCell19.Text = "";
             tableCell19.TxId = "";
-            tableCell19.TxLength = ((uint)(0u));
+            tableCell19.TxLength = ((int)(0));
             tableCell19.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell19.TxSeqNo = ((uint)(0u));
+            tableCell19.TxSeqNo = ((int)(0));
             tableCell20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell20.Angle = 0F;
             tableCell20.Attributes = ((ulong)(4101ul));
@@ -585,9 +585,9 @@ namespace TX_EquityMini
             tableCell20.Skip = false;
             tableCell20.Text = "";
             tableCell20.TxId = "";
-            tableCell20.TxLength = ((uint)(0u));
+            tableCell20.TxLength = ((int)(0));
             tableCell20.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell20.TxSeqNo = ((uint)(0u));
+            tableCell20.TxSeqNo = ((int)(0));
             tableCell21.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell21.Angle = 0F;
             tableCell21.Attributes = ((ulong)(4101ul));
@@ -603,9 +603,9 @@ namespace TX_EquityMini
             tableCell21.Skip = false;
             tableCell21.Text = "";
             tableCell21.TxId = "";
-            tableCell21.TxLength = ((uint)(0u));
+            tableCell21.TxLength = ((int)(0));
             tableCell21.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell21.TxSeqNo = ((uint)(0u));
+            tableCell21.TxSeqNo = ((int)(0));
             tableCell22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             tableCell22.Angle = 0F;
             tableCell22.Attributes = ((ulong)(4097ul));
@@ -621,9 +621,9 @@ namespace TX_EquityMini
             tableCell22.Skip = false;
             tableCell22.Text = "";
             tableCell22.TxId = "";
-            tableCell22.TxLength = ((uint)(0u));
+            tableCell22.TxLength = ((int)(0));
             tableCell22.TxMode = TorneNex.HTSTxMode.ALL;
-            tableCell22.TxSeqNo = ((uint)(0u));
+            tableCell22.TxSeqNo = ((int)(0));
             this.tbEquity.TSettings.Cells.Add(tableCell1);
             this.tbEquity.TSettings.Cells.Add(tableCell2);
             this.tbEquity.TSettings.Cells.Add(tableCell3);
@@ -715,7 +715,7 @@ namespace TX_EquityMini
             this.tbEquity.TSettings.Rows.Add(tableRow11);
             this.tbEquity.TxId = "";
             this.tbEquity.TxIdValue = "";
-            this.tbEquity.TxIOSeqNo = ((uint)(0u));
+            this.tbEquity.TxIOSeqNo = ((int)(0));
             this.tbEquity.TxMode = TorneNex.HTSTxMode.ALL;
             // 
             // panelEx
@@ -758,8 +758,8 @@ namespace TX_EquityMini
             this.outEx.TabIndex = 2;
             this.outEx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.outEx.TxId = "";
-            this.outEx.TxIOSeqNo = ((uint)(2u));
-            this.outEx.TxLength = ((uint)(10u));
+            this.outEx.TxIOSeqNo = ((int)(2));
+            this.outEx.TxLength = ((int)(10));
             this.outEx.TxMode = TorneNex.HTSTxMode.RECEIVE;
             this.outEx.UnitFormat = "";
             // 
@@ -783,8 +783,8 @@ namespace TX_EquityMini
             this.outMsg.TabIndex = 1;
             this.outMsg.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.outMsg.TxId = "";
-            this.outMsg.TxIOSeqNo = ((uint)(1u));
-            this.outMsg.TxLength = ((uint)(70u));
+            this.outMsg.TxIOSeqNo = ((int)(1));
+            this.outMsg.TxLength = ((int)(70));
             this.outMsg.TxMode = TorneNex.HTSTxMode.RECEIVE;
             this.outMsg.UnitFormat = "";
             // 
@@ -808,8 +808,8 @@ namespace TX_EquityMini
             this.inEx.TabIndex = 0;
             this.inEx.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.inEx.TxId = "";
-            this.inEx.TxIOSeqNo = ((uint)(1u));
-            this.inEx.TxLength = ((uint)(53u));
+            this.inEx.TxIOSeqNo = ((int)(1));
+            this.inEx.TxLength = ((int)(53));
             this.inEx.TxMode = TorneNex.HTSTxMode.SEND;
             this.inEx.UnitFormat = "";
             // 

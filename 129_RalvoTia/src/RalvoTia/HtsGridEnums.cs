@@ -71,7 +71,7 @@ namespace RalvoTia
     public enum styleAppearance
     {
         styleNormal = 0,
-        styleSeparation = 1,    // 分隔線
+        styleSeparation = 9,    // 分隔線 (072 抵繳明細: 設計檔數值 1 是一般儲存格, 寬/高 2 的資料表; 不是分隔線)
         Flat = 2,
         Button = 3,
         Label = 4,
@@ -199,10 +199,11 @@ namespace RalvoTia
     /// <summary>
     /// 欄位編輯屬性 (舊版)
     /// </summary>
-    public enum HTSEditAttribute
+    //067 多帳號設定: 設計檔直接寫入 int EditAttribute = HTSEditAttribute.Normal, 故為 int 常數 (同 TorneNex.HTSEditAttribute)
+    public static class HTSEditAttribute
     {
-        none = 0,
-        Normal = none,
+        public const int none = 0;
+        public const int Normal = none;
     }
 
     /// <summary>
@@ -219,10 +220,11 @@ namespace RalvoTia
         None = 0,
     }
 
-    public enum modeEditMask
+    //014 未平倉彙總: 設計檔寫入 int EditAttribute, 故為 int 常數
+    public static class modeEditMask
     {
-        NONE = 0,
-        DEFAULT = NONE,
+        public const int NONE = 0;
+        public const int DEFAULT = NONE;
     }
 
     public enum modeEditAttribute

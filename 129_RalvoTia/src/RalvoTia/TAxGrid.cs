@@ -949,6 +949,7 @@ namespace RalvoTia
             foreach (int r in rows)
             {
                 if (r < 0) continue;
+                int before = ids.Count;
                 foreach (DataGridViewColumn col in TxColumns())
                 {
                     if (ColumnSkip(col) || col is TAxGridTextBoxColumn t && t.RtsCode) continue;
@@ -956,11 +957,11 @@ namespace RalvoTia
                     if (rts.TryGetValue(id, out string val) && HasNewRts(r, col.Index, id, rts))
                     {
                         DataUpdate(r, col.Index, val, true);
-                        if (!ids.Contains(id)) ids.Add(id);
+                        ids.Add(id);
                     }
                 }
+                if (ids.Count > before) onAfterRtsUpdateRow?.Invoke(Rows[r], new IdListEventArgs(ids.GetRange(before, ids.Count - before)));     //084: sender = 更新的列
             }
-            if (ids.Count > 0) onAfterRtsUpdateRow?.Invoke(this, new IdListEventArgs(ids));
         }
 
         /// <summary>

@@ -287,7 +287,7 @@ namespace TX_HistoryRFRpt
             this.comboState.TxId = "";
             this.comboState.TxIOSeqNo = 0;
             this.comboState.TxLength = 0;
-            this.comboState.TxMode = TorneNex.HTSTxMode.Rx;
+            this.comboState.TxMode = TorneNex.HTSTxMode.None;
             this.comboState.SelectedIndexChanged += new System.EventHandler(this.comboState_SelectedIndexChanged);
             // 
             // QueryStartDate
@@ -1464,7 +1464,7 @@ namespace TX_HistoryRFRpt
             this.comboAccEx.TxId = "";
             this.comboAccEx.TxIOSeqNo = 0;
             this.comboAccEx.TxLength = 0;
-            this.comboAccEx.TxMode = TorneNex.HTSTxMode.Rx;
+            this.comboAccEx.TxMode = TorneNex.HTSTxMode.None;
             // 
             // swkey
             // 

@@ -74,5 +74,7 @@ namespace TS023500
 			this.TxState = 0;
 			this.ResumeLayout(false);
 		}
+
+		private TorneNex.TAxForm ForeignFutForm1;
 	}
 }

@@ -455,6 +455,8 @@ namespace TorneNex
 
         public void ProxySubscribe(ProxyProperty prop)
         {
+            if (((int)prop & EnumProxyProp.NotRTSTimer) != 0)      //084 layout=pro: 報價面板收即時行情 (設於 ProxyProp 時未含 ppRTS)
+                prop |= ProxyProperty.ppRTS;
             if (prop.HasFlag((Enum)ProxyProperty.ppRTSMerge))
             {
                 this.ProxyProp |= 16;

@@ -68,5 +68,7 @@ namespace TS068300
         }
 
         #endregion
+
+        private TorneNex.TAxForm tAxForm1;
     }
 }

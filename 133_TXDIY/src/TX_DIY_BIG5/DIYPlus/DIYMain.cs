@@ -1807,14 +1807,14 @@ namespace DIYPlus
             {
                 if (add && SplitPanelDiyContent(panel) is TAxForm)
                 {
-                    TAxTabControl tab = NewTabContainer(container, true);
-                    if (tab != null)
+                    TAxTabControl ptab = NewTabContainer(container, true);
+                    if (ptab != null)
                     {
-                        tab.SelectInterval = 0;
-                        tab.InsertPage(tab.CurrentTabPage + 1, name);
-                        tab.SelectTabPage(tab.CurrentTabPage + 1);
-                        tab.SelectInterval = 500;
-                        container = tab;
+                        ptab.SelectInterval = 0;
+                        ptab.InsertPage(ptab.CurrentTabPage + 1, name);
+                        ptab.SelectTabPage(ptab.CurrentTabPage + 1);
+                        ptab.SelectInterval = 500;
+                        container = ptab;
                     }
                 }
                 NewDLLContent(container, name, dll, option, sync, mkt, bg, fg, tag);

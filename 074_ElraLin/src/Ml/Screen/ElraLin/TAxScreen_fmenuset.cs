@@ -63,17 +63,17 @@ namespace MA900200
                             if (r >= 0)
                             {
                                 string strValue = null;
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", out strValue) == true)
                                 {
                                     gridMenu.DataUpdate(r, colMenuName.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", out strValue) == true)
                                 {
                                     gridMenu.DataUpdate(r, colMenuCode.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", out strValue) == true)
                                 {
                                     gridMenu.DataUpdate(r, colMenuContent.Index, strValue, false);
                                 }
@@ -95,17 +95,17 @@ namespace MA900200
                             if (r >= 0)
                             {
                                 string strValue = null;
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", out strValue) == true)
                                 {
                                     gridFunc.DataUpdate(r, colFuncName.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", out strValue) == true)
                                 {
                                     gridFunc.DataUpdate(r, colFuncCode.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", out strValue) == true)
                                 {
                                     gridFunc.DataUpdate(r, colFuncContent.Index, strValue, false);
                                 }
@@ -127,17 +127,17 @@ namespace MA900200
                             if (r >= 0)
                             {
                                 string strValue = null;
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "name", out strValue) == true)
                                 {
                                     gridAuth.DataUpdate(r, colAuthName.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "code", out strValue) == true)
                                 {
                                     gridAuth.DataUpdate(r, colAuthCode.Index, strValue, false);
                                 }
 
-                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", ref strValue) == true)
+                                if (TAxUtility.TryGetXmlNodeAttr(xmlItem, "func", out strValue) == true)
                                 {
                                     gridAuth.DataUpdate(r, colAuthContent.Index, strValue, false);
                                 }

@@ -94,7 +94,7 @@ namespace TorneNex
       , Fut = MARKET_FUT
       , Opt = MARKET_OPT
       , HSCEI2 = 33
-      , GreTai = MARKET_OTC
+      , GreTai = MARKET_FOREIGN_FUTURE             //009 TS023100: 127 成交明細用於外期 (71011, poopflds, 前綴 R)
       , CASH_TW = MARKET_STOCK                     //023 簡易走勢: 台股現貨
       , ALL = MARKET_ALL
       , EvmSTK = MARKET_EGM
@@ -143,7 +143,7 @@ namespace TorneNex
       , 上市 = MARKET_TSE
       , SymbStock = MARKET_STOCK
       , TWA = MARKET_TSE
-      , MkOptionIM = 53
+      , MkOptionIM = MARKET_OPT                //084 TX_OI Detail: 選擇權沖銷 (單式/複式)
       , Options = MARKET_OPT
       , OptionQuotes = MARKET_OPT              //086 選擇權跨月行情: 月份報價的商品連動與下單觸發
       , Taiwan = MARKET_STOCK                  //股票閃電容器的技術線圖 (TS010500)
@@ -158,12 +158,12 @@ namespace TorneNex
       , Commodity = 61
       , ETF = 62
       , GLOBEX = MARKET_FOREIGN_FUTURE
-      , TAIFEX_NIGHT = MARKET_FUT
-      , TAIMEX = MARKET_FUT
+      , TAIFEX_NIGHT = 91                       //133 TX_DIY: 夜盤, 與 TAIFEX 分開記錄連動商品
+      , TAIMEX = 92                             //133 TX_DIY: 與 TAIFEX 分開記錄連動商品
       , STOCK_MARKET_ALL = MARKET_ALL
       , TDCC = 63
       , HNC_TWSE_All = MARKET_ALL
-      , Both = 64
+      , Both = MARKET_STOCK                       //020 TX_DayTradeEstimate: 畫面市場 (上市櫃, 代碼小視窗的證券)
       , EM_TSE = MARKET_STOCK                    //020 TX_DayTradeEstimate: 當沖下單的證券代碼 (CommNrmCode)
       , MK_ALL = MARKET_ALL
       , CASH_UNKNOWN = 65
@@ -197,9 +197,9 @@ namespace TorneNex
       , FUTURE_FUT = MARKET_FUT
       , L3FutPend = MARKET_FUT
       , L3OptPend = MARKET_OPT
-      , MkOptionFIM = 78
-      , MkTradeFIM = 79
-      , MkTradeIM = 80
+      , MkOptionFIM = MARKET_OPT               //084 TX_OI Detail: 選擇權沖銷 (盤後)
+      , MkTradeFIM = MARKET_FUT                //084 TX_OI Detail: 期貨沖銷 (盤後)
+      , MkTradeIM = MARKET_FUT                 //084 TX_OI Detail: 期貨沖銷
       , OptionsFut = MARKET_FUT                //086: 期貨選擇權的標的 (期貨)
       , OptionStkIdx = MARKET_STOCK            //086: 股票選擇權的標的 (股票)
       , RCode = 83
@@ -225,7 +225,7 @@ namespace TorneNex
       , 台灣期權 = MARKET_ALL          //觸價A下單B: 監控商品(選自全市場)的代碼查詢
       , SYMB_MARKET_MARKET_IDX = MARKET_IDX
       , SYMB_MARKET_STOCK = MARKET_STOCK
-      , MARKET_OV = 92
+      , MARKET_OV = MARKET_FOREIGN_FUTURE           //137 TS068000: 外期未平倉(彙整) 殼的延伸市場 (海外期貨)
         //QuaraNo 使用的寫法
       , kSymbMktNull = MARKET_NONE
       , kSymbMktTse = MARKET_STOCK
@@ -271,6 +271,13 @@ namespace TorneNex
     public static class TAxProxyProp
     {
         public const int ProxyInterest = (int)ProxyProperty.ppEagleNotice;
+    }
+
+    //084 TX_OI: panelOOP.ProxyProp |= EnumProxyProp.NotRTSTimer; ProxyProp |= EnumProxyProp.PlayLocal (layout=pro)
+    public static class EnumProxyProp
+    {
+        public const int NotRTSTimer = 0x40;
+        public const int PlayLocal = 0x80;
     }
 
     public enum PromptModule : int

@@ -78,6 +78,8 @@ namespace TS068000
             ResumeLayout(false);
 
         }
+
+        private TAxForm AxForm;
         #endregion
     }
 }

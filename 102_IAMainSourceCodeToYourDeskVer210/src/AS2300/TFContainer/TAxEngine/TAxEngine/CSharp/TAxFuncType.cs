@@ -228,7 +228,7 @@ namespace TorneNex
         DELREG = CFlag | Odno,                 //可刪之委託: 有效且有委託書號
         ReportOnly = 0x280,
         OnlyFut = 0x2c0,
-        OnlyModifiable = 0x300,
+        OnlyModifiable = CFlag | Odno,        //034 TS050800 可刪改單: 有效且有委託書號 (同 DELREG), RPTORDER 依此過濾
         OnlyOpt = 0x340,
         SpecSymb = 0x380,
         TimeRange = 0x3c0,

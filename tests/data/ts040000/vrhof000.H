@@ -1,0 +1,1 @@
+../fuopdealsummary/vrhof000.H

@@ -1,0 +1,1 @@
+../txrptorder/vrhof000.B

@@ -1,0 +1,1 @@
+../rptdealsummary/vrhos000.H

@@ -1,0 +1,1 @@
+../historyrpt/vrhof000.C

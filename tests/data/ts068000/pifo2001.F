@@ -1,0 +1,1 @@
+../foreigncover/pifo2001.F
