@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Axis;
+using QuaraNo;
 using RalvoTia;
 using TorneNex;
 using Xunit;
@@ -14,7 +15,8 @@ namespace Program.Tests
 {
     // TX_MarginDetail 資券庫存明細 (025): tests/data/margindetail
     // ah051021.A 融資 (2330, 2317; 擔保價值 1310000 / 融資金額 759000), ah051021.B 融券 (2603; 300000 / 270000)
-    // margindetail-none: 回覆碼 E001, 無資料
+    // margindetail-none: 回覆碼 E001, 無資料; vlhossox: ID 查帳號 (quarano/idacno)
+    // margindetail-rtamt: mode=rtamtdetail 保證品明細 (畫面 TxCode ah051022 只是模式, 兩個面板仍送 ah051021: 首碼 mcod B, dtype C/D), 回覆 ah051021.B 依序 融資/融券
     public class MarginDetailTests
     {
         private const string Loader = "TX_MarginDetail.TX_MarginDetail.TX_MarginDetail";
@@ -158,6 +160,59 @@ namespace Program.Tests
                 var status = Field<TAxTable>(md, "tbStatus");
                 Assert.Equal("查無融券資料", Convert.ToString(status.Rows[0].Cells[1].Value));
                 Assert.Equal("", Convert.ToString(status.Rows[0].Cells[5].Value));
+            }
+        }
+
+        private static TAxForm Open(string data, string param, out Form form)
+        {
+            var host = new AxisHost(AxisStart.Data(data));
+            form = new Form { Width = 900, Height = 600 };
+            host.Open(Loader, form, param);
+            form.Show();
+            AxisHost.Pump(1500);
+            return AxisStart.Find<TAxForm>(form, "TX_MarginDetail");
+        }
+
+        [Fact]
+        public void CustomModeQueriesTheAccountFromTheIdPicker()
+        {
+            var md = Open("margindetail", "custom=true", out var form);
+            using (form)
+            {
+                var pick = Field<TAxIDAcno>(md, "tAxIDAcno1");
+                Assert.True(pick.Visible);
+                Assert.False(Field<Control>(md, "comboAcno").Visible);
+                Assert.Empty(Codes(Field<TAxGrid>(md, "MarginGrid")));               //尚未選帳號: 不查詢
+
+                AxisStart.Find<Control>(pick, "InputID").Text = "A123456789";
+                AxisStart.Find<Button>(pick, "btnRefresh").PerformClick();
+                AxisHost.Pump(1000);
+                Assert.Equal("9A95-0012345", Field<Control>(md, "ACCNA_").Text);
+                Assert.Equal("9A95-0012345", Field<Control>(md, "account_s").Text);
+                Assert.Equal(new[] { "2330", "2317", "" }, Codes(Field<TAxGrid>(md, "MarginGrid")));
+                Assert.Equal(new[] { "2603", "" }, Codes(Field<TAxGrid>(md, "ShortGrid")));
+            }
+        }
+
+        [Fact]
+        public void SecurityDetailModeShowsTheCollateralPanelsFromTheirReplies()
+        {
+            var md = Open("margindetail-rtamt", "mode=rtamtdetail", out var form);
+            using (form)
+            {
+                Assert.Equal("ah051022", md.TxCode);
+                Assert.Equal("融資保證品明細", Field<Control>(md, "tAxLabel1").Text);
+                Assert.Equal("融券保證品明細", Field<Control>(md, "tAxLabel2").Text);
+                Assert.True(Field<TAxGrid>(md, "SecurityMarginGrid").Visible);
+                Assert.False(Field<TAxGrid>(md, "MarginGrid").Visible);
+                //兩筆回覆依序: 融資 (STOCK 14 碼) 再融券
+                var margin = Field<TAxTable>(md, "tbStatus2");
+                Assert.Equal("查詢完成", Convert.ToString(margin.Rows[0].Cells[1].Value));
+                Assert.Equal("2330", Convert.ToString(margin.Rows[0].Cells[3].Value));
+                var status = Field<TAxTable>(md, "tbStatus");
+                Assert.Equal("查詢完成", Convert.ToString(status.Rows[0].Cells[1].Value));
+                Assert.Equal("2603", Convert.ToString(status.Rows[0].Cells[6].Value));
+                Assert.Equal("", Convert.ToString(status.Rows[0].Cells[5].Value));     //保證品明細不算整戶維持率
             }
         }
     }

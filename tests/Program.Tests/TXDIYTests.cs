@@ -136,5 +136,112 @@ namespace Program.Tests
                 Assert.Empty(diy.Controls.OfType<TAxSplitContainer>());
             }
         }
+        //開啟使用者版面 (左: 國際股匯市, 右: 兩頁籤)
+        private static TAxSplitContainer OpenUser(DIYMain diy, out string guid)
+        {
+            guid = Guid.NewGuid().ToString();
+            Directory.CreateDirectory(Path.GetDirectoryName(UserDiy(diy, "x")));
+            File.Copy(Path.Combine(AxisStart.Data("txdiy"), "DIY", "user.xml"), UserDiy(diy, guid + ".xml"));
+            diy.NoticeTxMessageRecursive("DIYPLUS.EXECUTE.COMMAND", $"O\t{guid}\t我的版面");
+            Axis.AxisHost.Pump(800);
+            return diy.Controls.OfType<TAxSplitContainer>().Single();
+        }
+
+        //對話框 (確認訊息/Funcs/Rename/PastePrompt) 以 answer 回應
+        private static Timer Answer(Action<Form> answer) =>
+            AxisStart.Drive(dlg => { answer(dlg); return true; });
+
+        [Fact]
+        public void RenamesAddsDeletesTabsDeletesContentAndPane()
+        {
+            var diy = OpenDiy(out var view, out var form);
+            using (form)
+            {
+                var split = OpenUser(diy, out var guid);
+                var tab = AxisStart.Descendants(split.Panel2).OfType<TAxTabControl>().Single();
+                using (Answer(dlg => { AxisStart.Find<TextBox>(dlg, "txtName").Text = "改名"; ((Button)dlg.Controls.Find("btnOK", true)[0]).PerformClick(); }))
+                    Menu(tab, "miTab", "miReTab");
+                using (Answer(dlg => ((Button)dlg.Controls.Find("btnCancel", true)[0]).PerformClick()))
+                    Menu(tab, "miTab", "miAddTab");
+                Assert.Equal(new[] { "改名", "未命名", "國際二" }, tab.Pages.Cast<TAxTabPage>().Select(p => p.Text));
+                Menu(tab, "miTab", "miDelTab");
+                Assert.Equal(new[] { "改名", "國際二" }, tab.Pages.Cast<TAxTabPage>().Select(p => p.Text));
+
+                //刪除左欄框內容 (確認 Yes), 再刪除左欄框: 右欄框的頁籤移到畫面本身
+                using (Answer(dlg => dlg.DialogResult = DialogResult.Yes))
+                    Menu(split.Panel1, "miDelContent");
+                Assert.True(string.IsNullOrEmpty(split.Panel1Ex.DLL));
+                Menu(split.Panel1, "miDel");
+                Assert.Empty(diy.Controls.OfType<TAxSplitContainer>());
+                Assert.Same(tab, diy.Controls.OfType<TAxTabControl>().Single());
+
+                diy.onFrameClosed();
+                var xdoc = new XmlDocument();
+                xdoc.Load(UserDiy(diy, guid + ".xml"));
+                Assert.Equal(0, xdoc.SelectNodes("//TAxSplitContainer").Count);
+                Assert.Equal(new[] { "改名", "國際二" }, xdoc.SelectNodes("//TabPage").Cast<XmlElement>().Select(x => x.GetAttribute("Text")));
+            }
+        }
+
+        [Fact]
+        public void CopiesPastesAsNewTabAndCopiesWholeScreenAsNew()
+        {
+            var diy = OpenDiy(out var view, out var form);
+            using (form)
+            {
+                var split = OpenUser(diy, out var guid);
+                var tab = AxisStart.Descendants(split.Panel2).OfType<TAxTabControl>().Single();
+                Menu(split.Panel1, "miCopy");
+                using (Answer(dlg => { AxisStart.Find<RadioButton>(dlg, "rbAdd").Checked = true; ((Button)dlg.Controls.Find("btnOK", true)[0]).PerformClick(); }))
+                    Menu(tab, "miPasteChoose");
+                Assert.Equal(3, tab.Pages.Count);
+                Assert.Equal("TX_International.TX_International.TX_International", tab.Pages[1].DLL);
+
+                //複製成新頁面: summary.ini 已有 自訂畫面1, 新版面為 自訂畫面2
+                File.WriteAllText(UserDiy(diy, "summary.ini"), "[COMMON]\r\nCount=1\r\n[DIY1]\r\nName=自訂畫面1\r\nGuid=x\r\n");
+                diy.Push("HtsAxis.WinHandle", form.Handle.ToString()); //主框架視窗 (收 2057 開新版面)
+                Menu(split.Panel1, "miCopyNewWhole");
+                var ini = new IniFile(UserDiy(diy, "summary.ini"));
+                Assert.Equal("2", ini.getKeyValue("COMMON", "Count", ""));
+                Assert.Equal("自訂畫面2", ini.getKeyValue("DIY2", "Name", ""));
+                var copy = new XmlDocument();
+                copy.Load(UserDiy(diy, ini.getKeyValue("DIY2", "Guid", "") + ".xml"));
+                ini.Dispose();
+                Assert.Equal(3, copy.SelectNodes("//TabPage").Count);
+            }
+        }
+        [Fact]
+        public void SyncComboSetsAndResetsPaneSyncAndSymbTriggerCollectsMarketSymbol()
+        {
+            var diy = OpenDiy(out var view, out var form);
+            using (form)
+            {
+                var split = OpenUser(diy, out var guid);
+                //同步設定 (頁籤 國際一 SyncEditor=True): 在其內容上右鍵, 連動選單
+                var tab = AxisStart.Descendants(split.Panel2).OfType<TAxTabControl>().Single();
+                var content = tab.TabContentForm;
+                Menu(content, "miSyncCombo");
+                var combo = (ToolStripComboBox)content.ContextMenuStrip.Items["miSyncCombo"];
+                Assert.Equal(3, combo.Items.Count);
+                combo.SelectedIndex = 2; //不接受連動
+                Assert.Equal(modeSymbSync.syncNone, tab.Pages[0].SymbSync);
+                Assert.Equal(modeSymbSync.syncNone, content.SymbSync);
+                combo.SelectedIndex = 0; //解除: 各畫面互相連動
+                Assert.Equal(modeSymbSync.syncAlways, tab.Pages[0].SymbSync);
+
+                //商品連動: 記下各市場最後的商品 (其後設定的內容以此商品開始)
+                diy.NoticeTxMessageRecursive("SYMB.TRIGGER", TAxUtility.MarketToSyncId(SymbMarket.TWSE) + "\t2330 台積電");
+                diy.NoticeTxMessageRecursive("SYMB.TRIGGER", "????\t9999");
+                var symbols = (System.Collections.Generic.Dictionary<SymbMarket, string>)typeof(DIYMain)
+                    .GetField("MktSymbol", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(diy);
+                Assert.Equal("2330", symbols[TAxUtility.SyncIdToMarket(TAxUtility.MarketToSyncId(SymbMarket.TWSE))]);
+                Assert.DoesNotContain("9999", symbols.Values);
+
+                diy.onFrameClosed();
+                var xdoc = new XmlDocument();
+                xdoc.Load(UserDiy(diy, guid + ".xml"));
+                Assert.Equal("syncAlways", ((XmlElement)xdoc.SelectSingleNode("//TabPage")).GetAttribute("Sync"));
+            }
+        }
     }
 }

@@ -215,6 +215,58 @@ namespace Program.Tests
             }
         }
 
+        //鷹眼通 (PUBLIC_PF=VST, 無 AXIS.INI 即 1.0): vsboscpx 的條件刪單 ECD00001 對上 A0001 列, 可勾選; 1.0 主動回報 (SIGL) 狀態 2 後不再可勾選
+        [Fact]
+        public void EagleReportEnablesTheConditionRowAndItsNoticeDisablesIt()
+        {
+            AxisHost.Store["PUBLIC_PF"] = "VST";
+            try
+            {
+                using (var form = new Form())
+                {
+                    var grid = Open("txrptorder", "mode=stock|eagle=true", form);
+                    Func<TAxGridExCheckBoxCell> cell = () => (TAxGridExCheckBoxCell)grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colOdno"].Value == "A0001").Cells["colCheck"];
+                    Assert.Equal("ECD00001", cell().Tag);
+                    Assert.Equal(CheckFlagEx.CheckReady, cell().Check);
+
+                    Host.Broadcast(null, TorneNex.TAxUtility.MAKEDWORD((ushort)TorneNex.DLLDispatch.DLL_NOTICE, 0), "990\tSIGL\t991\t#\t3001\t00000001\t3006\t9A95-0012345\t3005\t2\t");
+                    AxisHost.Pump(800);
+                    //停用 (CheckDisable) 後沒有勾選列, 計時器的 VerifyCheckAll 把表頭與各列清為 Off
+                    Assert.NotEqual(CheckFlagEx.CheckReady, cell().Check);
+                }
+            }
+            finally
+            {
+                AxisHost.Store.Remove("PUBLIC_PF");
+            }
+        }
+
+        //主畫面熱鍵: 鍵盤通知 (21040) 問主畫面熱鍵指令 -> Copy / 指令 Offset 把目前列的回報交給下單畫面; MQty 開改量對話框
+        [Fact]
+        public void HotKeyMessageAndCommandsCopyOffsetOrChangeTheCurrentOrder()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                var rpt = (TorneNex.TAxForm)grid.Parent;
+                var got = new List<string>();
+                rpt.onTxMessageBroadcast += (s, e) => { got.Add(e._id); return e._id == "RPT.ASK.WELRETO.ORDER.HOTKEY.COMMAND" && (int)e._msg == 0x70 ? "Copy" : null; };
+                grid.CurrentCell = grid.Rows[1].Cells["colSymName"];
+                TorneNex.TAxForm.SendMessage(Host.Views.Single(v => v.Screen != null && v.Screen.Contains(grid)).Screen.Handle, 21040, (IntPtr)0x70, IntPtr.Zero);
+                rpt.NoticeTxMessageRecursive("WELRETO.ORDER.EXECUTE.COMMAND", "Offset");
+                Assert.Contains("RPT.EXECUTE.COMMAND@@@Copy", got);
+                Assert.Contains("RPT.EXECUTE.COMMAND@@@Offset", got);
+
+                string dialog = null;
+                using (AxisStart.Drive(dlg => { dialog = dlg.GetType().Name; dlg.Close(); return true; }))
+                {
+                    rpt.NoticeTxMessageRecursive("WELRETO.ORDER.EXECUTE.COMMAND", "MQty");
+                    AxisHost.Pump(800);
+                }
+                Assert.Equal("ChangeQty", dialog);
+            }
+        }
+
         [Fact]
         public void DealReportListsTheDeals()
         {

@@ -204,7 +204,7 @@ namespace TorneNex
       , AllOrder = OrderALL
       , ONEAGLERPT = EagleAll
       , DealRpt = DealALL                           //128 TX_RptOrder: 證券+期權成交回報就緒
-      , EagleFund = 0x6400
+      , EagleFund = EagleAll                        //128 TX_RptOrder: 鷹眼通回報就緒 (RPTORDER 設 EagleAll)
       , Rpt = OrderALL                              //128 TX_RptOrder: 證券+期權委託回報就緒
         //QuaraNo 使用的寫法
       , All = OrderALL | DealALL
