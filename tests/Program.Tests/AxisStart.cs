@@ -65,7 +65,22 @@ namespace Program.Tests
             });
         }
 
+        //主框架的 SendMessage (LRESULT 是指標大小: 64 位元的回覆字串位址)
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);
+
         public static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
             c == null ? Enumerable.Empty<Control>() : c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+    }
+
+    //TraceLog 的紀錄 (畫面的下單紀錄, ORDERMGM 送出的電文 "mid(...)=...")
+    internal class TraceLines : System.Diagnostics.TraceListener
+    {
+        public readonly System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
+        public TraceLines() { System.Diagnostics.Trace.Listeners.Add(this); }
+        public override void Write(string message) { }
+        public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
+        public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
+        protected override void Dispose(bool disposing) { System.Diagnostics.Trace.Listeners.Remove(this); base.Dispose(disposing); }
     }
 }

@@ -129,22 +129,6 @@ namespace Program.Tests
             }
         }
 
-        private class TraceLines : System.Diagnostics.TraceListener
-        {
-            public readonly System.Collections.Generic.List<string> Lines = new System.Collections.Generic.List<string>();
-            public TraceLines() { System.Diagnostics.Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            protected override void Dispose(bool disposing) { System.Diagnostics.Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-        //ORDERMGM 送出的證券委託: 每筆 "買賣別代碼/價格/股數" (同 DayTradeTests)
-        private static string[] Sent(TraceLines log)
-        {
-            lock (log.Lines)
-                return log.Lines.Where(l => l.Contains("mid(vohosodr,")).SelectMany(l => System.Text.RegularExpressions.Regex.Matches(l, @"([BS])(\d{4}) {16}.(.{10})(.{8})").Cast<System.Text.RegularExpressions.Match>())
-                    .Select(m => $"{m.Groups[1].Value}{m.Groups[2].Value}/{m.Groups[3].Value.Trim()}/{m.Groups[4].Value.Trim()}").ToArray();
-        }
-
         //現價鈕 + 當沖鈕: 勾選列 (2330 現買 1 張) 以現價 605 現股賣出; 漲停鈕 + 列上的委託鈕: 漲停價旗標 (無價格)
         [Fact]
         public void PriceButtonsAndDayTradeButtonSendTheOffsettingOrder()
@@ -165,13 +149,13 @@ namespace Program.Tests
                         }
                         Assert.Null(said);
                         AxisHost.Pump(1000);
-                        Assert.Equal(new[] { "S2330/605/1000" }, Sent(log));
+                        Assert.Equal(new[] { "S2330/605/1000" }, DayTradeTests.Sent(log));
 
                         lock (log.Lines) log.Lines.Clear();
                         AxisStart.Find<Button>(f, "btnUp").PerformClick();
                         Click(f, "UzGrid", "ColAction", 0);
                         AxisHost.Pump(1000);
-                        Assert.Equal(new[] { "S2330//1000" }, Sent(log));
+                        Assert.Equal(new[] { "S2330//1000" }, DayTradeTests.Sent(log));
                     }
                 }
             }

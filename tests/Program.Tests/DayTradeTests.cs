@@ -23,15 +23,6 @@ namespace Program.Tests
         private const string Loader = "TX_DayTrade.TX_DayTrade.TX_DayTrade";
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
         //如主程式開機: 代碼 DALVIREL, 報價回報 DISPROXY, 下單 ORDERMGM, 再開 117
         private static TAxForm Open(string data, out Form form) => Open(data, out form, out _);
@@ -62,7 +53,7 @@ namespace Program.Tests
             foreach (DataGridViewRow r in grid.Rows) ((TAxGridExCheckBoxCell)r.Cells["Colchk"]).Check = CheckFlagEx.Check;
         }
         //ORDERMGM 送出的證券委託: 每筆 "買賣別代碼/價格/股數"
-        private static string[] Sent(TraceLines log)
+        internal static string[] Sent(TraceLines log)
         {
             lock (log.Lines)
                 return log.Lines.Where(l => l.Contains("mid(vohosodr,")).SelectMany(l => Regex.Matches(l, @"([BS])(\d{4}) {16}.(.{10})(.{8})").Cast<Match>())

@@ -63,14 +63,6 @@ namespace Program.Tests
             seen.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box)));
             box.Controls.OfType<Button>().First().PerformClick();
         };
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
 
         [Fact]
         public void SymbolEntryQueriesTheStockInfoAndTheBuyCostIsEstimated()

@@ -24,17 +24,6 @@ namespace Program.Tests
         private const string Loader = "TX_FFlashContainer.RALTEVEL.FFContainer";
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        //閃電元件與 ORDERMGM 的紀錄
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         //另一個畫面: 記下主程式轉來的商品連動
         private class TriggerForm : TAxForm
         {

@@ -21,16 +21,6 @@ namespace Program.Tests
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         private AxisHost Host;
 
         //股票閃電容器: 按[停利停損]功能鈕, 開啟設定面板, 商品 2330 (成交 602)

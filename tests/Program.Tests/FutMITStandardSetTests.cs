@@ -22,16 +22,6 @@ namespace Program.Tests
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         //期貨閃電容器 (觸價功能, 單擊下單), 開啟觸價面板, 商品 TXFL6
         private static TAxForm Open(Form form, bool clean = true)
         {

@@ -91,18 +91,7 @@ namespace Program.Tests
         //對話框出現時點選代碼那一列 (FormSelCode 點選即關閉)
         private static Timer Pick(string symb)
         {
-            var timer = new Timer { Interval = 150 };
-            timer.Tick += (s, e) =>
-            {
-                var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (dlg == null) return;
-                timer.Stop();
-                var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dlg);
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == symb);
-                grid.CurrentCell = row.Cells[0];
-                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-            };
-            timer.Start();
+            var timer = AxisStart.PickCode(symb);
             return timer;
         }
 
@@ -124,16 +113,6 @@ namespace Program.Tests
             }
         }
 
-        //ORDERMGM 記下送出的委託 "mid(vohofodr,...)=..."
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
         //關閉 "期貨下單" 的錯誤訊息, 記下內容
         private static Timer Answer(List<string> seen)
         {

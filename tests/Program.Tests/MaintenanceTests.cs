@@ -68,14 +68,7 @@ namespace Program.Tests
             var mt = Open(out _);
             Field<CheckBox>(mt, "chkSymb").Checked = true;
             AxisHost.Pump(500);
-            using (AxisStart.Drive(dlg =>
-            {
-                var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", All).GetValue(dlg);
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2317");
-                grid.CurrentCell = row.Cells[0];
-                typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                return true;
-            }))
+            using (AxisStart.PickCode("2317"))
                 Click(Field<Control>(mt, "btnSelSymb"));
             AxisHost.Pump(300);
             Assert.Equal("D9A95-001234512317    5AN", Request(mt));     //查詢旗標 1, 代碼 6 碼, 類別 2 碼空白

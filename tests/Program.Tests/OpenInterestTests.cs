@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // TX_OI 期貨/選擇權未平倉 (084): tests/data/openinterest/vaho0600 = 帳號回填 + 狀態 0000 + 4 筆部位 (TXFL5 +買2, MXFL5 -賣1, TXO 買權, 美金 ESZ5)
+    // TX_OI 期貨/選擇權未平倉 (084): tests/data/openinterest/vaho0600 = 帳號回填 (同查詢帳號 9A95-0012345) + 狀態 0000 + 4 筆部位 (TXFL5 +買2, MXFL5 -賣1, TXO 買權, 美金 ESZ5)
     public class OpenInterestTests
     {
         private const string Loader = "TX_OpenInterest.TX_OI.TX_OI";
@@ -18,9 +18,9 @@ namespace Program.Tests
         private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
 
         private static TAxForm Open(string param, out Form form) => Open(param, out form, out _);
-        private static TAxForm Open(string param, out Form form, out AxisHost host)
+        private static TAxForm Open(string param, out Form form, out AxisHost host, string data = "openinterest")
         {
-            host = new AxisHost(AxisStart.Data("openinterest"));
+            host = new AxisHost(AxisStart.Data(data));
             form = new Form { Width = 900, Height = 500 };
             host.StartServices(form);                                   //代碼服務: 商品名稱 (AxisCode.CommNrmCode)
             host.Open(Loader, form, param);
@@ -28,6 +28,8 @@ namespace Program.Tests
             AxisHost.Pump(3000);
             return AxisStart.Find<TAxForm>(form, "TX_OI");
         }
+        private static void Click(TAxGrid grid, string col, int row) =>
+            typeof(TAxGrid).GetMethod("OnCellMouseClick", All).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[col].Index, row, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
         private static string[] Col(TAxForm part, string name)
         {
             var grid = Field<TAxGrid>(part, "gridOI");
@@ -117,6 +119,80 @@ namespace Program.Tests
                 using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
                 using (var rd = new System.IO.StreamReader(zip.GetEntry("xl/workbook.xml").Open()))
                     Assert.Contains("未平倉損益", rd.ReadToEnd());
+            }
+        }
+
+        //期貨回報 (990 RPTF.., 991 #, 900 4 成交, 905 O) 的帳號 904 是本畫面帳號: timerRefresh 再查一次 vaho0600; 別的帳號不查
+        [Fact]
+        public void FuturesNoticeForTheAccountQueriesAgain()
+        {
+            var part = Open("", out var form, out var host);
+            using (form)
+            {
+                string Notice(string acno)
+                {
+                    var err = new System.IO.StringWriter();
+                    var old = Console.Error;
+                    Console.SetError(err);
+                    try
+                    {
+                        host.Broadcast(null, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_NOTICE, 0), "990\tRPTF01\t991\t#\t900\t4\t904\t" + acno + "\t905\tO");
+                        AxisHost.Pump(1500);
+                    }
+                    finally { Console.SetError(old); }
+                    return err.ToString();
+                }
+                Assert.DoesNotContain("TR vaho0600", Notice("9A95-0099999"));
+                Assert.Contains("TR vaho0600", Notice("9A95-0012345"));
+            }
+        }
+
+        //欄位鈕: gridOI.ShowColumnEditor() 開欄位編輯, 列出 gridOI 的欄位
+        [Fact]
+        public void FieldButtonOpensTheColumnEditorOfTheGrid()
+        {
+            var part = Open("", out var form);
+            using (form)
+            {
+                string[] listed = null;
+                using (AxisStart.Drive(dlg =>
+                {
+                    if (!(dlg is ColumnEditor)) return false;
+                    listed = ((ListBox)typeof(ColumnEditor).GetField("lboxSel", All).GetValue(dlg)).Items.Cast<ColEditItem>().Select(i => i.Col.Name).ToArray();
+                    dlg.Close();
+                    return true;
+                }))
+                    Field<TAxButton>(part, "btnField").PerformClick();
+                Assert.Contains("colCommName", listed);
+                Assert.Contains("colProfit", listed);
+            }
+        }
+
+        //明細欄: 彈出 Detail 以 vaho0600 (ah066212) 查 TXFL5 各筆成交 (tests/data/oidetail: 主查詢回應 \f\n 明細回應 A00001 23000, A00002 23040); 點明細的沖銷送反向單
+        [Fact]
+        public void DetailPopupListsDealsAndOffsetsOne()
+        {
+            var part = Open("", out var form, out _, "oidetail");
+            using (form)
+            {
+                var orders = new List<string>();
+                part.onTxMessageBroadcast += (c, e) => { if (e._id == "TX.ORDER.TRIGGER") orders.Add(e._msg as string); return null; };
+                Click(Field<TAxGrid>(part, "gridOI"), "colDetail", 0);
+                AxisHost.Pump(1500);
+                var dtl = Field<Form>(part, "Dtl");
+                var grid = Field<TAxGrid>(dtl, "gridDtl");
+                Control sc = part; while (!(sc is TAxScreen)) sc = sc.Parent;
+                var map = (System.Collections.IDictionary)typeof(TAxScreen).GetField("MapForms", All).GetValue(sc);
+                foreach (var k in map.Keys) Console.WriteLine("DBG map " + ((Control)k).Name + " key=" + ((k as TAxForm)?.TxKey ?? (k as TAxPanel)?.TxKey));
+                var pd = Field<TAxPanel>(dtl, "panelDtl");
+                var raw = System.IO.File.ReadAllBytes(AxisStart.Data("oidetail") + "/vaho0600"); int ff = 0; while (!(raw[ff] == 12 && raw[ff + 1] == 10)) ff++;
+                var body = raw.Skip(ff + 2).ToArray(); var ptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(body.Length + 1);
+                System.Runtime.InteropServices.Marshal.Copy(body, 0, ptr, body.Length); System.Runtime.InteropServices.Marshal.WriteByte(ptr + body.Length, 0);
+                try { pd.onDllOub(6, new AxData(ptr, body.Length)); } catch (Exception ex) { Console.WriteLine("DBG ex " + ex); }
+                Console.WriteLine("DBG panelDtl key=" + pd.TxKey + " path=" + pd.TxPath + " code=" + pd.TxCode + " rows=" + grid.RowCount);
+                Assert.Equal(new[] { "A00001", "A00002" }, AxisStart.Column(grid, grid.Columns["colOSeq"].Index));
+                Click(grid, "colOffset", 1);
+                Assert.Equal(new[] { "LEGS\t0\nOCOD\tTXFL5\nBSCD\tS\nCOND\tR\nOPRC\t23,050\nOQTY\t1\nNEWF\t1\nACCN\t950-0012345" }, orders);
             }
         }
 

@@ -153,7 +153,7 @@ namespace Program.Tests
         public void TheOrderGoesOutSingleOrComboAndBadLotsAreRefused()
         {
             var opt = Open(out var view, out var form);
-            using (var log = new ServiceScreenTests.TraceLines())
+            using (var log = new TraceLines())
             using (form)
             {
                 AxisHost.Store["ORDER_STATUS"] = "0";                                          //不需確認

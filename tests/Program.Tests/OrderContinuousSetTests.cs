@@ -18,17 +18,6 @@ namespace Program.Tests
     {
         private const string Loader = "TX_OrderContinuousSet.Order.OSet";
 
-        //TraceLog 的紀錄 (面板的下單紀錄, ORDERMGM 送出的電文)
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         //股票閃電與下單設定面板放進畫面, 如 088 SFContainer 所做: LoadDLLs 載入面板, OrderInitialize(Flash, 設定檔身分), SetOrderComponent
         private static TAxForm Start(Form form, string guid, out TAxFlashGrid flash)
         {

@@ -117,7 +117,7 @@ namespace Program.Tests
         public void ConditionOrdersAreSentWithTheAccountOwnersId()
         {
             var host = new AxisHost(AxisStart.Data("ordermgm-eeye"));
-            using (var log = new ServiceScreenTests.TraceLines())
+            using (var log = new TraceLines())
             using (var form = new Form())
             {
                 host.Open("DALVIREL", form, "", true);

@@ -22,16 +22,6 @@ namespace Program.Tests
         private const string User = "OSETTEST";
         private const string Passport = "OSetFlash";
 
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         private static string SettingFile => Path.Combine(AxisHost.BinDir, "..", "stubs", "Axis", "home", "user", User, "ini", "FlashSetting.xml");
 
         //容器啟動 (088 SFContainer): 使用者設定檔 FlashSetting.xml 先寫好 (如上次存下的), 載入下單設定交給閃電, 換商品, 選帳號

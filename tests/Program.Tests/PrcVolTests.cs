@@ -98,18 +98,7 @@ namespace Program.Tests
                 Assert.Equal("1011", combo.TxId);
                 Assert.Equal(combo.Height - 1, Field<TAxGrid>(pv, "gridPrcVol").Top);
 
-                var timer = new Timer { Interval = 150 };
-                timer.Tick += (s, e) =>
-                {
-                    var dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                    if (dlg == null) return;
-                    timer.Stop();
-                    var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", All).GetValue(dlg);
-                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2330");
-                    grid.CurrentCell = row.Cells[0];
-                    typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                };
-                timer.Start();
+                var timer = AxisStart.PickCode("2330");
                 Field<TAxButton>(pv, "btnSelSymb").PerformClick();
                 timer.Dispose();
                 AxisHost.Pump(800);

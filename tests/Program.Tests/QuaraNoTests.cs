@@ -195,7 +195,7 @@ namespace Program.Tests
         [Fact]
         public void FlashLadderDrawsFromTheQuoteAndAClickSendsTheOrder()
         {
-            using (var log = new ServiceScreenTests.TraceLines())
+            using (var log = new TraceLines())
             using (var form = new Form { ClientSize = new Size(382, 608) })
             {
                 //設計工具屬性取自 088_StockVB 的 Flash; 期貨閃電 (115) 由容器給市場別

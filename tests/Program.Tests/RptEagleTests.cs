@@ -117,7 +117,7 @@ namespace Program.Tests
         [Fact]
         public void DeletingAClickedConditionOrAllCheckedOnesSendsTheV1AndV2Requests()
         {
-            using (var log = new ServiceScreenTests.TraceLines())
+            using (var log = new TraceLines())
             using (var form = new Form())
             {
                 var rpt = Open(form, out _);
@@ -145,7 +145,7 @@ namespace Program.Tests
         [Fact]
         public void AStoppedConditionIsNotDeleted()
         {
-            using (var log = new ServiceScreenTests.TraceLines())
+            using (var log = new TraceLines())
             using (var form = new Form())
             {
                 var rpt = Open(form, out _);

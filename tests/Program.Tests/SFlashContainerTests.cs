@@ -23,17 +23,6 @@ namespace Program.Tests
         private const string Loader = "TX_SFlashContainer.TX_SFC.SFContainer";
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        //TraceLog 的紀錄 (閃電下單, ORDERMGM 送單)
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         //主程式的設定: 一般盤, 不出示下單/刪單確認盒 (clean = 清空設定檔)
         private static TAxForm Open(Form form, bool normal = true, bool clean = true)
         {

@@ -16,15 +16,6 @@ namespace Program.Tests
     //       alert: TXFL6 成交 23045 (觸及第二單停利 23040), 23015 (觸及第一單停損 23020); heartbt: 主機時間 23:59:30)
     public class SSEngineTests : IDisposable
     {
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
 
         private const string Strategy = "func=DuringTime|stime=1|etime=235900#func=Timeup|offset=True|ticks=2#"
             + "func=Cobweb|oprc=23040|bprc=23050|qty=1|bs=B|otyp=L|oknd=0|profit=True|pticks=10|loss=True|lticks=30#"

@@ -32,16 +32,6 @@ namespace Program.Tests
             screen.Controls.Add(content);
             screen.axCreate(view.Handle);
         }
-        //TraceLog 的內容
-        internal class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
 
         [Fact]
         public void QuotesReachThePoolAndTheSubscribedGridAndTheSessionSignalIsPassedOn()

@@ -79,14 +79,7 @@ namespace Program.Tests
                 Assert.StartsWith("3:/nTxSimTick_F/", chart.Requests.Last());                  //圖換參數
 
                 //代碼視窗選 TXFA7: 期貨以 pibopoop 查詢起訖時間, 回覆後請圖查詢
-                var timer = AxisStart.Drive(dlg =>
-                {
-                    var grid = Field<DataGridView>(dlg, "gridSymbList");
-                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "TXFA7");
-                    grid.CurrentCell = row.Cells[0];
-                    typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                    return true;
-                });
+                var timer = AxisStart.PickCode("TXFA7");
                 Field<TAxButton>(st, "btnSelSymb").PerformClick();
                 timer.Dispose();
                 AxisHost.Pump(800);

@@ -81,7 +81,7 @@ namespace Program.Tests
                 Click(box, "btnSplit");
         }
         //送出的證券委託 (ORDERMGM 的送單紀錄): 每筆 "價格/股數"
-        private static string[] Sent(ServiceScreenTests.TraceLines log)
+        private static string[] Sent(TraceLines log)
         {
             return log.Find("mid(vohosodr,").SelectMany(l => Regex.Matches(l, @"B2330 {16}.(.{10})(.{8})").Cast<Match>())
                 .Select(m => $"{m.Groups[1].Value.Trim()}/{m.Groups[2].Value.Trim()}").ToArray();
@@ -164,7 +164,7 @@ namespace Program.Tests
             AxisHost.Store["ORDER_STATUS"] = "0";                   //不出示確認盒
             try
             {
-                using (var log = new ServiceScreenTests.TraceLines())
+                using (var log = new TraceLines())
                 using (var form = new Form())
                 {
                     var box = Open(form, out _);

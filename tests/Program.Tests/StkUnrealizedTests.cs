@@ -87,14 +87,7 @@ namespace Program.Tests
             var f = Open(out _);
             Field<CheckBox>(f, "chkSymb").Checked = true;
             AxisHost.Pump(500);
-            using (AxisStart.Drive(dlg =>
-            {
-                var grid = (DataGridView)dlg.GetType().GetField("gridSymbList", All).GetValue(dlg);
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "2317");
-                grid.CurrentCell = row.Cells[0];
-                typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                return true;
-            }))
+            using (AxisStart.PickCode("2317"))
                 Click(Field<Control>(f, "btnSelSymb"));
             AxisHost.Pump(300);
             Assert.Equal("D9A95-001234512317  A 1AN", Request(f));

@@ -19,16 +19,6 @@ namespace Program.Tests
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-        private class TraceLines : TraceListener
-        {
-            public readonly List<string> Lines = new List<string>();
-            public TraceLines() { Trace.Listeners.Add(this); }
-            public override void Write(string message) { }
-            public override void WriteLine(string message) { lock (Lines) Lines.Add(message); }
-            public string[] Find(string part) { lock (Lines) return Lines.Where(l => l.Contains(part)).ToArray(); }
-            protected override void Dispose(bool disposing) { Trace.Listeners.Remove(this); base.Dispose(disposing); }
-        }
-
         //如主程式開機: 服務畫面 (回報 RPTORDER 查鷹眼通條件單, 下單 ORDERMGM), 再開停損外掛
         private static TAxForm Open(Form form) => Open(form, out _);
         private static TAxForm Open(Form form, out AxisHost host)

@@ -17,9 +17,6 @@ namespace Program.Tests
         private const string Loader = "TX_Contract.TX_Contract.TX_Contract";
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        [DllImport("user32.dll")]
-        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);     //64 位元的回傳字串指標
-
         private static T Field<T>(object obj, string name) => (T)obj.GetType().GetField(name, All).GetValue(obj);
         private static TAxForm Flash(TAxForm tc) => Field<TAxSplitContainer>(tc, "splitMain").Panel1Ex.AxForm;
         private static string Quot(TAxForm tc, int col) => Convert.ToString(Field<TAxTable>(tc, "tbQuot").Rows[0].Cells[col].Value);
@@ -47,14 +44,7 @@ namespace Program.Tests
         //選擇商品: 代碼小視窗點選 code
         private static void Pick(TAxForm tc, string code)
         {
-            var timer = AxisStart.Drive(dlg =>
-            {
-                var grid = Field<DataGridView>(dlg, "gridSymbList");
-                var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == code);
-                grid.CurrentCell = row.Cells[0];
-                typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                return true;
-            });
+            var timer = AxisStart.PickCode(code);
             Field<TAxButton>(tc, "btnSelSymb").PerformClick();
             timer.Dispose();
             AxisHost.Pump(1000);
@@ -76,7 +66,7 @@ namespace Program.Tests
                 Assert.Equal(3, grid.RowCount);
 
                 //主畫面詢問目前商品 (2073)
-                var ptr = SendMessage(tc.GetMainScreen().Handle, 2073, IntPtr.Zero, IntPtr.Zero);
+                var ptr = AxisStart.SendMessage(tc.GetMainScreen().Handle, 2073, IntPtr.Zero, IntPtr.Zero);
                 Assert.Equal("1011\t2330", Marshal.PtrToStringAnsi(ptr));
             }
         }
@@ -151,7 +141,7 @@ namespace Program.Tests
                 Assert.Equal("", Quot(tc, 1));
                 Assert.Equal(0, Field<TAxDataSourceGrid>(Flash(tc), "gridContract").RowCount);
                 Pick(tc, "2330");
-                var ptr = SendMessage(tc.GetMainScreen().Handle, 2073, IntPtr.Zero, IntPtr.Zero);
+                var ptr = AxisStart.SendMessage(tc.GetMainScreen().Handle, 2073, IntPtr.Zero, IntPtr.Zero);
                 Assert.Equal(IntPtr.Zero, ptr);                               //AIO 不提供目前商品
             }
         }

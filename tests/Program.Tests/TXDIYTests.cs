@@ -63,7 +63,7 @@ namespace Program.Tests
                 Assert.Equal(before + 40, split.SplitterDistance);
 
                 //主框架要求畫面資訊
-                var r = SendMessage(view.Screen.Handle, MailframeMsgValue(), IntPtr.Zero, IntPtr.Zero);
+                var r = AxisStart.SendMessage(view.Screen.Handle, (int)MailframeMsgValue(), IntPtr.Zero, IntPtr.Zero);
                 Assert.Equal($"O\t{guid}\t我的版面", Marshal.PtrToStringAnsi(r));
 
                 //右鍵: 左欄框水平分割, 內容移到上半 (新分割容器 onFire 重新載入該 DLL)
@@ -81,10 +81,6 @@ namespace Program.Tests
                 Assert.Equal(2, xdoc.SelectNodes("//TabPage").Count);
             }
         }
-
-        //主框架的 SendMessage (LRESULT 是指標大小: 回覆字串的位址)
-        [DllImport("user32.dll")]
-        private static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
 
         private static uint MailframeMsgValue() =>
             (uint)typeof(DIYMain).Assembly.GetType("DIYPlus.MailframeMsg").GetField("WM_REFRESH_REQUIRE").GetValue(null);

@@ -267,6 +267,60 @@ namespace Program.Tests
             }
         }
 
+        //同一畫面上的鷹眼通監控畫面 (產品由主程式放在旁邊): 回答監控商品 "同步代碼|代碼|名稱|..|通知|.." 與條件設定
+        private class EagleMonitor : TorneNex.TAxForm
+        {
+            public override object onMiscNotice(string id, object message = null) =>
+                id == "TX.EAGLE.SIMPLEINFO.GET" ? "1011|2330|TSMC|600|1|0|0" : id == "TX.EAGLE.CONDSETTINGSINFO.GET" ? "1001,2,598,0,600,0,0|" : null;
+        }
+
+        //刪單鈕 (鷹眼模式): 勾選列轉成條件刪單 (觸發刪除 A0001/S00000001); 1.0 以 vsboscpx, AXIS.INI 有 2.0 時以 wsboscpx (監控帳號, 拆解的條件)
+        [Fact]
+        public void EagleDeleteResendsTheChosenRowAsAConditionOrderOfTheVersion()
+        {
+            var ini = System.IO.Path.Combine(AxisHost.BinDir, "..", "stubs", "Axis", "home", "tab", "AXIS.INI");
+            var saved = System.IO.File.Exists(ini) ? System.IO.File.ReadAllBytes(ini) : null;
+            AxisHost.Store["PUBLIC_PF"] = "VST";
+            try
+            {
+                foreach (var ver in new[] { "1.0", "1.0+2.0" })
+                    using (var log = new TraceLines())
+                    using (var form = new Form())
+                    {
+                        System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(ini));
+                        System.IO.File.WriteAllText(ini, "[EEye]\r\nversion=" + ver + "\r\n");
+                        var grid = Open("txrptorder", "mode=stock|eagle=true", form);
+                        Host.Views.Single(v => v.Screen != null && v.Screen.Contains(grid)).Screen.Controls.Add(new EagleMonitor());
+                        var cell = (TAxGridExCheckBoxCell)grid.Rows[1].Cells["colCheck"];
+                        cell.Check = CheckFlagEx.Chosen;                                    //勾選 台積電 A0001
+                        AxisStart.Find<Button>(form, "btnDel").PerformClick();
+                        AxisHost.Pump(1500);
+                        var dele = "D" + "A0001".PadRight(20) + "S00000001";
+                        if (ver == "1.0")
+                        {
+                            var v1 = Assert.Single(log.Find("鷹眼通下單[1.0] mid(vsboscpx,"));
+                            Assert.Contains("9A95-0012345S2330", v1);                       //帳號, 監控市場, 監控代碼
+                            Assert.Contains("1001,2,598,0,600,0,0", v1);                    //條件原樣
+                            Assert.Contains(dele, v1);
+                        }
+                        else
+                        {
+                            Assert.Empty(log.Find("鷹眼通下單[1.0]"));
+                            var v2 = Assert.Single(log.Find("鷹眼通下單[2.0] mid(wsboscpx,eeyesett,"));
+                            Assert.Contains("S2330      TSMC", v2);                             //監控市場, 代碼, 名稱
+                            Assert.Contains("1001 200598.0000", v2);                        //拆解的條件: 1001 比較 2,0,0 值 598.0000
+                            Assert.Contains("D0 N" + ((string)cell.Tag).PadRight(20) + dele.Substring(1), v2);   //觸發刪單, 序號 (列的勾選記下), 刪單書號
+                        }
+                    }
+            }
+            finally
+            {
+                if (saved != null) System.IO.File.WriteAllBytes(ini, saved); else System.IO.File.Delete(ini);
+                TorneNex.TAxUtility.EEyeVer = TorneNex.EEyeVersion.Basic;
+                AxisHost.Store.Remove("PUBLIC_PF");
+            }
+        }
+
         [Fact]
         public void DealReportListsTheDeals()
         {

@@ -96,14 +96,7 @@ namespace Program.Tests
             {
                 var tt = Open(form, out var chart, "mfc=/e");
                 tt.DynaChangeMarket(SymbMarket.Future);
-                var timer = AxisStart.Drive(dlg =>
-                {
-                    var grid = Field<DataGridView>(dlg, "gridSymbList");
-                    var row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[0].Value) == "TXFA7");
-                    grid.CurrentCell = row.Cells[0];
-                    typeof(DataGridView).GetMethod("OnCellClick", All).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row.Index) });
-                    return true;
-                });
+                var timer = AxisStart.PickCode("TXFA7");
                 Field<TAxButton>(tt, "btnSelSymb").PerformClick();
                 timer.Dispose();
                 AxisHost.Pump(500);

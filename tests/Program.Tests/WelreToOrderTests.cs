@@ -80,7 +80,7 @@ namespace Program.Tests
             return box => box.Controls.OfType<Button>().First(b => b.DialogResult == result || b.Text == result.ToString()).PerformClick();
         }
         //送出的證券委託 (ORDERMGM 送單紀錄): 每筆 "帳號 買賣商品 價格 股數 交易別盤別條件"
-        private static string[] Sent(ServiceScreenTests.TraceLines log)
+        private static string[] Sent(TraceLines log)
         {
             return log.Find("mid(vohosodr,").SelectMany(l => Regex.Matches(l, @"(9A95\d{7}) +([BS]\w+) +(\S+) +(\d+) +(\S+)").Cast<Match>())
                 .Select(m => string.Join(" ", m.Groups.Cast<Group>().Skip(1).Select(g => g.Value))).ToArray();
@@ -135,7 +135,7 @@ namespace Program.Tests
             AxisHost.Store["ORDER_STATUS"] = "0";                   //不出示下單確認盒
             try
             {
-                using (var log = new ServiceScreenTests.TraceLines())
+                using (var log = new TraceLines())
                 using (var form = new Form())
                 {
                     var box = Open(form, out var view);
@@ -168,7 +168,7 @@ namespace Program.Tests
             AxisHost.Store["GroupAccountSetting"] = "Y";
             try
             {
-                using (var log = new ServiceScreenTests.TraceLines())
+                using (var log = new TraceLines())
                 using (var form = new Form())
                 {
                     var box = Open(form, out _, GroupAccounts);
@@ -252,7 +252,7 @@ namespace Program.Tests
             AxisHost.Store["ORDER_STATUS"] = "0";
             try
             {
-                using (var log = new ServiceScreenTests.TraceLines())
+                using (var log = new TraceLines())
                 using (var form = new Form())
                 {
                     var box = Open(form, out var view);

@@ -11,7 +11,7 @@ namespace TX_OI
 {
     public partial class TX_OI : TAxForm
     {
-        private static readonly object _critical_locked;
+        private static readonly object _critical_locked = new object();     //084: 未給值時 lock(null) 丟例外, 被 AxScreen 的 onDllNotice catch 吞掉, 回報從不刷新
 
         #region Private 函式
 
