@@ -181,15 +181,6 @@ namespace Program.Tests
                 AxisHost.Pump(1500);
                 var dtl = Field<Form>(part, "Dtl");
                 var grid = Field<TAxGrid>(dtl, "gridDtl");
-                Control sc = part; while (!(sc is TAxScreen)) sc = sc.Parent;
-                var map = (System.Collections.IDictionary)typeof(TAxScreen).GetField("MapForms", All).GetValue(sc);
-                foreach (var k in map.Keys) Console.WriteLine("DBG map " + ((Control)k).Name + " key=" + ((k as TAxForm)?.TxKey ?? (k as TAxPanel)?.TxKey));
-                var pd = Field<TAxPanel>(dtl, "panelDtl");
-                var raw = System.IO.File.ReadAllBytes(AxisStart.Data("oidetail") + "/vaho0600"); int ff = 0; while (!(raw[ff] == 12 && raw[ff + 1] == 10)) ff++;
-                var body = raw.Skip(ff + 2).ToArray(); var ptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(body.Length + 1);
-                System.Runtime.InteropServices.Marshal.Copy(body, 0, ptr, body.Length); System.Runtime.InteropServices.Marshal.WriteByte(ptr + body.Length, 0);
-                try { pd.onDllOub(6, new AxData(ptr, body.Length)); } catch (Exception ex) { Console.WriteLine("DBG ex " + ex); }
-                Console.WriteLine("DBG panelDtl key=" + pd.TxKey + " path=" + pd.TxPath + " code=" + pd.TxCode + " rows=" + grid.RowCount);
                 Assert.Equal(new[] { "A00001", "A00002" }, AxisStart.Column(grid, grid.Columns["colOSeq"].Index));
                 Click(grid, "colOffset", 1);
                 Assert.Equal(new[] { "LEGS\t0\nOCOD\tTXFL5\nBSCD\tS\nCOND\tR\nOPRC\t23,050\nOQTY\t1\nNEWF\t1\nACCN\t950-0012345" }, orders);

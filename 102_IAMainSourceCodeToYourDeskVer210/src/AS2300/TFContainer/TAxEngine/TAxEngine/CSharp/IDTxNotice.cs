@@ -950,7 +950,7 @@ namespace TorneNex
         , Private = TX_OUT                    //134 補繳試算: 表格讀固定長度回覆 (errc/emsg/t_time/維持率/補繳金額)
         , PreRcvEnabled = 0x5c
         , Read = TX_OUT
-        , From0040 = 0x60
+        , From0040 = TX_OUT                   //084 TX_OI.Detail: 明細狀態表/格線讀回覆
         , MODE_NONE = TX_NONE
         , Manual = TX_OUT                     //033 歷史已實現損益明細: 讀固定長度回覆的格線與表格
         , Response = TX_OUT
@@ -987,7 +987,7 @@ namespace TorneNex
         , Txn_A = 0xb0
         , SendRecv = TX_BOTH
         , TxRequest = TX_BOTH                 //073 整合看盤: 表格送出查詢並讀回覆
-        , Search = 0xb4
+        , Search = TX_OUT                     //084 TX_OI.Detail: 顯示中的明細格線讀回覆 (另一格線設 None)
         , RxPMX = TX_OUT                      //086 選擇權跨月行情: 讀回覆的清單與報價表
         , None_TS = TX_NONE
         , RECEIVE = TX_OUT
