@@ -187,6 +187,25 @@ namespace Program.Tests
             }
         }
 
+        //複式部位 (colCommodity 3) 的明細欄: Detail.OMTxReq 以 vaho0600 (ah0662140) 查組合明細到 gridOMDtl (tests/data/oicombo: 主查詢回應 1 筆複式 \f\n 明細回應 TXO 23000C 買 / 23200C 賣, 組合市價 70); 沖銷送兩腳反向單
+        [Fact]
+        public void ComboDetailListsLegsAndOffsetsBoth()
+        {
+            var part = Open("", out var form, out _, "oicombo");
+            using (form)
+            {
+                var orders = new List<string>();
+                part.onTxMessageBroadcast += (c, e) => { if (e._id == "TX.ORDER.TRIGGER") orders.Add(e._msg as string); return null; };
+                Click(Field<TAxGrid>(part, "gridOI"), "colDetail", 0);
+                AxisHost.Pump(1500);
+                var grid = Field<TAxGrid>(Field<Form>(part, "Dtl"), "gridOMDtl");
+                Assert.Equal(new[] { "B", "23000" }, new[] { "colOMBS1", "colOMStrike1" }.Select(c => AxisStart.Column(grid, grid.Columns[c].Index)[0]));
+                Assert.Equal(new[] { "S", "23200" }, new[] { "colOMBS2", "colOMStrike2" }.Select(c => AxisStart.Column(grid, grid.Columns[c].Index)[0]));
+                Click(grid, "colOMOffset", 0);
+                Assert.Equal(new[] { "LEGS\t2\nSTGY\t1\nOCOD\tTXO23000L5\nBSCD\tS\nCOND\tI\nOPRC\t70\nOQTY\t1\nNEWF\t1\nACCN\t950-0012345\nOCO1\tTXO23200L5\nBSC1\tB" }, orders);     //兩腳各自反向 (買→賣, 賣→買), 價格為組合市價
+            }
+        }
+
         [Fact]
         public void FutureModeDropsOptionRows()
         {
