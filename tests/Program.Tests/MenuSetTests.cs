@@ -67,6 +67,37 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void EnterInTheUserListStartsANewLineAndEveryIdIsSaved()
+        {
+            var view = AxisStart.Open("MA900200", AxisStart.Data("menuset"), out var form);
+            using (form)
+            {
+                var menu = AxisStart.Find<TAxGrid>(view.Screen, "gridMenu");
+                Form owner = null;
+                using (AxisStart.Drive(dlg =>
+                {
+                    owner = dlg.Owner;
+                    var txt = AxisStart.Find<TextBox>(dlg, "txtUsers");
+                    //鍵入 K5001, Enter, K5002 (Enter 先經對話框的按鍵處理, 未處理才交給文字框)
+                    txt.Focus();
+                    txt.AppendText("K5001");
+                    var enter = Message.Create(txt.Handle, 0x0100, (System.IntPtr)Keys.Enter, System.IntPtr.Zero);
+                    if (txt.PreProcessMessage(ref enter)) return true;
+                    AxisStart.SendMessage(txt.Handle, 0x0100, (System.IntPtr)Keys.Enter, System.IntPtr.Zero);
+                    AxisStart.SendMessage(txt.Handle, 0x0102, (System.IntPtr)'\r', System.IntPtr.Zero);
+                    txt.AppendText("K5002");
+                    AxisStart.Find<Button>(dlg, "btnOK").PerformClick();
+                    return true;
+                }))
+                    DoubleClick(menu, 1, 2);
+                Axis.AxisHost.Pump(500);
+                Assert.Same(form, owner);
+                Assert.Equal("K5001,K5002", AxisStart.Column(menu, 4)[1]);
+                Assert.Equal("K5001,K5002", AxisStart.Column(menu, 2)[1]);
+            }
+        }
+
+        [Fact]
         public void EachGridExportsNamesAndFullUserListsToCsv()
         {
             var view = AxisStart.Open("MA900200", AxisStart.Data("menuset"), out var form);

@@ -48,6 +48,28 @@ namespace Program.Tests
             }
         }
 
+        //成交頁籤查詢 vrhof000.D (期貨成交: 商品 20, 名稱 40, 種類 8, 成交時間 6, 來源別 1)
+        [Fact]
+        public void DealTabQueriesFutureDealsAndListsThem()
+        {
+            using (var form = new Form())
+            {
+                var rpt = Tabs(Open(form, "0603")).TabContentForm;
+                AxisStart.Find<Button>(rpt, "btnRefresh").PerformClick();
+                AxisHost.Pump(800);
+                Assert.Equal("D", AxisStart.Find<Label>(rpt, "mcod").Text);
+                var grid = AxisStart.Find<TAxGrid>(rpt, "gridRpt");
+                string[] Col(string name) => AxisStart.Column(grid, grid.Columns[name].Index);
+                Assert.Equal(new[] { "TXFA4", "TXO17600A4" }, Col("colSymName"));
+                Assert.Equal(new[] { "台指期01", "台指選01 17600買權" }, Col("colcnam"));
+                Assert.Equal(new[] { "17498", "126" }, Col("colAPrc"));
+                Assert.Equal(new[] { "2", "1" }, Col("colDQty"));
+                Assert.Equal(new[] { "08:45:12", "09:10:30" }, Col("colDTime"));
+                Assert.Equal(new[] { "F0001", "F0002" }, Col("colDOdno"));
+                Assert.Equal(new[] { "F20240110000001", "F20240111000002" }, Col("colOSeq"));
+            }
+        }
+
         [Fact]
         public void AnyOtherOrNoMapOpensTheOrderTab()
         {

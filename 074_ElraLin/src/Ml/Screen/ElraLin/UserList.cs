@@ -60,6 +60,7 @@ namespace MA900200
             // 
             // txtUsers
             // 
+            this.txtUsers.AcceptsReturn = true;
             this.txtUsers.Location = new Point(10, 40);
             this.txtUsers.Multiline = true;
             this.txtUsers.Name = "txtUsers";
