@@ -148,6 +148,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheLadderPaintsEachCellInItsPlace()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                Symbol(sfc, "2330");
+                var ladder = (Control)Member(Flash(sfc), "PGrid");
+                var row = ((IEnumerable)Member(ladder, "Rows")).Cast<IList>().First(r => (string)Member(r[3], "Value") == "601");
+                using (var bmp = new Bitmap(ladder.Width, ladder.Height))
+                {
+                    ladder.DrawToBitmap(bmp, new Rectangle(Point.Empty, ladder.Size));
+                    foreach (var col in new[] { 2, 3 })                     //601 那列: 委買量 10 的量條, 價格文字 (格內不只底色)
+                    {
+                        var cell = (Rectangle)Member(row[col], "Bound");
+                        Assert.True(cell.Width > 20 && cell.Height > 10);
+                        var bg = bmp.GetPixel(cell.X + 2, cell.Y + 2);
+                        var painted = Enumerable.Range(cell.X + 2, cell.Width - 4).SelectMany(x => Enumerable.Range(cell.Y + 2, cell.Height - 4).Select(y => bmp.GetPixel(x, y))).Count(c => c != bg);
+                        Assert.True(painted > 20, $"欄 {col}: {painted} 點");
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void BeforeTheOpenTheQuoteComesFromTheTrialQuery()
         {
             using (var form = new Form())

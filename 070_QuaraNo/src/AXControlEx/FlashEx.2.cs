@@ -54,6 +54,8 @@ namespace QuaraNo
                     {
                         if ((buffer = BufferedGraphicsManager.Current.Allocate(graphic, cell.Bound)) != null)
                         {
+                            if (buffer.Graphics.Transform.IsIdentity)
+                                buffer.Graphics.TranslateTransform(-cell.Bound.X, -cell.Bound.Y);   //Mono 的緩衝區以自身左上角為原點
                             buffer.Graphics.SmoothingMode = SmoothingMode.HighSpeed;
                             buffer.Graphics.PixelOffsetMode = PixelOffsetMode.HighSpeed;
                             PaintCell(buffer.Graphics, cell);
@@ -72,6 +74,8 @@ namespace QuaraNo
             BufferedGraphics buffer;
             if ((buffer = BufferedGraphicsManager.Current.Allocate(graphic, bound)) == null)
                 return;
+            if (buffer.Graphics.Transform.IsIdentity)
+                buffer.Graphics.TranslateTransform(-bound.X, -bound.Y);
             buffer.Graphics.SmoothingMode = SmoothingMode.HighSpeed;
             buffer.Graphics.PixelOffsetMode = PixelOffsetMode.HighSpeed;
             //繪製顯示
