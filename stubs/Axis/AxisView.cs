@@ -58,8 +58,9 @@ namespace Axis
             {
                 case WizardFireDispatch.invokeTRx:
                     return InvokeTR(lParam);
-                case WizardFireDispatch.getPALETTE:
-                    return (IntPtr)ColorTranslator.ToWin32(TAxUtility.GetDesignPaletteColor((HTSColorIndex)hiword));
+                case WizardFireDispatch.getPALETTE:        //a number the palette lacks: CLR_INVALID, no colour
+                    var color = TAxUtility.GetDesignPaletteColor((HTSColorIndex)hiword);
+                    return color.IsEmpty ? (IntPtr)(-1) : (IntPtr)ColorTranslator.ToWin32(color);
                 case WizardFireDispatch.sizeDLL:        //lParam = MAKELONG(width, height), no string: the host fits its window to the screen
                     if (!Hidden && Parent is Form frame) frame.ClientSize = new Size(TAxUtility.LOWORD(lParam), TAxUtility.HIWORD(lParam));
                     return IntPtr.Zero;

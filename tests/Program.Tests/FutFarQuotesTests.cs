@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -68,6 +69,28 @@ namespace Program.Tests
                 AxisHost.Pump(500);
                 Assert.Equal("MXF", Field<TAxLabel>(far, "Codelabel").Text);
                 Assert.Equal(3, AxisStart.Column(grid, 1).Length);
+            }
+        }
+
+        //代碼欄的色盤索引 SystemIndex 不在設計色盤: 儲存格沿用設計的白字黑底, 不畫成黑字黑底
+        [Fact]
+        public void TheCodeOfEveryRowIsPaintedLighterThanItsBackground()
+        {
+            using (var form = new Form())
+            {
+                var far = Open(form, out _);
+                var grid = Field<TAxGrid>(far, "tFutGridFarQuotes");
+                var col = Field<DataGridViewColumn>(far, "ColSymb").Index;
+                using (var bmp = new Bitmap(grid.Width, grid.Height))
+                {
+                    grid.DrawToBitmap(bmp, new Rectangle(0, 0, grid.Width, grid.Height));
+                    foreach (var row in new[] { 1, 2 })                         //列 0 是選取列
+                    {
+                        var rc = grid.GetCellDisplayRectangle(col, row, true);
+                        var text = Enumerable.Range(rc.Left + 2, rc.Width - 4).SelectMany(x => Enumerable.Range(rc.Top + 2, rc.Height - 4).Select(y => bmp.GetPixel(x, y).GetBrightness())).Max();
+                        Assert.True(text - grid.Rows[row].Cells[col].InheritedStyle.BackColor.GetBrightness() > 0.5f, $"row {row}: {text}");
+                    }
+                }
             }
         }
 

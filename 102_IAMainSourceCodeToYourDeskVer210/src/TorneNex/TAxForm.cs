@@ -319,7 +319,7 @@ namespace TorneNex
         {
             if (AxHwnd == IntPtr.Zero) return TAxUtility.GetDesignPaletteColor((HTSColorIndex)index);
             var rgb = SendMessage(AxHwnd, WM_USER, TAxUtility.MAKEDWORD(WizardFireDispatch.getPALETTE, (UInt16)index), IntPtr.Zero);
-            return ColorTranslator.FromWin32(rgb);
+            return rgb == -1 ? Color.Empty : ColorTranslator.FromWin32(rgb);       //CLR_INVALID: 色盤無此色
         }
         public Color GetIndexColor(HTSColorIndex index)
         {
@@ -861,11 +861,13 @@ namespace TorneNex
         #region palette
         private void UpdateBgPalette()
         {
-            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) BackColor = GetIndexColor((int)BgIdx);
+            Color c;
+            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0 && !(c = GetIndexColor((int)BgIdx)).IsEmpty) BackColor = c;
         }
         private void UpdateFgPalette()
         {
-            if (FgIdx != HTSColorIndex.KCLR_NONE && (int)FgIdx >= 0) ForeColor = GetIndexColor((int)FgIdx);
+            Color c;
+            if (FgIdx != HTSColorIndex.KCLR_NONE && (int)FgIdx >= 0 && !(c = GetIndexColor((int)FgIdx)).IsEmpty) ForeColor = c;
         }
         private Color onHtsColorRequestNotify(HTSColorIndex clr)
         {

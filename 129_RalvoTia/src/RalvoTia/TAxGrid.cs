@@ -181,12 +181,8 @@ namespace RalvoTia
             Color c;
             if (ManualPalette.TryGetValue(idx, out c))
                 color = c;
-            else if (onHtsColorRequest != null)
-                color = onHtsColorRequest(idx);
-            else if (Owner != null)
-                color = Owner.GetIndexColor((int)idx);
-            else if (!(c = TAxUtility.GetDesignPaletteColor(idx)).IsEmpty)
-                color = c;                                  //索引不在設計色盤(White=321...)時保留原色, DataGridView 不接受 Color.Empty
+            else if (!(c = onHtsColorRequest != null ? onHtsColorRequest(idx) : Owner != null ? Owner.GetIndexColor((int)idx) : TAxUtility.GetDesignPaletteColor(idx)).IsEmpty)
+                color = c;                                  //索引不在色盤(White=321...)時保留原色, DataGridView 不接受 Color.Empty
         }
 
         protected Color PaletteColor(HTSColorIndex idx, Color def)
@@ -255,8 +251,8 @@ namespace RalvoTia
                 htsCell.ForeColorIndex = fg;
                 htsCell.BackColorIndex = bg;
             }
-            cell.Style.ForeColor = IsNoColor(fg) ? Color.Empty : PaletteColor(fg, ForeColor);
-            cell.Style.BackColor = IsNoColor(bg) ? Color.Empty : PaletteColor(bg, BackgroundColor);
+            cell.Style.ForeColor = PaletteColor(fg, Color.Empty);      //未指定或色盤無此色: 沿用欄/列的樣式
+            cell.Style.BackColor = PaletteColor(bg, Color.Empty);
             if (flash && cell is TAxGridTextBoxCell txCell)
             {
                 DateTime now = DateTime.Now;
