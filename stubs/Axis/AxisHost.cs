@@ -357,6 +357,9 @@ namespace Axis
             if (select != null) Select(host.Views.Last().Screen, select);
             if (domino != null) Domino(host.Views.Last().Screen, domino, dominoStat);
             host.StartRealtime();
+            var area = Screen.PrimaryScreen.WorkingArea;    //centred as the native main frame, which fills the display: pop-ups placed around its centre (101's DealDetail) stay on screen
+            main.StartPosition = FormStartPosition.Manual;
+            main.Location = new Point(area.X + Math.Max(0, (area.Width - main.Width) / 2), area.Y + Math.Max(0, (area.Height - main.Height) / 2));
             Application.Run(main);
             return 0;
         }

@@ -101,6 +101,8 @@ namespace Program.Tests
                 Assert.Equal(new[] { "1101", "1102" }, Col(cq, "col_scod"));
                 Assert.Equal(new[] { "台泥", "亞泥" }, Col(cq, "col_snam"));
                 Assert.Equal("33.5", Col(cq, "col_dprice")[0]);
+                Assert.Equal("▲ 0.45", Col(cq, "col_UpDown")[0]);                 //125 漲跌 (箭頭由欄的屬性加上)
+                Assert.Equal("1.36", Col(cq, "col_dif")[0]);                       //126 漲跌幅
             }
         }
 

@@ -100,6 +100,24 @@ namespace Program.Tests
             }
         }
 
+        //觸價單 (條件面板: 存下的兩項條件) 之後載入移動鎖利: 條件面板換成移動鎖利
+        [Fact]
+        public void ATouchPriceSetThenATrailingSetLoadEachItsConditions()
+        {
+            using (var form = new Form())
+            {
+                var screen = Open(form);
+                Select(screen, "觸價單", click: true);
+                var cond = Field<TAxForm>(screen, "FormCondition").Controls.OfType<TAxForm>().First();
+                Assert.True(AxisStart.Find<Panel>(cond, "panelTotalVolumn").Visible);
+                Assert.False(AxisStart.Find<Panel>(cond, "panelBuyPrice").Visible);
+                Select(screen, "台積電移動鎖利", click: true);
+                AxisHost.Pump(500);
+                var trailing = Field<TAxForm>(screen, "FormCondition").Controls.OfType<TAxForm>().First();
+                Assert.Equal(4m, AxisStart.Find<NumericUpDown>(trailing, "TickNum").Value);
+            }
+        }
+
         [Fact]
         public void AddingASetSavesTheScreenUnderTheNewNameAtTheEnd()
         {

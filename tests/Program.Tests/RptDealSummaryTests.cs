@@ -121,6 +121,7 @@ namespace Program.Tests
                 Assert.Equal("現股", Field<ComboBox>(dtl, "comboKind").Text);
                 Assert.StartsWith("I9A95-00123450*2330  ", Field<Control>(dtl, "inReq").Text);
                 Assert.Equal(new[] { "580.00", "581.00", "590.00" }, Col(dtl, "gridDtl", "colDPrc"));
+                Assert.Equal(new[] { "09:01:02", "09:05:10", "10:20:30" }, Col(dtl, "gridDtl", "colDTime"));     //回覆的 HHMMSS
                 Assert.Equal("查詢完成", Field<Control>(dtl, "lbOutmsgx").Text);
 
                 //買賣別 (買進) 與重新查詢: 以同一帳號/代碼再查

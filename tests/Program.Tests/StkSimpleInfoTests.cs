@@ -110,6 +110,26 @@ namespace Program.Tests
             }
         }
 
+        //成交價 (兩列合併的儲存格) 畫成一行: 欄寬留下兩邊的 CellPaddingSize
+        [Fact]
+        public void ThePriceIsPaintedOnOneLine()
+        {
+            using (var form = new Form())
+            {
+                var simple = Open(form);
+                Type(simple, "2330");
+                var table = AxisStart.Find<TAxTable>(simple, "symbolInfo");
+                using (var bmp = new System.Drawing.Bitmap(table.Width, table.Height))
+                {
+                    table.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, table.Width, table.Height));
+                    var cell = table.GetCellDisplayRectangle(1, 0, false);
+                    var inked = Enumerable.Range(cell.Top, table.Rows[0].Height + table.Rows[1].Height)
+                        .Select(y => Enumerable.Range(cell.Left + 2, cell.Width - 4).Any(x => bmp.GetPixel(x, y).R > 128)).ToArray();
+                    Assert.Equal(1, inked.Where((ink, y) => ink && (y == 0 || !inked[y - 1])).Count());      //文字行數
+                }
+            }
+        }
+
         [Fact]
         public void InSyncModeTheSymbolGoesToTheOrderBoxAndTheQuoteBoardIsCleared()
         {

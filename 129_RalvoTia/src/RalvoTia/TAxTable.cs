@@ -275,7 +275,7 @@ namespace RalvoTia
                             DataGridViewCell cell = Rows[r].Cells[c];
                             width = Math.Max(width, TAxUtility.CalcStringSize(g, cell.Style.Font ?? fc.Font ?? Font, Convert.ToString(cell.Value), CellPaddingSize).Width);
                         }
-                        col.Width = (int)Math.Ceiling(width) + 4;
+                        col.Width = (int)Math.Ceiling(width + CellPaddingSize.Width) + 4;     //CalcStringSize 加一邊的 CellPaddingSize, 繪製時兩邊都留
                         flex.Add(col);
                     }
                     if (col.Visible) total += col.Width;
