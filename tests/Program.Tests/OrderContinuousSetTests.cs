@@ -116,7 +116,7 @@ namespace Program.Tests
                 flash.NewOrder(OrdBS.Buy, 600m, "單擊");             //閃電買欄 600
                 AxisHost.Pump(800);
                 Assert.Equal(Enumerable.Repeat("B 0600 1000 I", 3), Sent(log));
-                Assert.Single(log.Find("mid(vohosodr,"));           //3 筆一次送出
+                Assert.Equal(3, Regex.Matches(Assert.Single(log.Find("mid(vohosodr,")), "01S  9A950012345").Count);   //3 筆一次送出, 證券市場別 S (同 030 下單設定)
 
                 log.Lines.Clear();
                 Set(oset, "OrdCont-Single", "Cond", "FOK");

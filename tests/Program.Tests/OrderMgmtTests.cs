@@ -37,6 +37,8 @@ namespace Program.Tests
                 {
                     var grid = f.GetType().GetField("gridSummary", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as DataGridView;
                     seen.Add($"{f.GetType().Name}:{grid?.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)}");
+                    if (f.GetType().Name == "Prompt")                   //第一筆的類別|型態|價格, 如格子所畫
+                        seen.Add(string.Join("|", new[] { "colKind", "colType", "colPrc" }.Select(c => grid.Rows[0].Cells[c].FormattedValue)));
                     var btn = (Button)f.GetType().GetField(f.GetType().Name == "Prompt" ? button : "btnOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     f.BeginInvoke(new Action(() => btn.PerformClick()));
                 }
@@ -60,6 +62,7 @@ namespace Program.Tests
                     AxisHost.Pump(800);
                 }
                 Assert.Contains("Prompt:2", seen);
+                Assert.Contains("整股|現股\r\nROD|600", seen);
                 var resp = Assert.Single(responses);
                 Assert.Equal(new[] { "A0001", "A0002" }, resp.Select(r => r.odno.Trim()));
 
@@ -96,15 +99,19 @@ namespace Program.Tests
             using (var form = new Form())
             {
                 var om = Open("ordermgm", form);
-                AxisHost.Store["ORDER_STATUS"] = "0";                  //不需確認
                 var responses = new List<FOrdResp>();
                 om.onFutureOrderResponse += r => responses.Add(r);
                 var req = new FOrdReq { passport = "F1" };
                 var a = req.NewReqRec(); a.brno = "9A95"; a.accn = "0012345"; a.buys = "B"; a.symb = "TXFL6"; a.oprc = "23000"; a.oqty = "2"; a.udertag = "F1-a";
                 var b = req.NewReqRec(); b.brno = "9A95"; b.accn = "0012345"; b.buys = "B"; b.symb = "TXFL6"; b.oprc = "23010"; b.oqty = "1"; b.udertag = "F1-b";
-                var sent = (List<string>)om.FutureSendOrder(req, form, 50, false);
-                AxisHost.Pump(800);
-                AxisHost.Store.Remove("ORDER_STATUS");
+                var seen = new List<string>();
+                List<string> sent;
+                using (Answer("btnOK", seen))
+                {
+                    sent = (List<string>)om.FutureSendOrder(req, form, 50, false);
+                    AxisHost.Pump(800);
+                }
+                Assert.Contains("單式|自動\r\nROD|23,000", seen);          //限價單確認時顯示其價格
                 Assert.Equal(new[] { "F1-a", "F1-b" }, sent);
                 var resp = Assert.Single(responses);
                 Assert.Equal("F1", resp.passport);

@@ -190,7 +190,7 @@ namespace ORDERMGM
 
         private string KindName(string omkt, string kind)
         {
-            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.TSE)))
+            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.Stock)))
             {
                 if (kind.Equals(StringEnum.GetStringValue(StkOrdKind.Regular)))
                     return "整股";
@@ -235,7 +235,7 @@ namespace ORDERMGM
             else
                 strCond = "ROD";
 
-            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.TSE)))
+            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.Stock)))
             {
                 if (type.Equals(StringEnum.GetStringValue(StkOrdType.Cash)))
                     return string.Format("現股\r\n{0}", strCond);
@@ -270,7 +270,7 @@ namespace ORDERMGM
 
         private string OPrice(string omkt, string pflg, string oprc, string oknd)
         {
-            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.TSE)))
+            if (omkt.Equals(StringEnum.GetStringValue(OrdMarket.Stock)))
             {
                 if (oknd.Equals(StringEnum.GetStringValue(StkOrdKind.Specify)))
                     return "定價";
@@ -287,7 +287,7 @@ namespace ORDERMGM
             {
                 if (pflg.Equals(StringEnum.GetStringValue(FutOrdType.Mkt)))
                     return "市價";
-                else if (pflg.Equals(StringEnum.GetStringValue(FutOrdType.Limit)))
+                else if (pflg.Equals(StringEnum.GetStringValue(FutOrdType.RangeMarket)))
                     return "範圍市價";
             }
 

@@ -638,7 +638,7 @@ namespace TorneNex
         , FUTURE = Future
         , EmgSTK = EmgStock
         , O = Option
-        , Auto = 22
+        , Auto = Stock                    //116 OSet: 非選擇權的證券委託, 同 030 OSet (TWSE)
         , LocalStock = 23
           //QuaraNo 使用的寫法
         , TFE = Future
