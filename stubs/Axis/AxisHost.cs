@@ -99,6 +99,12 @@ namespace Axis
             }
             parent.Controls.Add(view);
             Views.Add(view);
+            if (parent.FindForm() is Form top && !Tops.TryGetValue(top, out _))
+            {
+                var once = new BordersOnce();
+                Tops.Add(top, once);
+                once.AssignHandle(top.Handle);
+            }
             screen.axCreate(view.Handle);
             Console.Error.WriteLine($"Axis: opened {name} ({screen.GetType().FullName}) in window {view.Number}{(hidden ? ", hidden" : "")}");
             return view;
@@ -110,7 +116,7 @@ namespace Axis
             form = form ?? new Form { Text = name, StartPosition = FormStartPosition.WindowsDefaultLocation };
             var view = Open(name, form, param);
             if (view == null) return null;
-            form.ClientSize = view.Screen?.Size ?? new Size(800, 600);
+            form.ClientSize = (view.Screen?.Size ?? new Size(800, 600)) + (view.Size - view.ClientSize);
             form.FormClosed += (s, e) => Views.Remove(view);
             return form;
         }
@@ -306,6 +312,18 @@ namespace Axis
             timer.Start();
         }
         #endregion
+
+        //Mono hands a window's messages on to every NativeWindow on it with one Message: each screen's TAxScreen.onAxCreated puts one
+        //(AxisMainWindow) on its top window and each takes the borders off WM_NCCALCSIZE's client area again. The host's, put on first,
+        //ends the message once the window's own has computed it
+        private class BordersOnce : NativeWindow
+        {
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg == 0x0083) m.WParam = IntPtr.Zero;       //WM_NCCALCSIZE
+            }
+        }
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Form, BordersOnce> Tops = new System.Runtime.CompilerServices.ConditionalWeakTable<Form, BordersOnce>();
 
         //runs the window messages for a while (tests, no Application.Run)
         public static void Pump(int milliseconds)

@@ -28,6 +28,14 @@ namespace Axis
             Hidden = hidden;
             Visible = !hidden;
             Name = $"AxisView{number}";
+            BorderStyle = hidden ? BorderStyle.None : BorderStyle.Fixed3D;     //the host's window edge: its screen is its client area (TAxScreen.FitFrameView: window rect - 4)
+        }
+
+        //the screen follows its window, as the host moves its screen's window when it is sized
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (!Hidden && Screen != null) Screen.Size = ClientSize;
         }
 
         protected override void WndProc(ref Message m)
@@ -61,7 +69,7 @@ namespace Axis
                 case WizardFireDispatch.getPALETTE:
                     return (IntPtr)ColorTranslator.ToWin32(TAxUtility.GetDesignPaletteColor((HTSColorIndex)hiword));
                 case WizardFireDispatch.sizeDLL:        //lParam = MAKELONG(width, height), no string: the host fits its window to the screen
-                    if (!Hidden && Parent is Form frame) frame.ClientSize = new Size(TAxUtility.LOWORD(lParam), TAxUtility.HIWORD(lParam));
+                    if (!Hidden && Parent is Form frame) frame.ClientSize = new Size(TAxUtility.LOWORD(lParam), TAxUtility.HIWORD(lParam)) + (Size - ClientSize);
                     return IntPtr.Zero;
             }
             var arg = lParam == IntPtr.Zero ? string.Empty : Marshal.PtrToStringAnsi(lParam) ?? string.Empty;

@@ -31,6 +31,13 @@ namespace Program.Tests
         {
             return container.Controls.Find(name, true).OfType<T>().First();
         }
+        //控制項在上層 ancestor 裡的位置 (依各層 Location)
+        public static System.Drawing.Rectangle BoundsIn(Control c, Control ancestor)
+        {
+            var rc = new System.Drawing.Rectangle(System.Drawing.Point.Empty, c.Size);
+            for (; c != ancestor; c = c.Parent) rc.Offset(c.Location);
+            return rc;
+        }
         public static string[] Column(DataGridView grid, int col)
         {
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[col].Value)).ToArray();

@@ -58,5 +58,18 @@ namespace Program.Tests
                 Assert.Equal(string.Empty, Row(AxisStart.Find<TAxTable>(ffc, "tbCalcMargin"))[2]);
             }
         }
+
+        [Fact]
+        public void TheContainerFillsTheFrameItSizes()
+        {
+            //容器以框架視窗 (SetWindowPos) 定大小: VTCODE 預設 540x780 加外框 20x43; 畫面隨主程式的視窗, 容器填滿, 不小於 540x780
+            using (var form = new Form())
+            {
+                var ffc = Open(form, "TXFL6");
+                var view = (AxisView)ffc.GetMainScreen().Parent;
+                Assert.Equal(view.ClientSize, ffc.Size);
+                Assert.True(ffc.Width >= 540 && ffc.Height >= 780, ffc.Size.ToString());
+            }
+        }
     }
 }

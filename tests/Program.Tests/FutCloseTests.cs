@@ -162,5 +162,17 @@ namespace Program.Tests
                 Assert.False(Field<TAxButton>(fc, "btnExcel").Enabled);
             }
         }
+
+        [Fact]
+        public void TheReportOpensAtItsDesignersSizeWithItsTotalsInTheWindow()
+        {
+            //設計時 1190x863: 殼畫面依其大小請主程式調整框架, 下方的合計表在視窗內
+            var fc = Open("futclose", "mode = all", out var form);
+            using (form)
+            {
+                Assert.Equal(new System.Drawing.Size(1190, 863), fc.Size);
+                Assert.InRange(Field<TAxTable>(fc, "InfoTable").Bottom, 0, fc.ClientSize.Height);
+            }
+        }
     }
 }

@@ -176,5 +176,22 @@ namespace Program.Tests
             Assert.Empty(Col(mt, "ColSName_A"));
             Assert.Equal("", Summary(mt, 1));
         }
+
+        [Fact]
+        public void TheSubtotalRowLeavesTheRowsSellButtonsPainted()
+        {
+            //小計列由 AddCopy 建立 (Mono 連按鈕影像一起複製): 新列不釋放來源列的影像, 整個格線照常繪出
+            var mt = Open(out _);
+            var grid = Grid(mt);
+            grid.Width = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + grid.RowHeadersWidth + 4;     //每一欄都繪出
+            System.Drawing.Rectangle Cell(int row) => grid.GetCellDisplayRectangle(grid.Columns["ColSell"].Index, row, false);
+            using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(System.Drawing.Point.Empty, bmp.Size));
+                var last = grid.Rows.Count - 2;         //小計列之前的一列: 按鈕如第二列 (第一列為選取列)
+                for (var x = 2; x < Cell(1).Width - 2; x++)          //按鈕影像 (兩側為列的底色)
+                    Assert.Equal(bmp.GetPixel(Cell(1).X + x, Cell(1).Y + Cell(1).Height / 2), bmp.GetPixel(Cell(last).X + x, Cell(last).Y + Cell(last).Height / 2));
+            }
+        }
     }
 }

@@ -73,5 +73,17 @@ namespace Program.Tests
                 Assert.Equal(string.Empty, mix.SymbSyncCode);
             }
         }
+
+        [Fact]
+        public void TheWindowIsAsWideAsTheBoxItLoads()
+        {
+            //混合下單匣 (設計時 492x62) 的內容即載入的下單匣 (1462x90): 畫面依下單匣請主程式調整框架, 下單鈕在視窗內
+            var mix = Open(out var view, out var form);
+            using (form)
+            {
+                Assert.Equal(new System.Drawing.Size(1462, 90), Box(mix).Size);
+                Assert.InRange(AxisStart.BoundsIn(AxisStart.Find<Control>(Box(mix), "btnOrder"), view).Right, 0, view.ClientSize.Width);
+            }
+        }
     }
 }

@@ -61,5 +61,18 @@ namespace Program.Tests
                 Assert.Equal("追繳試算", form.Text);
             }
         }
+
+        [Fact]
+        public void TheShellTakesTheCalculatorsSizeSoItsButtonIsInTheWindow()
+        {
+            //殼畫面設計時 240x253, 試算畫面 634x214: 殼依載入畫面請主程式調整框架 (sizeDLL), 試算鈕在視窗內
+            var view = Open(Param, out var form);
+            using (form)
+            {
+                var refin = AxisStart.Find<TAxForm>(view.Screen, "TX_Refinancing");
+                Assert.Equal(new System.Drawing.Size(634, 214), refin.Size);
+                Assert.InRange(AxisStart.BoundsIn(AxisStart.Find<TAxButton>(refin, "btnCalculate"), view).Right, 0, view.ClientSize.Width);
+            }
+        }
     }
 }

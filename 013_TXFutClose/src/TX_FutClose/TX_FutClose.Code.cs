@@ -99,9 +99,6 @@ namespace TX_FutClose
         private RalvoTia.TAxLabel tAxLabel3;
         private RalvoTia.TAxLabel tAxLabel4;
         private RalvoTia.TAxTable tbStatus;
-        private System.Drawing.SizeF AutoScaleDimensions;
-        private System.Drawing.Font Font;
-        private System.Drawing.Size Size;
 
         OptionMode Mode = OptionMode.All;
 

@@ -732,6 +732,7 @@ namespace TorneNex
             form.SymbSyncId = SymbSyncId;
             var market = SyncMarketActually();                                                  //延伸市場優先 (如 0866: 股票 / 延伸 期貨)
             if (market != default(SymbMarket)) form.SymbSyncMarket = market;                    //未指定市場的載入者保留畫面自己的市場
+            FitScreenTo(form);
             form.Dock = DockStyle.Fill;
             LoadedForms.Add(form);
             Controls.Add(form);
@@ -763,10 +764,19 @@ namespace TorneNex
             if (font != null) form.Font = font;
             if ((int)backColorIndex >= 0 && backColorIndex != HTSColorIndex.KCLR_NONE) form.BackColorIndex = backColorIndex;
             if ((int)foreColorIndex >= 0 && foreColorIndex != HTSColorIndex.KCLR_NONE) form.ForeColorIndex = foreColorIndex;
+            if (parent == this && Controls.Count == 0) FitScreenTo(form);          //載入的畫面即本身的全部內容 (093 依市場換下單匣)
             LoadedForms.Add(form);
             (parent ?? this).Controls.Add(form);
             RegisterLoaded(form);
             return form;
+        }
+        //填滿畫面的載入者 (殼畫面): 畫面依載入畫面的大小請主程式調整框架 (sizeDLL), 畫面再隨框架
+        private void FitScreenTo(TAxForm form)
+        {
+            var screen = GetMainScreen();
+            Control fill = this;
+            while (fill != null && fill != screen && fill.Dock == DockStyle.Fill) fill = fill.Parent;
+            if (screen != null && fill == screen) screen.SetSize(form.Width, form.Height);
         }
         //登錄至畫面並啟動
         private void RegisterLoaded(TAxForm form)

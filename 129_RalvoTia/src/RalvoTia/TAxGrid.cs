@@ -464,7 +464,11 @@ namespace RalvoTia
         protected virtual void NewCellValue(int rowIndex, int colIndex)
         {
             var cell = Rows[rowIndex].Cells[colIndex];
-            if (cell is TAxGridExCommonCell ex) ex.Value = ex.Value;
+            if (cell is TAxGridExCommonCell ex)
+            {
+                cell.Value = null;          //Mono 複製的列 (AddCopy) 帶著來源列的影像: 不由新列釋放
+                ex.Value = ex.Value;
+            }
             else if (cell is DataGridViewTextBoxCell && cell.Value == null) cell.Value = string.Empty;      //新列文字欄為空字串
         }
 
