@@ -112,6 +112,8 @@ namespace Axis
             if (view == null) return null;
             form.ClientSize = view.Screen?.Size ?? new Size(800, 600);
             form.FormClosed += (s, e) => Views.Remove(view);
+            //the host's close notice (21039, NOTICE_SC_CLOSE: TAxScreen.OnWinixSpecNotice): the screen saves what it keeps; 1 keeps the window open
+            form.FormClosing += (s, e) => e.Cancel = view.Screen != null && TAxForm.SendMessage(view.Screen.Handle, 21039, (IntPtr)TAxForm.NOTICE_SC_CLOSE, IntPtr.Zero) == 1;
             return form;
         }
 
@@ -248,7 +250,7 @@ namespace Axis
             }
         }
 
-        //to every other open screen (triggerCC) or to every screen (from == null)
+        //to every open screen but from (null: to every screen, as triggerCC, procDLL and the real-time lines go)
         public void Broadcast(AxisView from, IntPtr wParam, string data)
         {
             var ptr = Marshal.StringToHGlobalAnsi(data ?? string.Empty);
@@ -286,23 +288,34 @@ namespace Axis
             }
         }
 
-        //the data folder's "alert" lines as DLL_ALERT, "notice" lines as DLL_NOTICE, to every screen
+        //the data folder's "alert" lines as DLL_ALERT, "notice" lines as DLL_NOTICE, to every screen: the lines not sent yet
+        //(the server keeps sending: lines appended to the files later go out in their turn)
+        private readonly Dictionary<string, long> Sent = new Dictionary<string, long>();
         public void SendRealtime()
         {
             foreach (var (file, dispatch) in new[] { ("alert", DLLDispatch.DLL_ALERT), ("notice", DLLDispatch.DLL_NOTICE) })
             {
                 var path = Path.Combine(DataDir, file);
-                if (!File.Exists(path)) continue;
-                var lines = File.ReadAllLines(path, Encoding.Default).Where(l => l.Length > 0).ToArray();
+                Sent.TryGetValue(file, out var from);
+                if (!File.Exists(path) || new FileInfo(path).Length <= from) continue;
+                var bytes = File.ReadAllBytes(path);
+                Sent[file] = bytes.Length;
+                var lines = Encoding.Default.GetString(bytes, (int)from, bytes.Length - (int)from).Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0).ToArray();
                 foreach (var line in lines)
                     Broadcast(null, TAxUtility.MAKEDWORD((UInt16)dispatch, 0), line);
                 Console.Error.WriteLine($"Axis: {lines.Length} {file} lines sent");
             }
         }
+        //the first lines after delay, then what is appended, while a screen is open
         public void StartRealtime(int delay = 500)
         {
             var timer = new System.Windows.Forms.Timer { Interval = delay };
-            timer.Tick += (s, e) => { timer.Dispose(); SendRealtime(); };
+            timer.Tick += (s, e) =>
+            {
+                if (Views.All(v => v.IsDisposed)) { timer.Dispose(); return; }
+                timer.Interval = 200;
+                SendRealtime();
+            };
             timer.Start();
         }
         #endregion

@@ -118,8 +118,8 @@ namespace Axis
                 case variantDLL.accountCCx:
                     var path = Path.Combine(Host.DataDir, "account");
                     return Host.Result(File.Exists(path) ? File.ReadAllText(path, Encoding.Default) : string.Empty);
-                case variantDLL.triggerCC:
-                    Host.Broadcast(this, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 0), arg);
+                case variantDLL.triggerCC:         //to every screen, the sender's too (its other panels follow: 133's 同畫面內部)
+                    Host.Broadcast(null, TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_TRIGGER, 0), arg);
                     return IntPtr.Zero;
             }
             return IntPtr.Zero;

@@ -239,5 +239,99 @@ namespace Program.Tests
                 Assert.Equal("syncAlways", ((XmlElement)xdoc.SelectSingleNode("//TabPage")).GetAttribute("Sync"));
             }
         }
+
+        //個股版面 (DIY/stock.xml, 皆 同畫面內部連動 證券): 左上 132 選商品, 左下 098 價量, 右邊頁籤 123 五檔 / 127 明細
+        //回覆: pibopoop.@ 依序 132 的鴻海, 123 的五檔; pibopoop.1 依序 098 的價量, 123 盤別元件, 127 的明細
+        private static DIYMain OpenStock(Form form, out Axis.AxisHost host)
+        {
+            host = new Axis.AxisHost(AxisStart.Data("txdiy"));
+            host.StartServices(form);
+            var view = host.Open("TX_DIY.DIYPlus.DIYMain", form);
+            form.Show();
+            Axis.AxisHost.Pump(1500);
+            var diy = AxisStart.Descendants(view.Screen).OfType<DIYMain>().First();
+            var guid = Guid.NewGuid().ToString();
+            Directory.CreateDirectory(Path.GetDirectoryName(UserDiy(diy, "x")));
+            File.Copy(Path.Combine(AxisStart.Data("txdiy"), "DIY", "stock.xml"), UserDiy(diy, guid + ".xml"));
+            diy.NoticeTxMessageRecursive("DIYPLUS.EXECUTE.COMMAND", $"O\t{guid}\t個股");
+            Axis.AxisHost.Pump(800);
+            return diy;
+        }
+        private static TAxForm Pane(DIYMain diy, string name) => AxisStart.Descendants(diy).OfType<TAxForm>().First(f => f.Name == name);
+        private static string Cell(TAxForm pane, string grid, int row, object col)
+        {
+            var g = AxisStart.Descendants(pane).OfType<DataGridView>().First(x => x.Name == grid);
+            return Convert.ToString(g.Rows[row].Cells[col is string name ? g.Columns[name].Index : (int)col].Value);
+        }
+        private static void Pick(DIYMain diy, string code)
+        {
+            AxisStart.Find<TAxComboBox>(Pane(diy, "TX_StkSimpleInfo"), "comboSymb").Text = code;
+            Axis.AxisHost.Pump(1000);
+        }
+
+        [Fact]
+        public void ASymbolPickedInOnePaneReachesEveryPaneOfItsSyncGroup()
+        {
+            using (var form = new Form())
+            {
+                var diy = OpenStock(form, out _);
+                Pick(diy, "2317");
+                Assert.Equal("鴻海", Cell(Pane(diy, "TX_StkSimpleInfo"), "symbolInfo", 0, 0));
+                Assert.Equal(new[] { "105", "104", "103" }, Enumerable.Range(0, 3).Select(r => Cell(Pane(diy, "TX_PrcVol"), "gridPrcVol", r, "colPrc")));
+                Assert.Equal("104.5", Cell(Pane(diy, "TX_MiniDepth"), "tbDepth", 1, 2));
+                //其後才載入的頁籤內容: 以最後連動的商品開始
+                AxisStart.Descendants(diy).OfType<TAxTabControl>().Single().SelectTabPage(1);
+                Axis.AxisHost.Pump(1000);
+                Assert.Equal("105", Cell(Pane(diy, "TX_FlashContract"), "gridContract", 0, "colDeal"));
+            }
+        }
+
+        [Fact]
+        public void AlertLinesSentAfterThePickUpdateThePickedSymbol()
+        {
+            var alert = Path.Combine(AxisStart.Data("txdiy"), "alert");
+            using (var form = new Form())
+                try
+                {
+                    var diy = OpenStock(form, out var host);
+                    host.StartRealtime(100);
+                    Pick(diy, "2317");
+                    File.AppendAllText(alert, "2317\t902\tB\t123\t132505\t124\t+105.5\t128\t7\n");     //伺服器其後送來的成交
+                    Axis.AxisHost.Pump(800);
+                    Assert.Equal("105.5", Cell(Pane(diy, "TX_StkSimpleInfo"), "symbolInfo", 0, 1));
+                }
+                finally
+                {
+                    File.Delete(alert);
+                }
+        }
+
+        [Fact]
+        public void ClosingTheWindowSavesTheLayoutThat3900Reopens()
+        {
+            var host = new Axis.AxisHost(AxisStart.Data("txdiy"));
+            var guid = "{" + Guid.NewGuid().ToString().ToUpper() + "}";
+            var file = Path.Combine(host.Home, "user", host.User, "DIY", guid + ".xml");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.Copy(Path.Combine(AxisStart.Data("txdiy"), "DIY", "user.xml"), file);
+            Func<DIYMain> open = () =>
+            {
+                var window = host.OpenWindow("TS390000");
+                Axis.AxisHost.Domino(host.Views.Last().Screen, $"O\t{guid}\t我的版面", TAxForm.DLLENCODE_NOTICE);
+                window.Show();
+                Axis.AxisHost.Pump(1500);
+                return AxisStart.Descendants(window).OfType<DIYMain>().First();
+            };
+            var diy = open();
+            Menu(diy.Controls.OfType<TAxSplitContainer>().Single().Panel1, "miNew", "miHorizontal");
+            diy.FindForm().Close();                                 //主程式關窗: 畫面收到關閉通知而存檔
+            diy = open();
+            using (diy.FindForm())
+            {
+                var inner = diy.Controls.OfType<TAxSplitContainer>().Single().Panel1.Controls.OfType<TAxSplitContainer>().Single();
+                Assert.Equal(Orientation.Horizontal, inner.Orientation);
+                Assert.Equal("TX_International.TX_International.TX_International", inner.Panel1Ex.DLL);
+            }
+        }
     }
 }

@@ -295,11 +295,18 @@ namespace TorneNex
         {
             Variant(variantDLL.historyCC, history);
         }
-        //"id\tcode" 連動其他畫面
+        //"id\tcode" 連動其他畫面: 主程式即時轉給各畫面 (本畫面亦然); 送出中的不跟隨自己, 同畫面內部連動以送出的畫面辨識
         public void Trigger(string data, bool PersistentData)
         {
+            var screen = TriggerScreen;
+            Triggering = true;
+            TriggerScreen = GetMainScreen();
             WizardRequest(WizardFireDispatch.variantDLL, TAxUtility.MAKEWORD((byte)variantDLL.triggerCC, (byte)(PersistentData ? 1 : 0)), data);
+            TriggerScreen = screen;
+            Triggering = false;
         }
+        private bool Triggering;
+        private static TAxScreen TriggerScreen;
         //商品名稱, type = 商品類別碼
         public string GetCodeName(string code, out byte type)
         {
@@ -749,8 +756,9 @@ namespace TorneNex
             if (form != null) form.Dock = DockStyle.Fill;
             return form;
         }
+        //未給連動模式的載入者 (如 071 自己換商品的五檔): 載入的畫面不跟隨商品連動
         public TAxForm LoadDLLs(Control parent, ContextMenuStrip menu, string dll, string optionParams = "",
-            modeSymbSync symbSync = default(modeSymbSync), string symbSyncId = "", SymbMarket symbSyncMarket = default(SymbMarket),
+            modeSymbSync symbSync = modeSymbSync.syncNone, string symbSyncId = "", SymbMarket symbSyncMarket = default(SymbMarket),
             Font font = null, HTSColorIndex backColorIndex = HTSColorIndex.KCLR_NONE, HTSColorIndex foreColorIndex = HTSColorIndex.KCLR_NONE)
         {
             var form = CreateForm(dll);
@@ -981,12 +989,15 @@ namespace TorneNex
         {
             //代碼服務重新載入群組帳號 (Proc "AXCODE.ON.GROUP.ACCOUNT.UPDATE\t@@OK@@")
             if (Stat == 1 && Data != null && Data.StartsWith(IDTxNotice.OnGroupAccountUpdate + "\t@@OK@@")) RefreshGAccItems();
-            if (SymbSync == modeSymbSync.syncNone || string.IsNullOrEmpty(Data) || string.IsNullOrEmpty(SymbSyncId)) return;
+            //未指定連動代碼者依連動模式跟隨商品連動 (Stat 0, 以市場代碼 1011... 判斷): 各畫面互連, 或同畫面內部 (本畫面送出的)
+            var open = Stat == 0 && string.IsNullOrEmpty(SymbSyncId) && !Triggering
+                && (SymbSync == modeSymbSync.syncAlways || SymbSync == modeSymbSync.syncInternal && TriggerScreen == GetMainScreen());
+            if (SymbSync == modeSymbSync.syncNone || string.IsNullOrEmpty(Data) || string.IsNullOrEmpty(SymbSyncId) && !open) return;
             foreach (var line in Data.Split('\n'))
             {
                 var value = line;
                 var id = TAxUtility.Parser(ref value, '\t');
-                if (id == SymbSyncId && SyncSymbol(value.Trim())) ChangeSymbol(id, value.Trim(), string.Empty);       //code: 連動代碼 (1011...), 如其他呼叫端
+                if (open ? SyncSymbol(id) : id == SymbSyncId && SyncSymbol(value.Trim())) ChangeSymbol(id, value.Trim(), string.Empty);       //code: 連動代碼 (1011...), 如其他呼叫端
             }
         }
         public virtual void onDllDomino(ushort Stat, string Data) { }
@@ -1016,8 +1027,9 @@ namespace TorneNex
 
         public virtual object onNoticeTxMessage(string id, object message)
         {
-            //畫面以 SymbSyncId 通知的商品連動 "市場代碼\t商品[@商品2]"
-            if (!string.IsNullOrEmpty(SymbSyncId) && id == SymbSyncId && message is string sync && SyncSymbol(sync, out var exch, out var symb, out var name))
+            //畫面以 SymbSyncId 通知的商品連動 "市場代碼\t商品[@商品2]"; 未指定連動代碼者收商品連動通知 (SYMB.TRIGGER, 如 DIY 給新載入的內容)
+            var open = string.IsNullOrEmpty(SymbSyncId) && id == IDTxNotice.SymbTrigger && SymbSync != modeSymbSync.syncNone;
+            if ((open || !string.IsNullOrEmpty(SymbSyncId) && id == SymbSyncId) && message is string sync && SyncSymbol(sync, out var exch, out var symb, out var name) && (!open || SyncSymbol(exch)))
                 ChangeSymbol(exch, symb, name);
             return onMiscNotice(id, message);
         }
