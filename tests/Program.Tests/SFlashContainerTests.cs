@@ -172,6 +172,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheLadderCaptionsAndVolumesStandOutOfTheirCells()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                Symbol(sfc, "2330");
+                var ladder = (Control)Member(Flash(sfc), "PGrid");
+                IList Row(string rows, Func<IList, bool> pick) => ((IEnumerable)Member(ladder, rows)).Cast<IList>().First(pick);
+                var header = Row("Header", r => true);
+                var ask = Row("Rows", r => (string)Member(r[3], "Value") == "604");
+                using (var bmp = new Bitmap(ladder.Width, ladder.Height))
+                {
+                    ladder.DrawToBitmap(bmp, new Rectangle(Point.Empty, ladder.Size));
+                    foreach (var cell in new[] { header[1], header[3], ask[4] })   //表頭 委買/價位, 604 的委賣量 35
+                    {
+                        var r = (Rectangle)Member(cell, "Bound");
+                        float Lum(Color c) => c.R * 0.299f + c.G * 0.587f + c.B * 0.114f;
+                        //每一橫列與該列左緣底色 (表頭是上下漸層) 亮度差大的點: 文字
+                        var text = Enumerable.Range(r.Y + 2, r.Height - 5).Sum(y => Enumerable.Range(r.X + 3, r.Width - 6)
+                            .Count(x => Math.Abs(Lum(bmp.GetPixel(x, y)) - Lum(bmp.GetPixel(r.X + 3, y))) > 100));
+                        Assert.True(text > 15, $"{Member(cell, "Value")}: {text} 點");
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void BeforeTheOpenTheQuoteComesFromTheTrialQuery()
         {
             using (var form = new Form())

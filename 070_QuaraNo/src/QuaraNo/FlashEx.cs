@@ -61,7 +61,7 @@ namespace QuaraNo
             {
                 SetPrice(UpLimited[0], HighLimited, HTSColorIndex.None, true);
             }
-            if (LowLimited != (decimal)-99999999)
+            if (LowLimited != (decimal)99999999)      //跌停未知: ResetRtsValue 給 +99999999
             {
                 SetPrice(DownLimited[0], LowLimited, HTSColorIndex.None, true);
             }

@@ -258,7 +258,7 @@ namespace TorneNex
         , SYSTEM_HEAD = KCLR_TXTGRIDHEAD
 
 
-        , Col_Title = KCLR_TXTGRIDHEAD
+        , Col_Title = KCLR_BGNORMAL                     //閃電價位表頭: 其上的字 (價位/商品名/成本) 為白/黃字
 
 
         , BG_GRID = KCLR_BGGRIDROWODD
@@ -273,10 +273,10 @@ namespace TorneNex
         , TABLELIST_SELECT = KCLR_BGGRIDROWSEL
 
 
-        , BFL_Body = KCLR_BGDEPTHBUY
+        , BFL_Body = KCLR_BGCALL                        //閃電買方表頭: 設定預覽的 CID_101
 
 
-        , Ask_Body = KCLR_BGDEPTHSELL
+        , Ask_Body = KCLR_BGPUT                         //閃電賣方表頭: 設定預覽的 CID_102
 
 
         , Attribute04 = 300
@@ -294,10 +294,10 @@ namespace TorneNex
         , BG_MARKET_INDICES = 304
 
 
-        , Black = 305
+        , Black = KCLR_TXTEDIT                          //黑
 
 
-        , DarkGreen = 306
+        , DarkGreen = KCLR_TXTSELL                      //深綠
 
 
         , Delete = 307
@@ -309,16 +309,16 @@ namespace TorneNex
         , FlatUp = 309
 
 
-        , GreenUp = 310
+        , GreenUp = KCLR_TXTDOWN
 
 
-        , LightGreen = 311
+        , LightGreen = KCLR_SYS204                      //亮綠
 
 
-        , LightYellow = 312
+        , LightYellow = KCLR_BGGRIDROWEVEN              //閃電表尾: 設定預覽的 CID_152 (其上白/綠字)
 
 
-        , MosaicBlue = 313
+        , MosaicBlue = KCLR_BLUE                        //藍
 
 
         , Paint04 = 314
@@ -327,10 +327,10 @@ namespace TorneNex
         , Price01 = 315
 
 
-        , PwPrice = 316
+        , PwPrice = KCLR_TXTSTAY                        //平盤價
 
 
-        , RedDn = 317
+        , RedDn = KCLR_TXTUP
 
 
         , Refresh = 318
@@ -342,28 +342,28 @@ namespace TorneNex
         , TX_TITLE = 320
 
 
-        , White = 321
+        , White = KCLR_TXTNORMAL                        //白
 
 
-        , Yellow = 322
+        , Yellow = KCLR_TXTTSE                          //黃
 
 
         , dark_blue = 323
 
 
-        , hcMainDelimiterBg = 324
+        , hcMainDelimiterBg = KCLR_BGNORMAL             //閃電底色: 設定預覽的 CID_140
 
 
-        , hcMainDelimiterFg = 325
+        , hcMainDelimiterFg = KCLR_TXTSELL              //閃電最低價 L: 設定預覽的 CID_138
 
 
-        , hcRedStop = 326
+        , hcRedStop = KCLR_TXTUP                        //紅
 
 
-        , hcWhite = 327
+        , hcWhite = KCLR_TXTNORMAL                      //白
 
 
-        , white = 328
+        , white = KCLR_TXTNORMAL                        //白
 
 
         , KCLR_NONE = -1    // 不選擇
@@ -467,8 +467,8 @@ namespace TorneNex
         , HILIGHT_BK_NORMAL = KCLR_BLUE               //059 選擇權T字: 藍底
         , ACIVITY_BACKGROUND_ALERT_NEGATIVE = 342
         , SysColor193 = KCLR_SYS193
-        , PriceCell = 343
-        , PriceText = 344
+        , PriceCell = KCLR_BGGRIDROWEVEN                //088 設定預覽: 115 預覽的 CID_152
+        , PriceText = KCLR_BGNORMAL                     //088 設定預覽: 115 預覽的 CID_140
         , PALETTE_8 = KCLR_TXTSTAY
         , ACF_Black = 345
         , Color08 = KCLR_TXTSTAY
@@ -567,8 +567,8 @@ namespace TorneNex
         , Bg146 = KCLR_BGLABEL
         , Bg8 = KCLR_TXTSTAY
         , TxtRed = 420
-        , ZORDER_PRICE_DOWN = 421
-        , ZORDER_PRICE_UP = 422
+        , ZORDER_PRICE_DOWN = KCLR_TXTDOWN
+        , ZORDER_PRICE_UP = KCLR_TXTUP
         , MSHTS_COLOR_INDEX_BUY = 423
         , MSHTS_COLOR_INDEX_ORDER_BODY = 424
         , HT_COL_ALERT = 425
@@ -636,8 +636,8 @@ namespace TorneNex
         , Cell3 = 479
         , RSymbol = 480
         , COLOR92 = KCLR_RED
-        , FuncColumn = 481
-        , FuncPriceCell = 482
+        , FuncColumn = KCLR_SYS200                      //088 設定預覽: 115 預覽的 CID_200
+        , FuncPriceCell = KCLR_BGTAB                    //088 設定預覽: 115 預覽的 CID_161
         , _PCOLOR11 = 483
         , _PCOLOR6 = 484
         , _PCOLOR7 = 485
@@ -793,14 +793,14 @@ namespace TorneNex
         , fcGridLine = 623
         , fcRed = 624
         , HSEPARATE = 625
-        , PHead = 626
+        , PHead = KCLR_BLUE                             //088 設定預覽: 115 預覽的 94
         , PriceCellFgG = KCLR_TXTDOWN                 //賣/跌: 綠字
         , PriceCellFgR = KCLR_TXTUP                   //買/漲: 紅字
-        , PriceDel = 629
-        , PriceFrame = 630
-        , Stay = 631
-        , StockKVol = 632
-        , StockListTag = 633
+        , PriceDel = KCLR_TXTSELL                       //088 設定預覽: 115 預覽的 CID_138
+        , PriceFrame = KCLR_SYS195                      //088 設定預覽: 115 預覽的 CID_195
+        , Stay = KCLR_TXTSTAY                           //088 設定預覽: 115 預覽的 8
+        , StockKVol = KCLR_BGPUT                        //088 設定預覽: 115 預覽的 CID_102
+        , StockListTag = KCLR_BGCALL                    //088 設定預覽: 115 預覽的 CID_101
         , B3_Color = 634
         , LightGray = 635
         , ControlBack = 636
@@ -871,8 +871,8 @@ namespace TorneNex
         , ub_dn = 5                           //130 期權部位: "5 值" 浮動損益顏色碼 (AT_CONDITION: 2 漲/5 跌/3 平)
         , ub_eq = 3
         , ub_up = 2
-        , clBlack = 689
-        , clGreen = 690
+        , clBlack = KCLR_TXTEDIT                        //135: Color.Black
+        , clGreen = KCLR_TXTDOWN2                       //135: (51,153,0)
         , clLightYellowGreen = 691
         , HTS_CTRL_BACKGROUND = 692
         , CLR_INDEX_NONE = KCLR_NONE                  //不指定: 元件保留自己的顏色
