@@ -31,6 +31,18 @@ namespace Program.Tests
         {
             return container.Controls.Find(name, true).OfType<T>().First();
         }
+        //格線/表格畫出的一格 (row -1: 表頭) 裡不是底色 (格內最多的顏色) 的像素數: 有文字時大於零
+        public static int Ink(DataGridView grid, int col, int row)
+        {
+            using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                var rc = System.Drawing.Rectangle.Intersect(System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(col, row, true), -2, -2), new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                var px = Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y).ToArgb())).ToList();
+                var bg = px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key;
+                return px.Count(p => p != bg);
+            }
+        }
         //控制項在上層 ancestor 裡的位置 (依各層 Location)
         public static System.Drawing.Rectangle BoundsIn(Control c, Control ancestor)
         {

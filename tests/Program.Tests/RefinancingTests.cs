@@ -43,6 +43,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheSummaryTablePaintsItsCaptionsAndValues()
+        {
+            var view = Open(Param, out var form);
+            using (form)
+            {
+                var table = AxisStart.Find<TAxTable>(view.Screen, "tableSummary");
+                Assert.True(AxisStart.Ink(table, 0, 0) > 20);       //目前整戶維持率
+                Assert.True(AxisStart.Ink(table, 1, 0) > 20);       //165.32
+            }
+        }
+
+        [Fact]
         public void NoTargetRatioSendsTheAmountsAndATextRatioCountsAsZero()
         {
             var view = Open(Param, out var form);

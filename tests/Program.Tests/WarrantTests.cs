@@ -120,6 +120,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheWarrantDataPopUpLaysOutItsSixRows()
+        {
+            var warr = Open(out var form);
+            using (form)
+            {
+                DoubleClick(warr, "ColName", 0);
+                AxisHost.Pump(600);
+                var table = Field<TAxTable>(Field<Form>(warr, "WI"), "tbWarrInfo");
+                Assert.All(table.Rows.Cast<DataGridViewRow>(), r => Assert.True(r.Height >= table.Font.Height));     //設計值 Exact, Height = 2
+                Assert.True(table.Columns[3].Width > 60);                                                               //數值欄: Exact, Width = 2
+            }
+        }
+
+        [Fact]
         public void DoubleClickingBidAskOrLastTriggersAStockOrder()
         {
             var warr = Open(out var form);

@@ -28,8 +28,9 @@ namespace RalvoTia
 
         fixContent = modeAutoBalanced, fixHeader = modeAutoBalanced,     //033 歷史已實現損益明細: 表格欄依內容定寬 (設計值 Width = 2)
         Fixed = modeFixed, None = modeFixed, NONE = modeFixed, Adjustment_Fixed = modeFixed,
-        FIXED_WIDTH_BY_GRID = modeFixed, Lock = modeFixed, Fix = modeFixed, Pixels = modeFixed,
-        Exact = modeFixed, ColumnWidth = modeFixed, FixedWidth = modeFixed, Width = modeFixed, Absolute = modeFixed,
+        FIXED_WIDTH_BY_GRID = modeFixed, Lock = modeFixed, Fix = modeFixed,
+        Pixels = modeAutoBalanced, Exact = modeAutoBalanced,     //068 權證資訊, 080 指數迷你報價: 數值欄依內容定寬 (設計值 Width = 2)
+        ColumnWidth = modeFixed, FixedWidth = modeFixed, Width = modeFixed, Absolute = modeFixed,
         Off = modeFixed, Disable = modeFixed, MinWidth = modeFixed, LEFT = modeFixed, Left = modeFixed,
         MODECW_MAXSIZE = modeFixed, Budget = modeFixed, Separate = modeFixed,
 
@@ -61,8 +62,9 @@ namespace RalvoTia
         Optimal = modeAuto, FillBySettings = modeAuto, Fill = modeAuto, CELLHEIGHT_AUTODESIGN = modeAuto, AutoFit = modeAuto,
         AllCellsAutoFit = modeAuto, Adjustment_Max = modeAuto, AdjustFitContent = modeAuto, ADJUST_COMMON = modeAuto,
 
-        Pixels = modeFixed, Absolute = modeFixed, Exact = modeFixed, Fixed = modeFixed, Pixel = modeFixed,
-        None = modeFixed, Manual = modeFixed, Lock = modeFixed, Height = modeFixed, Fix = modeFixed, Budget = modeFixed,
+        //各設計檔的這些寫法都配設計值 Height = 2 (068 權證資訊, 080 指數迷你報價...): 列高依字型
+        Pixels = modeAuto, Absolute = modeAuto, Exact = modeAuto, Fixed = modeAuto, Pixel = modeAuto,
+        None = modeAuto, Manual = modeAuto, Lock = modeAuto, Height = modeAuto, Fix = modeAuto, Budget = modeAuto,
     }
 
     /// <summary>

@@ -442,7 +442,7 @@ namespace RalvoTia
             base.OnCellPainting(e);
             if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             Rectangle merged = IsMergedCellsRectangle(e.RowIndex, e.ColumnIndex);
-            if (merged.Width == 0 && onUserPaintContent == null) return;
+            if (merged.Width == 0 && onUserPaintContent == null && !(Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewTextBoxCell)) return;     //文字由此繪製: Mono 的文字儲存格扣去邊框與 3 px 後容不下一行字時整行不畫
 
             Rectangle bound = e.CellBounds;
             DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -480,7 +480,7 @@ namespace RalvoTia
             {
                 string text = Convert.ToString(value);
                 if (!TAxUtility.PaintTriangleContent(e.Graphics, inner, font, hs, vs, fg, text))
-                    using (StringFormat sf = new StringFormat { Alignment = hs, LineAlignment = vs, Trimming = StringTrimming.None })
+                    using (StringFormat sf = new StringFormat { Alignment = hs, LineAlignment = vs, Trimming = StringTrimming.None, FormatFlags = StringFormatFlags.NoWrap })
                     using (SolidBrush br = new SolidBrush(fg))
                         e.Graphics.DrawString(text, font, br, inner, sf);
             }
