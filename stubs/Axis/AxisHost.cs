@@ -256,14 +256,16 @@ namespace Axis
             }
         }
 
-        //to every open screen but from (null: to every screen, as triggerCC, procDLL and the real-time lines go)
-        public void Broadcast(AxisView from, IntPtr wParam, string data)
+        //to every open screen but from (null: to every screen, as triggerCC, procDLL and the real-time lines go);
+        //apps: the server's lines, which an out-of-process app's own services and screens get too
+        public void Broadcast(AxisView from, IntPtr wParam, string data, bool apps = false)
         {
             var ptr = Marshal.StringToHGlobalAnsi(data ?? string.Empty);
             try
             {
                 foreach (var view in Views.ToArray())
-                    if (view != from && view.Screen != null) TAxForm.SendMessage(view.Screen.Handle, TAxForm.WM_USER, wParam, ptr);
+                    foreach (var screen in (apps && view.App?.IsDisposed == false ? view.App.Controls : view.Controls).OfType<TAxScreen>())
+                        if (view != from) TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, wParam, ptr);
             }
             finally
             {
@@ -308,7 +310,7 @@ namespace Axis
                 Sent[file] = bytes.Length;
                 var lines = Encoding.Default.GetString(bytes, (int)from, bytes.Length - (int)from).Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0).ToArray();
                 foreach (var line in lines)
-                    Broadcast(null, TAxUtility.MAKEDWORD((UInt16)dispatch, 0), line);
+                    Broadcast(null, TAxUtility.MAKEDWORD((UInt16)dispatch, 0), line, true);
                 Console.Error.WriteLine($"Axis: {lines.Length} {file} lines sent");
             }
         }
@@ -380,6 +382,7 @@ namespace Axis
             Pump(1000);                     //as after log-in: the service screens have loaded their code data before a screen opens
             if (name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
             {
+                host.StartRealtime(3000);   //the server's lines, once the app has loaded its own services and code data
                 Application.Run(host.OpenApp(name, param));
                 return 0;
             }

@@ -17,7 +17,7 @@ using Xunit;
 namespace Program.Tests
 {
     // TX_SFlashContainer 股票閃電下單容器 (088): 帳號/商品與報價, 下單型態/條件/張數/拆單/鋪價, 全刪, 區域, 相關畫面, 智慧單, 置頂/下單鎖, 設定對話框
-    // 資料: tests/data/sflash (2330 五檔與報價表 pibopoop.1/.@, 試撮 pibofoop.@, 當日委託 vrhos000, 送單回覆 vohosodr), 使用者 SFLASH 的設定檔每次清空
+    // 資料: tests/data/sflash (2330 五檔與報價表 pibopoop.1/.@, 試撮 pibofoop.@, 當日委託 vrhos000 (股數; .G 成交明細), 送單回覆 vohosodr), 使用者 SFLASH 的設定檔每次清空
     public class SFlashContainerTests
     {
         private const string Loader = "TX_SFlashContainer.TX_SFC.SFContainer";
@@ -199,6 +199,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheWorkingOrderShowsItsLotsAtItsPrice()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                Symbol(sfc, "2330");                                        //當日委託 vrhos000.A: 買 600 剩 2000 股 (A0001), 無成交 (vrhos000.G)
+                Assert.Equal("2(0)", Column(sfc, 1)[Array.IndexOf(Column(sfc, 3), "600")]);
+            }
+        }
+
+        [Fact]
         public void BeforeTheOpenTheQuoteComesFromTheTrialQuery()
         {
             using (var form = new Form())
@@ -298,9 +309,9 @@ namespace Program.Tests
                 Assert.True(AxisStart.Find<Control>(sfc, "panelSpec").Visible);       //TS308300-FixDelOrder: 全刪按鈕
                 Press(sfc, "btnSDel");                                     //沒有賣單: 不送
                 Assert.Empty(Orders(log));
-                Press(sfc, "btnBDel");                                     //買 600 剩 2 張 (A0001)
+                Press(sfc, "btnBDel");                                     //買 600 剩 2000 股 = 2 張 (A0001)
                 AxisHost.Pump(1000);
-                Assert.Equal(new[] { "03 2.000 0 R 600.00" }, Orders(log));
+                Assert.Equal(new[] { "03 2000 0 R 600.00" }, Orders(log));
                 Assert.Contains("A0001", Assert.Single(log.Find("mid(vohosodr,")));      //刪單送出委託書號
             }
         }

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Axis;
+using QuaraNo;
 using RalvoTia;
 using RenraNo;
 using TorneNex;
@@ -14,7 +15,7 @@ using Xunit;
 namespace Program.Tests
 {
     // TKAP3083 證券閃電下單 (104): 外開程式, 視窗內以 KgiMain 載入股票閃電容器 (088)
-    // 資料: tests/data/tkap3083 (2330 報價, 來源 App 的設定檔 ini/20250101090000000.xml), 使用者 TKAP3083 的設定檔每次清空
+    // 資料: tests/data/tkap3083 (2330 報價, alert: 2330 成交 603 與五檔, 來源 App 的設定檔 ini/20250101090000000.xml), 使用者 TKAP3083 的設定檔每次清空
     public class TKAP3083Tests
     {
         private const int HTS_MSG_INFO_PROVIDER = 2057;
@@ -33,16 +34,18 @@ namespace Program.Tests
         }
 
         private static Form AxisMain;
+        private static AxisHost Host;
 
         //如外開管理開啟 TKAP3083.exe "主程式視窗|位置|識別碼|參數" (主程式已載入其背景元件)
-        private static KGIApp Start(string parameters, Management mgr, string bounds = "", string passport = "", bool clean = true)
+        private static KGIApp Start(string parameters, Management mgr, string bounds = "", string passport = "", bool clean = true, bool open = false)
         {
             if (clean && Directory.Exists(Ini)) Directory.Delete(Ini, true);
             Directory.CreateDirectory(Ini);
             File.Copy(Path.Combine(AxisStart.Data("tkap3083"), "ini", Source + ".xml"), Path.Combine(Ini, Source + ".xml"), true);
             AxisHost.Store["EvtavikAppManagement"] = mgr.Handle.ToString();
             AxisHost.Store.Remove("MKTT_STK");          //未開盤: 閃電報價取試撮 (pibofoop)
-            var host = new AxisHost(AxisStart.Data("tkap3083"), "TKAP3083");
+            if (open) AxisHost.Store["MKTT_STK"] = "1";
+            var host = Host = new AxisHost(AxisStart.Data("tkap3083"), "TKAP3083");
             host.StartServices(AxisMain = new Form());
             AxisHost.Pump(1000);
             var app = host.OpenApp("TKAP3083.exe", parameters);
@@ -65,6 +68,11 @@ namespace Program.Tests
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(AxisStart.Find<Control>(container, name), new object[] { EventArgs.Empty });
             AxisHost.Pump(300);
+        }
+        private static object Member(object obj, string name)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            return obj.GetType().GetField(name, all)?.GetValue(obj) ?? obj.GetType().GetProperty(name, all)?.GetValue(obj);
         }
         private static void Send(Control to, int code, IntPtr lParam)
         {
@@ -101,6 +109,25 @@ namespace Program.Tests
                 Marshal.FreeHGlobal(body);
                 Assert.Equal(new System.Drawing.Size(500, 420), app.Size);
                 Assert.True(app.TopMost);
+                Finish(app);
+            }
+        }
+
+        [Fact]
+        public void TheLadderRedrawsOnTheHostsQuoteLines()
+        {
+            using (var mgr = new Management())
+            {
+                var app = Start($"From={Source}|Symbol=2330", mgr, open: true);
+                var ladder = Member(AxisStart.Find<TAxFlashGrid>(Container(app), "Flash"), "PGrid");
+                Func<string, string[]> row = price => ((System.Collections.IEnumerable)Member(ladder, "Rows")).Cast<System.Collections.IList>()
+                    .Select(r => r.Cast<object>().Select(c => (string)Member(c, "Value")).ToArray()).First(r => r[3] == price);
+                Assert.Equal("", row("603")[2]);
+                Host.SendRealtime();                                //主程式的即時報價送到本程式的行情元件與畫面
+                AxisHost.Pump(1500);
+                Assert.Equal(603m, Member(ladder, "Current"));
+                Assert.Equal(new[] { "77", "603", "" }, row("603").Skip(2).Take(3));
+                Assert.Equal(new[] { "", "604", "11" }, row("604").Skip(2).Take(3));
                 Finish(app);
             }
         }

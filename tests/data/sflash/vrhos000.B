@@ -1,1 +1,1 @@
-../rptorder/vrhos000.B
+../txrptorder/vrhos000.B

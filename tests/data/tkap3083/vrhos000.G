@@ -1,0 +1,1 @@
+../sflash/vrhos000.G
