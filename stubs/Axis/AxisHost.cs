@@ -96,6 +96,9 @@ namespace Axis
             {
                 var loader = screen.Controls.OfType<TAxForm>().FirstOrDefault(f => f.DLLInitialLoad);
                 (loader != null && name.IndexOf('.') > 0 ? loader : screen).OptionParams = param;
+                //the shell's slot market, as the product's shell screens set it: "mkt=1011" (a sync id, as 073 gives 055 its market)
+                var mkt = param.Split('|').Select(p => p.Trim()).FirstOrDefault(p => p.StartsWith("mkt=", StringComparison.OrdinalIgnoreCase));
+                if (loader != null && name.IndexOf('.') > 0 && mkt != null) loader.SymbSyncMarket = TAxUtility.SyncIdToMarket(mkt.Substring(4).Trim());
             }
             parent.Controls.Add(view);
             Views.Add(view);

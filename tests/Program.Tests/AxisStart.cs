@@ -72,6 +72,14 @@ namespace Program.Tests
             });
         }
 
+        //代碼選單輸入代碼按 Enter (如使用者在商品框打字)
+        public static void TypeCode(ComboBox combo, string code)
+        {
+            combo.Text = code;
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(combo, new object[] { new KeyEventArgs(Keys.Return) });
+            AxisHost.Pump(800);
+        }
+
         //主框架的 SendMessage (LRESULT 是指標大小: 64 位元的回覆字串位址)
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);

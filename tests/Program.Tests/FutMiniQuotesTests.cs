@@ -93,5 +93,19 @@ namespace Program.Tests
                 Assert.Equal("TXFA7", tb.TxIdValue);                   //選單換值即查詢
             }
         }
+
+        [Fact]
+        public void ShowSymbolQueriesACodeTypedInItsBox()
+        {
+            using (var form = new Form())
+            {
+                var mini = Open(form, "showsymbol=true");
+                var tb = Field<TAxTable>(mini, "tbQuot");
+                AxisStart.TypeCode(Field<TAxComboBox>(mini, "comboSymb"), "TXFL6");      //輸入代碼按 Enter: 加入選單, 換商品並查詢
+                Assert.Equal("TXFL6", Field<TAxSymbol>(mini, "axSymbol").Text);
+                Assert.Equal("TXFL6", tb.TxIdValue);
+                Assert.Equal("23,050", tb.Rows[0].Cells[1].Value);
+            }
+        }
     }
 }

@@ -101,5 +101,19 @@ namespace Program.Tests
                 Assert.Equal("▲ 1.68", tb.Rows[0].Cells[4].Value);
             }
         }
+
+        [Fact]
+        public void ShowSymbolQueriesACodeTypedInItsBox()
+        {
+            using (var form = new Form())
+            {
+                var mini = Open(form, "idxminiquotes-symbol", "showsymbol=true");
+                var tb = Field<TAxTable>(mini, "tbQuot");
+                AxisStart.TypeCode(Field<TAxComboBox>(mini, "comboSymb"), "IX0002");      //輸入代碼按 Enter
+                Assert.Equal("IX0002", Field<TAxSymbol>(mini, "axSymbol").Text);
+                Assert.Equal("IX0002", tb.TxIdValue);
+                Assert.Equal("256.78", tb.Rows[0].Cells[1].Value);
+            }
+        }
     }
 }

@@ -104,5 +104,19 @@ namespace Program.Tests
                 Assert.Equal("4,312", Cell(table, 13, 1));               //總委買量
             }
         }
+
+        [Fact]
+        public void ShowSymbolQueriesACodeTypedInItsBox()
+        {
+            using (var form = new Form())
+            {
+                var quotes = Open(form, "showsymbol=true", out _);
+                var table = AxisStart.Find<TAxTable>(quotes, "tbQuot");
+                AxisStart.TypeCode(AxisStart.Find<TAxComboBox>(quotes, "comboSymb"), "TXO18000L6");      //輸入代碼按 Enter
+                Assert.Equal("TXO18000L6", AxisStart.Find<TAxSymbol>(quotes, "axSymbol").Text);
+                Assert.Equal("TXO18000L6", table.TxIdValue);
+                Assert.Equal("215", Cell(table, 0, 1));
+            }
+        }
     }
 }

@@ -104,5 +104,20 @@ namespace Program.Tests
                 Assert.Equal(10, box.Board.SplitSeq);
             }
         }
+
+        [Fact]
+        public void AStockTypedInACellQueriesItsMiniDepth()
+        {
+            AxisHost.Store.Remove("MKTT_STK");                                  //主程式無盤別: 開盤前, 五檔隨盤別查詢
+            using (var box = Open(4))
+            {
+                var cell = box.Board.listSplit[0].Panel1Ex.AxForm;
+                AxisStart.TypeCode(AxisStart.Find<TAxComboBox>(cell, "comboSymb"), "2330");
+                AxisHost.Pump(800);
+                var depth = AxisStart.Find<TAxTable>(cell, "tbDepth");      //格內的五檔 (123)
+                Assert.Equal("2330", depth.TxIdValue);
+                Assert.Equal("1050", Convert.ToString(depth.Rows[1].Cells[2].Value).Replace(",", ""));
+            }
+        }
     }
 }

@@ -150,5 +150,27 @@ namespace Program.Tests
                 Assert.Equal(designed, Field<TAxSplitContainer>(screen, "splitTop").SplitterDistance);
             }
         }
+
+        [Fact]
+        public void AStockPickedInTheStockTabReachesTheTicksPriceVolumeAndWarrantTabs()
+        {
+            using (var form = new Form())
+            {
+                var screen = Open(form, out _);
+                var tabMM = Field<TAxTabControl>(screen, "tabMM");
+                var timer = AxisStart.PickCode("2330");                 //證券頁簽 (TX_SimpleTick) 的代碼小視窗: 自選股 2330
+                AxisStart.Find<TAxButton>(Field<TAxTabControl>(screen, "tabML").TabContentForm, "btnSelSymb").PerformClick();
+                timer.Dispose();
+                ClickTab(tabMM, 2);                                     //分時明細 (127)
+                AxisHost.Pump(500);
+                Assert.Equal(3, AxisStart.Find<TAxDataSourceGrid>(tabMM.TabContentForm, "gridContract").RowCount);
+                ClickTab(tabMM, 4);                                     //分價 (098): 市場隨商品 (Dynamic)
+                AxisHost.Pump(500);
+                Assert.Equal("103", AxisStart.Column(AxisStart.Find<TAxGrid>(tabMM.TabContentForm, "gridPrcVol"), 1)[0]);
+                ClickTab(tabMM, 5);                                     //權證 (068): 查詢帶 2330 (pibodewt.2)
+                AxisHost.Pump(500);
+                Assert.Equal("12.50", AxisStart.Column(AxisStart.Find<TAxGrid>(tabMM.TabContentForm, "gridWarr"), 3)[0]);
+            }
+        }
     }
 }

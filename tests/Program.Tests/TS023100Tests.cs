@@ -71,5 +71,17 @@ namespace Program.Tests
                 Assert.Null(panel.AxForm);                           //TX_ContractHistory 不在 repo: 面板空白
             }
         }
+
+        [Fact]
+        public void ACodeTypedInTheIntradayTabIsQueriedWithItsTicks()
+        {
+            using (var form = new Form())
+            {
+                var tc = Open(form).TabContentForm;
+                AxisStart.TypeCode(Field<TAxComboBox>(tc, "comboSymb"), "ESZ6");    //輸入外期代碼按 Enter
+                Assert.Contains("5012.25", Convert.ToString(Field<TAxTable>(tc, "tbQuot").Rows[0].Cells[1].Value));
+                Assert.Equal(3, Field<TAxDataSourceGrid>(Field<TAxSplitContainer>(tc, "splitMain").Panel1Ex.AxForm, "gridContract").RowCount);
+            }
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace Program.Tests
         private static TAxForm Flash(TAxForm tc) => Field<TAxSplitContainer>(tc, "splitMain").Panel1Ex.AxForm;
         private static string Quot(TAxForm tc, int col) => Convert.ToString(Field<TAxTable>(tc, "tbQuot").Rows[0].Cells[col].Value);
 
-        private static TAxForm Open(Form form, string param = "")
+        private static TAxForm Open(Form form, string param = "", bool market = true)
         {
             var host = new AxisHost(AxisStart.Data("txcontract"));
             host.StartServices(form);                              //代碼服務 DALVIREL
@@ -29,7 +29,7 @@ namespace Program.Tests
             form.Show();
             AxisHost.Pump(1500);
             var tc = AxisStart.Find<TAxForm>(view.Screen, "TX_Contract");
-            Market(tc, SymbMarket.TWSE);
+            if (market) Market(tc, SymbMarket.TWSE);
             return tc;
         }
 
@@ -143,6 +143,18 @@ namespace Program.Tests
                 Pick(tc, "2330");
                 var ptr = AxisStart.SendMessage(tc.GetMainScreen().Handle, 2073, IntPtr.Zero, IntPtr.Zero);
                 Assert.Equal(IntPtr.Zero, ptr);                               //AIO 不提供目前商品
+            }
+        }
+
+        [Fact]
+        public void OnItsOwnTheShellsMarketListsTheCodesAndATypedCodeIsQueried()
+        {
+            using (var form = new Form())
+            {
+                var tc = Open(form, "mkt=1011", false);             //殼畫面的市場 (證券), 主程式不另換市場
+                AxisStart.TypeCode(Field<TAxComboBox>(tc, "comboSymb"), "2330");
+                Assert.Contains("603", Quot(tc, 1));
+                Assert.Equal(3, Field<TAxDataSourceGrid>(Flash(tc), "gridContract").RowCount);
             }
         }
     }

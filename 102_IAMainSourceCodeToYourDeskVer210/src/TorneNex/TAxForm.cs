@@ -767,7 +767,8 @@ namespace TorneNex
             form.OptionParams = optionParams;
             form.SymbSync = symbSync;
             form.SymbSyncId = symbSyncId;
-            form.SymbSyncMarket = symbSyncMarket;
+            var market = symbSyncMarket != default(SymbMarket) ? symbSyncMarket : SyncMarketActually();     //未指定市場: 載入者自己的市場 (如 071 載入的 123)
+            if (market != default(SymbMarket)) form.SymbSyncMarket = market;                                //都未指定則保留畫面自己的市場, 同 LoadDLL
             if (menu != null) form.ContextMenuStrip = menu;
             if (font != null) form.Font = font;
             if ((int)backColorIndex >= 0 && backColorIndex != HTSColorIndex.KCLR_NONE) form.BackColorIndex = backColorIndex;
@@ -939,6 +940,7 @@ namespace TorneNex
             {
                 onAddSyncCode += trigger.onAddSyncCode;
                 trigger.onValueChangedTrigger += onValueChangedTriggerNotify;
+                trigger.onPressEnter += onPressEnterNotify;
                 var member = TAxUtility.MemberType((chc as IHtsTxInterface)?.TxId);
                 if (member.HasFlag(HTSMember.MB_CODE)) SetHistoryCodes(((IHtsTxInterface)chc).TxId, trigger, member);
                 else if (member.HasFlag(HTSMember.MB_ACC)) TAxPanel.SetAccountCombo(GetAccountx(((IHtsTxInterface)chc).TxId), trigger, member);
@@ -954,6 +956,16 @@ namespace TorneNex
             SymbSyncCode = sender.Text;
             if (IsTxAutoMode()) TxSend();
             if ((TriggerMode & (TriMode.modeOutside | TriMode.modeRefresh | TriMode.SkipTrigger)) == 0) Trigger(((IHtsTxInterface)sender).TxId + "\t" + sender.Text, true);
+        }
+        //商品選單輸入代碼按 Enter, 同 TAxPanel: 有名稱的代碼加入選單並選定 (選定即查詢與連動)
+        private eventReturn onPressEnterNotify(Control sender)
+        {
+            var member = TAxUtility.MemberType((sender as IHtsTxInterface)?.TxId);
+            if (!(sender is ComboBox) || member == HTSMember.MB_CODE || (member & (HTSMember.MB_CODE | HTSMember.MB_CANDLE)) == 0) return eventReturn.rtnNone;
+            var name = GetCodeName(sender.Text, out byte type);
+            if (string.IsNullOrEmpty(name)) return eventReturn.rtnHighlight;
+            ((IHtsTriggerInterface)sender).AddItem(new TAxComboItem(sender.Text, string.Format("{0,-6} {1}", sender.Text, name), member), true);
+            return eventReturn.rtnFinish;
         }
         public virtual void onFire()
         {
@@ -1042,7 +1054,10 @@ namespace TorneNex
             //畫面以 SymbSyncId 通知的商品連動 "市場代碼\t商品[@商品2]"; 未指定連動代碼者收商品連動通知 (SYMB.TRIGGER, 如 DIY 給新載入的內容)
             var open = string.IsNullOrEmpty(SymbSyncId) && id == IDTxNotice.SymbTrigger && SymbSync != modeSymbSync.syncNone;
             if ((open || !string.IsNullOrEmpty(SymbSyncId) && id == SymbSyncId) && message is string sync && SyncSymbol(sync, out var exch, out var symb, out var name) && (!open || SyncSymbol(exch)))
+            {
+                if (open && SymbSyncMarket == SymbMarket.Dynamic) DynaChangeMarket(TAxUtility.SyncIdToMarket(exch));     //載入者市場為 Dynamic 者先換成該市場
                 ChangeSymbol(exch, symb, name);
+            }
             return onMiscNotice(id, message);
         }
         public virtual object onMiscNotice(string id, object message = null) { return null; }

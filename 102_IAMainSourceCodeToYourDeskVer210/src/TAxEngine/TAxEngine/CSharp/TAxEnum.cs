@@ -35,7 +35,7 @@ namespace TorneNex
       , none = MARKET_NONE
       , All = MARKET_ALL
       , TWS = MARKET_STOCK
-      , TW_Main = MARKET_TSE
+      , TW_Main = MARKET_STOCK                     //085 16宮格: 各格的證券市場 (代碼小視窗, 1011)
       , OPT = MARKET_OPT
       , StockFuture = MARKET_FUT
       , Index = MARKET_IDX
@@ -106,7 +106,7 @@ namespace TorneNex
       , FCN = 38
       , MKTALL = MARKET_ALL
       , Index_Option = MARKET_OPT
-      , Stock_Tse = MARKET_TSE
+      , Stock_Tse = MARKET_STOCK                   //073 整合看盤: 證券頁簽 (SyncIdToMarket("1011"))
       , PSE = 39
       , SymbEmerging = MARKET_STOCK
       , EQUITY_OPT = MARKET_OPT

@@ -1009,7 +1009,7 @@ namespace TorneNex
         , Sync = 0xdc
         , TX_SEND_ONCE = TX_IN                //060 即時收付試算: 當沖查詢的輸入欄
         , List = 0xe4
-        , GET = TX_IN                         //068 個股權證: 代碼下拉盒送出查詢
+        , GET = TX_BOTH                       //068 個股權證: 代碼下拉盒送出查詢 (TAxComboBox 以 TX_OUT 寫入查詢)
         , SET = TX_OUT                        //068 個股權證: 權證表讀回覆
         , tsOutputable = TX_BOTH              //068 權證基本資料: 代碼欄送出查詢, 回覆帶回代碼
         , SendRecvAll = TX_BOTH
