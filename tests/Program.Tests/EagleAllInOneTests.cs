@@ -231,6 +231,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheTrailingStopsBasePriceQuotesTheTypedSymbolAndAnImportedSetKeepsItsPrice()
+        {
+            using (var form = new Form())
+            {
+                var screen = Open(form);
+                AxisStart.TypeCode(AxisStart.Find<ComboBox>(Field<TAxForm>(screen, "FormSymbol"), "comboSymb"), "2330");   //商品框輸入 2330 Enter
+                Press(screen, "btnTrailingStop");
+                AxisHost.Pump(800);
+                var price = AxisStart.Find<TAxPrice>(Loaded(Field<TAxForm>(screen, "FormCondition")), "basePrice");
+                Assert.Equal(new[] { 602m, 660m, 540m }, new[] { TPriceFlag.Current, TPriceFlag.ULimited, TPriceFlag.DLimited }.Select(price.GetPrice));
+                price.SetPrice(TPriceFlag.None, 598.5m);
+                screen.onMiscNotice("TX.PFDOC.5058SCREEN.EXPORT", "G1");
+                Press(screen, "btnMIT");
+                screen.onMiscNotice("TX.PFDOC.5058SCREEN.IMPORT", "G1");     //報價回來後面板套用存的基準價
+                AxisHost.Pump(800);
+                AxisStart.Find<TAxPrice>(Loaded(Field<TAxForm>(screen, "FormCondition")), "basePrice").GetPrice(out decimal based);
+                Assert.Equal(598.5m, based);
+                Press(screen, "btnMIT");                                    //離開時自動存回: 基準價仍在
+                Assert.Equal("598.5", Field<TAxXmlDoc>(screen, "pfDoc").GetNodeValue("G1", "CONDITION", "TriggerCondSetting", "Price", ""));
+            }
+        }
+
+        [Fact]
         public void WithoutPermissionThereIsNoWithoutOrderAndMessagesWaitForTheNoticeBox()
         {
             using (var form = new Form())

@@ -222,7 +222,7 @@ namespace TorneNex
         Subscribe = 47,
         Active = 48,
         modeSync = 49,
-        RTSOnly = 50,
+        RTSOnly = syncInternal,             //094 移動鎖利的基準價: 隨同畫面的商品 (同 099 條件面板的價格元件)
         USER = 51,
         Independence = 52,
         Synchronize = 53,

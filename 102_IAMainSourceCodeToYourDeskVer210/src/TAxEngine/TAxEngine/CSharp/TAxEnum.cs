@@ -147,7 +147,7 @@ namespace TorneNex
       , Options = MARKET_OPT
       , OptionQuotes = MARKET_OPT              //086 選擇權跨月行情: 月份報價的商品連動與下單觸發
       , Taiwan = MARKET_STOCK                  //股票閃電容器的技術線圖 (TS010500)
-      , MixMexroute = 56
+      , MixMexroute = MARKET_STOCK                  //094 移動鎖利的基準價: 鷹眼條件單 (006) 的股票 (同 099 的價格元件)
       , SMKT_PY_ANSI = MARKET_STOCK                 //096 TX_ClassifiedQuotes: 分類報價的個股 (連動/下單)
       , SMKT_STK_TAIEX = MARKET_IDX                 //096: 類股指數 (21011)
       , _FX = 59
