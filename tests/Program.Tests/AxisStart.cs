@@ -31,12 +31,13 @@ namespace Program.Tests
         {
             return container.Controls.Find(name, true).OfType<T>().First();
         }
-        //格線/表格畫出的一格 (row -1: 表頭) 裡不是底色 (格內最多的顏色) 的像素數: 有文字時大於零
-        public static int Ink(DataGridView grid, int col, int row)
+        //格線/表格畫出的一格 (row -1: 表頭) 裡不是底色 (格內最多的顏色) 的像素數: 有文字時大於零; screen: 取螢幕上所見 (被其他控制項蓋住時無字)
+        public static int Ink(DataGridView grid, int col, int row, bool screen = false)
         {
             using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))
             {
-                grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                if (screen) using (var g = System.Drawing.Graphics.FromImage(bmp)) g.CopyFromScreen(grid.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, grid.Size);
+                else grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
                 var rc = System.Drawing.Rectangle.Intersect(System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(col, row, true), -2, -2), new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
                 var px = Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y).ToArgb())).ToList();
                 var bg = px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key;

@@ -36,6 +36,17 @@ namespace Program.Tests
         private static void Click(Control c) => typeof(Control).GetMethod("OnClick", All).Invoke(c, new object[] { EventArgs.Empty });
 
         [Fact]
+        public void TheTotalsAndStatusTablesPaintTheirValues()
+        {
+            using (var form = new Form())
+            {
+                var dq = Open(form);
+                Assert.True(AxisStart.Ink(Field<TAxTable>(dq, "tAxTable1"), 2, 0) > 60);     //1,852 (設計值 None, Width = 2 的欄)
+                Assert.True(AxisStart.Ink(Field<TAxTable>(dq, "tAxTable2"), 1, 0) > 60);     //查詢完成
+            }
+        }
+
+        [Fact]
         public void QueryFillsTheGridAndTheCurrencyPicksItsSubtotal()
         {
             using (var form = new Form())

@@ -70,6 +70,14 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheGridShowsOnScreenAboveTheNotesPanel()
+        {
+            var rp = Open();
+            Assert.True(AxisStart.Ink(Grid(rp), Grid(rp).Columns["ColCurrency"].Index, -1, true) > 20);     //幣別
+            Assert.True(AxisStart.Ink(Grid(rp), Grid(rp).Columns["ColCurrency"].Index, 0, true) > 20);      //TWD
+        }
+
+        [Fact]
         public void DetailOfARowOpensTheSettlementScreen()
         {
             var rp = Open();

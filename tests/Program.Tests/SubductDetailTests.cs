@@ -31,6 +31,16 @@ namespace Program.Tests
         private static string Cell(TAxForm f, string table, int row, int col) => Convert.ToString(Field<TAxTable>(f, table).Rows[row].Cells[col].Value).Replace(",", "");
 
         [Fact]
+        public void TheTotalsTablePaintsTheRepliedTotals()
+        {
+            var f = Open("subductdetail", "", out var form);
+            using (form)
+            {
+                Assert.True(AxisStart.Ink(Field<TAxTable>(f, "InfoTable"), 1, 0) > 60);        //910,350 (依內容定寬的欄)
+            }
+        }
+
+        [Fact]
         public void QueryFillsHoldingsAndTotalsForTheAccountAndReloads()
         {
             var f = Open("subductdetail", "", out var form);

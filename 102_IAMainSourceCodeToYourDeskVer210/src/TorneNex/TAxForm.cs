@@ -1165,6 +1165,13 @@ namespace TorneNex
         public virtual void onProxyEagleNotice(Dictionary<string, string> notice) { }
         #endregion
 
+        //Mono 依 Controls 順序疊放子視窗時略過大小為零 (未映射) 者, 如文字清空的自動大小標籤, 其前的控制項便落在其後者之下 (015 的格線在分割面板下): 由最下者起逐一移至最上
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            for (int i = Controls.Count; i > 0; i--) Controls[Controls.Count - 1].BringToFront();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing) timerProxy.Dispose();

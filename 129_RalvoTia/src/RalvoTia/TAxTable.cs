@@ -261,7 +261,7 @@ namespace RalvoTia
                 {
                     FTbColumn fc = Settings.Cols[c];
                     DataGridViewColumn col = Columns[c];
-                    if (fc.IsFixedWidthMode())
+                    if (IsFixedWidth(fc))
                     {
                         col.Width = Math.Max(col.MinimumWidth, fc.Width);
                         if (fc.Adjustment == modeColumnWidthAdjustment.modeAverage && fc.Appearance != styleAppearance.styleSeparation && col.Visible) fill.Add(col);
@@ -303,6 +303,19 @@ namespace RalvoTia
                 }
             }
             Invalidate();
+        }
+
+        //依內容定寬的欄 (如 072, 063 合計表的數值欄) 隨填入的值調寬
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < Settings.ColNum && !IsFixedWidth(Settings.Cols[e.ColumnIndex])) AutoFit();
+        }
+
+        //設計值 Width = 2 的固定欄 (007 合計表的數值欄 None) 無設計寬度: 依內容定寬
+        private static bool IsFixedWidth(FTbColumn fc)
+        {
+            return fc.IsFixedWidthMode() && !(fc.Adjustment == modeColumnWidthAdjustment.modeFixed && fc.Appearance != styleAppearance.styleSeparation && fc.Width <= 2);
         }
 
         protected override void OnHandleCreated(EventArgs e)
