@@ -103,6 +103,8 @@ namespace Program.Tests
                 Assert.Equal("33.5", Col(cq, "col_dprice")[0]);
                 Assert.Equal("▲ 0.45", Col(cq, "col_UpDown")[0]);                 //125 漲跌 (箭頭由欄的屬性加上)
                 Assert.Equal("1.36", Col(cq, "col_dif")[0]);                       //126 漲跌幅
+                var kind = Field<Control>(cq, "radio_kind");                       //白字的選項畫在畫面的黑底上
+                Assert.True(kind.ForeColor.GetBrightness() - cq.BackColor.GetBrightness() > 0.5f, $"{kind.ForeColor} on {cq.BackColor}");
             }
         }
 

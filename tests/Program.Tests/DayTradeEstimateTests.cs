@@ -52,6 +52,24 @@ namespace Program.Tests
             }
         }
 
+        //小計列 (最後一列): 成本與損益欄加總並畫出; 其隱藏的委託鈕/委託量/委託價/明細儲存格空白 (不畫空影像)
+        [Fact]
+        public void SubtotalRowsShowTheirSumsAndNoHiddenCells()
+        {
+            var f = Open(out var form);
+            using (form)
+            {
+                var uz = AxisStart.Find<DataGridView>(f, "UzGrid");
+                var rz = AxisStart.Find<DataGridView>(f, "RzGrid");
+                Assert.Equal(Col(f, "UzGrid", "ColCost")[0], Col(f, "UzGrid", "ColCost")[1]);
+                Assert.Equal(new[] { "600,513", "600,513" }, Col(f, "RzGrid", "Col2Cost"));
+                Assert.True(AxisStart.Ink(uz, uz.Columns["ColCost"].Index, 1) > 0);
+                foreach (var c in new[] { "ColAction", "ColOrderVol", "ColOrderPrice" })
+                    Assert.Equal(0, AxisStart.Ink(uz, uz.Columns[c].Index, 1));
+                Assert.Equal(0, AxisStart.Ink(rz, rz.Columns["Col2Detail"].Index, 1));
+            }
+        }
+
         //取消「僅顯示可沖銷」: 不可當沖的 2317 也列出, 其勾選清除
         [Fact]
         public void NotEligibleRowShownUncheckedWhenFilterOff()
