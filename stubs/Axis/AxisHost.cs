@@ -266,9 +266,9 @@ namespace Axis
             var ptr = Marshal.StringToHGlobalAnsi(data ?? string.Empty);
             try
             {
-                foreach (var view in Views.ToArray())
+                foreach (var view in Views.Where(v => v != from).ToArray())
                     foreach (var screen in (apps && view.App?.IsDisposed == false ? view.App.Controls : view.Controls).OfType<TAxScreen>())
-                        if (view != from) TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, wParam, ptr);
+                        TAxForm.SendMessage(screen.Handle, TAxForm.WM_USER, wParam, ptr);
             }
             finally
             {

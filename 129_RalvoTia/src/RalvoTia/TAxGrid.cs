@@ -786,8 +786,9 @@ namespace RalvoTia
         {
             base.OnCellPainting(e);
             if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-            bool ex = Rows.SharedRow(e.RowIndex).Cells[e.ColumnIndex] is TAxGridExCommonCell exCell && exCell.ShowEx;
-            bool hidden = !ex && Rows.SharedRow(e.RowIndex).Cells[e.ColumnIndex] is TAxGridExCommonCell;      //隱藏的擴展儲存格 (ShowEx=false, 如小計列): 只畫底色與框線, 不畫空影像 (Mono 畫成叉號)
+            TAxGridExCommonCell exCell = Rows.SharedRow(e.RowIndex).Cells[e.ColumnIndex] as TAxGridExCommonCell;
+            bool ex = exCell != null && exCell.ShowEx;
+            bool hidden = exCell != null && !exCell.ShowEx;     //隱藏的擴展儲存格 (如小計列): 只畫底色與框線, 不畫空影像 (Mono 畫成叉號)
             if (onUserPaintContent == null && !ex && !hidden) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border | DataGridViewPaintParts.SelectionBackground);   //同 PaintBackground(選取時含選取底色), Mono 的 PaintBackground 不畫選取底色
             if (hidden) { e.Handled = true; return; }
