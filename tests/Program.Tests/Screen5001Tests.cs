@@ -13,12 +13,13 @@ using Xunit;
 namespace Program.Tests
 {
     // TS500100 [5001] 帳務整合鍵盤下單 (037): 下單列開關, 一般/快速送單切換, 頁籤 10/11 另開視窗, 下單列顯示與 DLL 的設定
-    // 資料: tests/data/ts500100 (下單匣所需回覆, 同 tests/data/sflash), 使用者 AIO5001 的設定每次清空
+    // 資料: tests/data/ts500100 (下單匣所需回覆, 同 tests/data/sflash; 只有證券的委託回報 vrhos000, 同 tests/data/txrptorder; notice: 新委託), 使用者 AIO5001 的設定每次清空
     public class Screen5001Tests
     {
         private const string User = "AIO5001";
         private const string StkOrder = "TX_StkOrder.TX_StkOrder.TX_StkOrder";
         private const string WelreToOrder = "TX_WelreToOrder.TX_WelreToOrder.TX_WelreToOrder";
+        private static AxisHost Host;
 
         //如主程式開機: 服務畫面, 再開 5001 (clean = 清空使用者設定)
         private static TAxScreen Open(Form form, bool clean = true)
@@ -26,7 +27,7 @@ namespace Program.Tests
             var home = Path.GetFullPath(Path.Combine(AxisHost.BinDir, "..", "stubs", "Axis", "home", "user", User));
             if (clean && Directory.Exists(home)) Directory.Delete(home, true);
             AxisHost.Store["MKTT_STK"] = "1";
-            var host = new AxisHost(AxisStart.Data("ts500100"), User);
+            var host = Host = new AxisHost(AxisStart.Data("ts500100"), User);
             host.StartServices(form);
             var view = host.Open("TS500100", form);
             form.ClientSize = new Size(1305, 720);
@@ -67,6 +68,26 @@ namespace Program.Tests
                 Click(screen, "btnUD");
                 Assert.False(main.Panel1Collapsed);
                 Assert.Equal(main.SplitterDistance - btnUD.Height, btnUD.Top);
+            }
+        }
+
+        [Fact]
+        public void RealtimeReportTabListsTheStockOrdersAndAddsANewOrdersNotice()
+        {
+            using (var form = new Form())
+            {
+                var screen = Open(form);
+                var grid = AxisStart.Find<TAxGrid>(Field<TAxTabControl>(screen, "tabD").TabContentForm, "gridRpt");
+                int name = grid.Columns["colSymName"].Index;
+                //RPTORDER 只收到證券委託回報 (無期權回報): 即時回報頁籤照樣列出並畫出
+                Assert.Equal(new[] { "鴻海", "台積電" }, AxisStart.Column(grid, name));
+                Assert.True(AxisStart.Ink(grid, name, 1) > 0);
+                //下單匣送出的委託, 主動回報到達: 加一列
+                Host.SendRealtime();
+                AxisHost.Pump(1500);
+                Assert.Equal(new[] { "台積電", "鴻海", "台積電" }, AxisStart.Column(grid, name));
+                Assert.Equal("A0003", grid.Rows[0].Cells["colOdno"].Value);
+                Assert.True(AxisStart.Ink(grid, name, 0) > 0);
             }
         }
 

@@ -48,6 +48,10 @@ namespace Program.Tests
                 var rpt = s.Split("splitR").Panel1Ex.AxForm;
                 Assert.Equal("TX_RptOrder.TX_RptOrder", rpt.GetType().FullName);
                 Assert.Equal("mode=future|mode_ex=opt|rpt=simple|excel=多筆下單委託回報", rpt.OptionParams);
+                //RPTORDER 只收到期權的 vrhof000 (無證券回報): 選擇權委託照樣列出並畫出
+                var rptGrid = AxisStart.Find<TAxGrid>(rpt, "gridRpt");
+                Assert.Equal(new[] { "TXO 18000 P", "TXO 18100 P", "TXO 18000 C" }, AxisStart.Column(rptGrid, rptGrid.Columns["colSymName"].Index));
+                Assert.True(AxisStart.Ink(rptGrid, rptGrid.Columns["colSymName"].Index, 0) > 0);
                 //權益數由 vaho0600 第二筆回覆與 vaho3600 算出
                 var eq = s.Split("splitR").Panel2Ex.AxForm;
                 Assert.Equal("TX_EquityMini.TX_EquityMini", eq.GetType().FullName);

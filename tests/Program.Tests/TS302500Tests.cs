@@ -9,7 +9,7 @@ using Xunit;
 namespace Program.Tests
 {
     // TS302500 [3025] 行情多筆下單 (050): 殼畫面以分割面板與頁籤載入 TX_OI, TX_OptOrdTemp ×2, TX_RptOrder 與行情頁籤; 下單面板大小變更時送 FORCE.RESIZE 要求重堆
-    // 資料: tests/data/ts302500 (account, tab, 未平倉 vaho0600, 委託 vrhof000.A)
+    // 資料: tests/data/ts302500 (account, tab, 未平倉 vaho0600, 期權委託 vrhof000.A; 無證券回報)
     public class TS302500Tests
     {
         private class Screen : System.IDisposable
@@ -48,6 +48,10 @@ namespace Program.Tests
                 Assert.Equal("func=3025|count=12|ext=2", ord2.OptionParams);
                 Assert.Equal(12, AxisStart.Find<TAxGrid>(ord2, "gridOTmp").Rows.Count);
                 Assert.Equal("TX_RptOrder.TX_RptOrder", s.Split("splitR").Panel2Ex.AxForm.GetType().FullName);
+                //委託回報: RPTORDER 只收到期權的 vrhof000 (無證券回報), 選擇權委託照樣列出並畫出
+                var rpt = AxisStart.Find<TAxGrid>(s.Split("splitR").Panel2Ex.AxForm, "gridRpt");
+                Assert.Equal(new[] { "TXO 18000 P", "TXO 18100 P", "TXO 18000 C" }, AxisStart.Column(rpt, rpt.Columns["colSymName"].Index));
+                Assert.True(AxisStart.Ink(rpt, rpt.Columns["colSymName"].Index, 2) > 0);
                 //第一個行情頁籤 TX_FutQuotes 不在版本庫: 載入失敗不丟例外, 頁籤留空
                 var tab = AxisStart.Find<TAxTabControl>(s.View.Screen, "tabQuot");
                 if (!File.Exists(Path.Combine(AxisHost.BinDir, "TX_FutQuotes.dll"))) Assert.Null(tab.TabContentForm);

@@ -333,12 +333,12 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void WithoutTheFuturesReportTheOrderReportIsNotReadyAndStaysEmpty()
+        public void WithoutTheFuturesReportTheStockOrderReportListsItsOrders()
         {
             using (var form = new Form())
             {
                 var grid = Open("rptorder", "mode=stock", form);
-                Assert.Empty(AxisStart.Column(grid, 0));
+                Assert.Equal(new[] { "鴻海", "台積電" }, AxisStart.Column(grid, grid.Columns["colSymName"].Index));
             }
         }
     }

@@ -205,7 +205,7 @@ namespace TorneNex
       , ONEAGLERPT = EagleAll
       , DealRpt = DealALL                           //128 TX_RptOrder: 證券+期權成交回報就緒
       , EagleFund = EagleAll                        //128 TX_RptOrder: 鷹眼通回報就緒 (RPTORDER 設 EagleAll)
-      , Rpt = OrderALL                              //128 TX_RptOrder: 證券+期權委託回報就緒
+      , Rpt = None                                  //128 TX_RptOrder: 不等另一市場 (RPTORDER 各市場委託回報就緒即送 RPT.READY.ONRPTORDER, 表單重查)
         //QuaraNo 使用的寫法
       , All = OrderALL | DealALL
       , BCanRead = OrderALL

@@ -1,0 +1,1 @@
+../txrptorder/vrhos000.B
