@@ -67,7 +67,12 @@ namespace QuaraNo
                 name = nrm.Name;
             }
             ChangeSymbol(symb, symb, name);
-            TxSymbTrigger(mkt, symb);
+            Control owner = Parent;
+            while (owner != null && !(owner is TAxForm)) owner = owner.Parent;
+            if (owner != null)
+                ((TAxForm)owner).ChangeSymbol(TAxUtility.MarketToSyncId(mkt), symb, name);     //所屬畫面換商品: 其商品選單選定即查詢與連動
+            else
+                TxSymbTrigger(mkt, symb);
         }
 
         public override object ChangeSymbol(string code, string symb, string name)
@@ -98,7 +103,7 @@ namespace QuaraNo
         {
             if (AxisCode == null) return;
             string symb = AxisCode.GetCodeByDlg(PointToScreen(new Point(0, Height)), SyncMarketActually(), CodeDataKind.kindALL, this);
-            ApplySymbol(symb);
+            if (!string.IsNullOrEmpty(symb)) ApplySymbol(TAxUtility.Parser(ref symb, '\t'));       //選擇視窗回傳 "代碼\t名稱"
         }
         #endregion
     }

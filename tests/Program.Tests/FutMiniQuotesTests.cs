@@ -91,6 +91,15 @@ namespace Program.Tests
                 Assert.Equal("TXFA7", sym.Text);
                 AxisHost.Pump(500);
                 Assert.Equal("TXFA7", tb.TxIdValue);                   //選單換值即查詢
+
+                timer = AxisStart.PickCode("MXFL6");                   //商品框的 "…": 選擇視窗回傳 "代碼\t名稱", 查詢只帶代碼
+                sym.Controls.OfType<Button>().First().PerformClick();
+                timer.Dispose();
+                AxisHost.Pump(800);
+                Assert.Equal(new[] { "MXFL6", "MXFL6", "MXFL6" }, new[] { combo.Text, sym.Text, tb.TxIdValue });
+                mini.FindForm().Controls.OfType<AxisView>().First().Host.SendRealtime();      //alert: MXFL6 成交 23111
+                AxisHost.Pump(500);
+                Assert.Equal("23,111", tb.Rows[0].Cells[1].Value);
             }
         }
 

@@ -172,5 +172,25 @@ namespace Program.Tests
                 Assert.Equal("12.50", AxisStart.Column(AxisStart.Find<TAxGrid>(tabMM.TabContentForm, "gridWarr"), 3)[0]);
             }
         }
+
+        [Fact]
+        public void AStockTypedInTheStockTabsSymbolBoxReachesItsComboAndTheTicksTab()
+        {
+            using (var form = new Form())
+            {
+                var screen = Open(form, out _);
+                var tick = (TAxForm)Field<TAxTabControl>(screen, "tabML").TabContentForm;
+                var box = AxisStart.Find<QuaraNo.TAxSymbol>(tick, "axSymbol").Controls.OfType<TextBox>().First();
+                box.Text = "2317";                                      //證券頁簽的商品框輸入代碼按 Enter
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs('\r') });
+                AxisHost.Pump(800);
+                Assert.Equal("2317", AxisStart.Find<TAxComboBox>(tick, "comboSymb").Text);
+                var tabMM = Field<TAxTabControl>(screen, "tabMM");
+                ClickTab(tabMM, 2);                                     //分時明細 (127) 以 2317 查詢
+                AxisHost.Pump(500);
+                Assert.Equal("2317", ((TAxForm)tabMM.TabContentForm).SymbSyncCode);
+                Assert.Equal(3, AxisStart.Find<TAxDataSourceGrid>(tabMM.TabContentForm, "gridContract").RowCount);
+            }
+        }
     }
 }
