@@ -93,6 +93,17 @@ namespace Program.Tests
             AxisHost.Pump(800);
         }
 
+        //使用者在輸入框打字: 逐字送 WM_CHAR 給控制項; '\r' 是 Enter 鍵的 WM_KEYDOWN, 如訊息迴圈先經 PreProcessMessage (對話框按鍵)
+        public static void Type(Control box, string text)
+        {
+            foreach (var ch in text)
+            {
+                var m = Message.Create(box.Handle, ch == '\r' ? 0x0100 : 0x0102, (IntPtr)ch, IntPtr.Zero);
+                if (ch != '\r' || !box.PreProcessMessage(ref m)) SendMessage(m.HWnd, m.Msg, m.WParam, m.LParam);
+            }
+            AxisHost.Pump(200);
+        }
+
         //主框架的 SendMessage (LRESULT 是指標大小: 64 位元的回覆字串位址)
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);

@@ -166,6 +166,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ATickCountTypedIntoTheBoxIsSavedAndTheNextBuyCarriesItsStop()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                Ctl<CheckBox>(sfc, "BLoss").Checked = true;
+                Ctl<RadioButton>(sfc, "BLossRuleTicks").Checked = true;
+                var box = Ctl<NumericUpDown>(sfc, "BLossRuleTickNum");
+                box.Focus();
+                box.Select(0, box.Text.Length);
+                AxisStart.Type(AxisStart.Descendants(box).OfType<TextBox>().First(), "3");
+                Ctl<Control>(sfc, "BLossOPrc").Focus();                     //Tab 到下一欄
+                AxisHost.Pump(200);
+                Assert.Equal("-3", Doc(sfc, "BLossRuleTickNum"));
+                Click(sfc, "600", 1);
+                var stop = Assert.Single(Engine());
+                Assert.Equal(new object[] { true, FPrcRule.FRuleDot, -3m }, new object[] { stop.Loss.Enabled, stop.Loss.Rule, stop.Loss.Value });
+            }
+        }
+
+        [Fact]
         public void ConditionGroupsFollowTheirCheckBoxesAndHighLowNeedsNoValue()
         {
             using (var form = new Form())

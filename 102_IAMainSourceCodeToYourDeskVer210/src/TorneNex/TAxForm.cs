@@ -1172,6 +1172,14 @@ namespace TorneNex
             for (int i = Controls.Count; i > 0; i--) Controls[Controls.Count - 1].BringToFront();
         }
 
+        //Mono 的數值盒 (NumericUpDown) 設定的文字與原文字相同時 (如 EndInit) 不清除 ChangingText, 使用者打入的第一字便不算編輯, 離開時不取值也不觸發 ValueChanged (008 打入的 ticks 不存): 數值盒收到按鍵時先清除
+        private static readonly PropertyInfo UpDownChangingText = typeof(UpDownBase).GetProperty("ChangingText", BindingFlags.Instance | BindingFlags.NonPublic);
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            if ((m.Msg == 0x0100 || m.Msg == 0x0102) && FromHandle(m.HWnd)?.Parent is UpDownBase box) UpDownChangingText.SetValue(box, false);   //WM_KEYDOWN, WM_CHAR
+            return base.ProcessKeyPreview(ref m);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing) timerProxy.Dispose();
