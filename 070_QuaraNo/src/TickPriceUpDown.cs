@@ -11,6 +11,13 @@ namespace QuaraNo
     [ToolboxItem(false)]
     public class TickPriceUpDown : UpDownBase
     {
+        /// <summary>Mono 的 UpDownBase 以停駐排列: 輸入框在按鈕之後才停駐, 會填滿整個寬度而被按鈕蓋住右側 (靠右的數量看不見); 輸入框移到最上, 按鈕先停駐於右側</summary>
+        public TickPriceUpDown()
+        {
+            foreach (Control edit in Controls)
+                if (edit is TextBox) { edit.BringToFront(); break; }
+        }
+
         #region 實作事件
         public delegate bool eventUpDownButton(object sender);
 

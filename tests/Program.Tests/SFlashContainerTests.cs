@@ -244,6 +244,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheQuantityBoxShowsTheTypedQuantityThatIsSent()
+        {
+            using (var log = new TraceLines())
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                Flash(sfc).SetSettingValue(TFSetCategory.scPrice, "OneClick", "True", TFSetCategory.spPriceManual, false);
+                Symbol(sfc, "2330");
+                var qty = (TAxAmount)AxisStart.Find<Control>(sfc, "axQty");
+                var box = AxisStart.Find<TickPriceUpDown>(qty, "TQty");
+                var edit = AxisStart.Descendants(box).OfType<TextBox>().First();
+                var arrows = AxisStart.Descendants(box).First(c => !(c is TextBox));
+                qty.SetQtyFocus();
+                AxisStart.Type(edit, "3");
+                Assert.Equal(3m, qty.GetQty());
+                Assert.True(edit.Right <= arrows.Left);                     //靠右的數量不在上下鈕之下
+                using (var bmp = new Bitmap(edit.Width, edit.Height))
+                {
+                    using (var g = Graphics.FromImage(bmp)) g.CopyFromScreen(edit.PointToScreen(Point.Empty), Point.Empty, edit.Size);
+                    Assert.Contains(Enumerable.Range(0, bmp.Width).SelectMany(x => Enumerable.Range(0, bmp.Height).Select(y => bmp.GetPixel(x, y))), p => p.GetBrightness() < 0.5f);
+                }
+                ClickBuy(sfc, "600");
+                Assert.Equal(new[] { "B600/3000" }, Sent(log));
+            }
+        }
+
+        [Fact]
         public void SplitAndLadderPlacingSendSeveralOrders()
         {
             using (var log = new TraceLines())
