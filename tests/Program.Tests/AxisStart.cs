@@ -103,6 +103,12 @@ namespace Program.Tests
             }
             AxisHost.Pump(200);
         }
+        //格線的數值儲存格: 點選格內數值處, 在蓋上的輸入盒打入數值後按 Enter
+        public static void TypeInSpinCell(DataGridView grid, string col, int row, string text)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[col].Index, row, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
+            Type(Descendants(grid.Controls.OfType<NumericUpDown>().Single()).OfType<TextBox>().First(), text + "\r");
+        }
 
         //主框架的 SendMessage (LRESULT 是指標大小: 64 位元的回覆字串位址)
         [System.Runtime.InteropServices.DllImport("user32.dll")]

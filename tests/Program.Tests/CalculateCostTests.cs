@@ -90,7 +90,7 @@ namespace Program.Tests
             {
                 var grid = Grid(view);
                 var cost = AxisStart.Find<TAxLabel>(view.Screen, "lbCostInput");
-                ((TAxGridExNumericSpinCell)grid.Rows[0].Cells["ColCustCost"]).NumericValue = 550m;
+                AxisStart.TypeInSpinCell(grid, "ColCustCost", 0, "550");
                 AxisStart.Find<TAxButton>(view.Screen, "btnSet").PerformClick();
                 //C + 帳號(12) + I + 筆數(4) + 每筆 成交日(8) 序號(6) 代號(8) 自訂成本價(8); 只送有自訂成本的列
                 Assert.Equal("C9A950077777 I1   20240315A000122330    550     ", cost.Text);

@@ -79,9 +79,11 @@ namespace Program.Tests
         {
             var mt = Open(out _);
             var grid = Grid(mt);
-            ((TAxGridExNumericSpinCell)grid.Rows[0].Cells["ColCalPrice"]).NumericValue = 500m;   //2000 股 * 500 / 融資 660000 (試算價在格子的 NumericValue, 不在影像 Value)
+            AxisStart.TypeInSpinCell(grid, "ColCalPrice", 0, "500");           //2000 股 * 500 / 融資 660000 (打入的試算價在格子的 NumericValue)
+            Assert.Empty(grid.Controls.OfType<NumericUpDown>());                 //按 Enter 後輸入盒收起
             Click(Field<Control>(mt, "btnCalMaintenance"));
             Assert.Equal(new[] { "151%", "", "", "151%" }, Col(mt, "ColCalRate"));
+            Assert.True(AxisStart.Ink(grid, grid.Columns["ColCalRate"].Index, 0) > 0);
         }
 
         [Fact]

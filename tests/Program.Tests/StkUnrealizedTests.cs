@@ -98,8 +98,8 @@ namespace Program.Tests
         {
             var f = Open(out _);
             var grid = Grid(f);
-            grid.Rows[0].Cells["ColEstimate"].Value = 650m;     //2330 現股 2000 股: 價差 +100000, 手續費 +142, 交易稅 +300
-            grid.Rows[2].Cells["ColEstimate"].Value = 150m;     //2603 融券 1000 股買回: 價差 +10000, 手續費 -15
+            AxisStart.TypeInSpinCell(grid, "ColEstimate", 0, "650");     //2330 現股 2000 股: 價差 +100000, 手續費 +142, 交易稅 +300
+            AxisStart.TypeInSpinCell(grid, "ColEstimate", 2, "150");     //2603 融券 1000 股買回: 價差 +10000, 手續費 -15
             Click(Field<Control>(f, "btncal"));
             Assert.Equal(new[] { "192,681", "", "-213", "", "" }, Col(f, "ColPNL_UD"));
         }

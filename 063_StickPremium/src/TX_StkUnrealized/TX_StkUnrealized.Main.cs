@@ -212,7 +212,7 @@ namespace TX_StkUnrealized
             {
                 int i;
                 if (!int.TryParse(row.Cells[ColIdx.Name].Value as string, out i)) continue;
-                decimal est = ToDecimal(row.Cells[ColEstimate.Name].Value?.ToString());
+                decimal est = (row.Cells[ColEstimate.Name] as TAxGridExNumericSpinCell).NumericValue;
                 if (est <= 0)
                 {
                     row.Cells[ColPNL_UD.Name].Value = string.Empty;

@@ -740,6 +740,7 @@ namespace RalvoTia
             base.OnScroll(e);
             DetachSlidComponent();
             DetachClickedComponent();
+            EndSpinEdit(this, EventArgs.Empty);
         }
 
         //擴展儲存格影像上方的文字 (由衍生格線繪製)
@@ -767,6 +768,7 @@ namespace RalvoTia
                     decimal v = num.NumericValue + (e.Y < Rows[e.RowIndex].Height / 2 ? spin.Increment : -spin.Increment);
                     ManualChange(cell, Math.Max(spin.Minimum, Math.Min(spin.Maximum, v)));
                 }
+                else if (!cell.ReadOnly) BeginSpinEdit(spin, num);
             }
             else if (column is TAxGridExComboBoxColumn combo && combo.Items.Count > 0)
             {
@@ -780,6 +782,45 @@ namespace RalvoTia
                 menu.Show(this, new Point(rc.Left, rc.Bottom));
             }
             onCellClickExec?.Invoke(cell);
+        }
+
+        //數值儲存格的輸入盒: 點選數值處時蓋在格上, 按 Enter 或離開時將打入的數值 (限於最小/最大值) 寫回儲存格
+        private NumericUpDown SpinEdit;
+
+        private void BeginSpinEdit(TAxGridExNumericSpinColumn spin, TAxGridExNumericSpinCell num)
+        {
+            EndSpinEdit(this, EventArgs.Empty);
+            NumericUpDown edit = new NumericUpDown { Maximum = spin.Maximum, Minimum = spin.Minimum, DecimalPlaces = spin.DecimalPlaces, Increment = spin.Increment, Tag = num, Font = Font };
+            edit.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, num.NumericValue));
+            edit.Bounds = GetCellDisplayRectangle(num.ColumnIndex, num.RowIndex, false);
+            edit.Leave += EndSpinEdit;
+            Controls.Add(SpinEdit = edit);
+            edit.Focus();
+            edit.Select(0, edit.Text.Length);
+        }
+
+        private void EndSpinEdit(object sender, EventArgs e)
+        {
+            NumericUpDown edit = SpinEdit;
+            if (edit == null) return;
+            SpinEdit = null;
+            decimal v;
+            if (edit.Tag is TAxGridExNumericSpinCell num && num.DataGridView == this && num.OwningColumn is TAxGridExNumericSpinColumn spin && decimal.TryParse(edit.Text, out v))
+            {
+                v = Math.Max(spin.Minimum, Math.Min(spin.Maximum, v));
+                if (v != num.NumericValue) ManualChange(num, v);
+            }
+            Controls.Remove(edit);
+            edit.Dispose();
+        }
+
+        //輸入盒中的 Enter 先到格線 (移到下一列): 改為寫回數值
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (SpinEdit == null || keyData != Keys.Enter) return base.ProcessDialogKey(keyData);
+            EndSpinEdit(this, EventArgs.Empty);
+            Focus();
+            return true;
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
