@@ -93,6 +93,23 @@ namespace Program.Tests
             AxisHost.Pump(800);
         }
 
+        //使用者在輸入框打字: 逐字送 WM_CHAR 給控制項; '\r' 是 Enter 鍵的 WM_KEYDOWN, 如訊息迴圈先經 PreProcessMessage (對話框按鍵)
+        public static void Type(Control box, string text)
+        {
+            foreach (var ch in text)
+            {
+                var m = Message.Create(box.Handle, ch == '\r' ? 0x0100 : 0x0102, (IntPtr)ch, IntPtr.Zero);
+                if (ch != '\r' || !box.PreProcessMessage(ref m)) SendMessage(m.HWnd, m.Msg, m.WParam, m.LParam);
+            }
+            AxisHost.Pump(200);
+        }
+        //格線的數值儲存格: 點選格內數值處, 在蓋上的輸入盒打入數值後按 Enter
+        public static void TypeInSpinCell(DataGridView grid, string col, int row, string text)
+        {
+            typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(grid.Columns[col].Index, row, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)) });
+            Type(Descendants(grid.Controls.OfType<NumericUpDown>().Single()).OfType<TextBox>().First(), text + "\r");
+        }
+
         //主框架的 SendMessage (LRESULT 是指標大小: 64 位元的回覆字串位址)
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);
