@@ -44,6 +44,16 @@ namespace Program.Tests
                 return px.Count(p => p != bg);
             }
         }
+        //控制項自己畫出的 (不含子控制項) area 範圍 (預設全部) 的像素
+        public static System.Drawing.Color[] Pixels(Control c, System.Drawing.Rectangle? area = null)
+        {
+            using (var bmp = new System.Drawing.Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+                var rc = System.Drawing.Rectangle.Intersect(area ?? new System.Drawing.Rectangle(0, 0, c.Width, c.Height), new System.Drawing.Rectangle(0, 0, c.Width, c.Height));
+                return Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y))).ToArray();
+            }
+        }
         //控制項在上層 ancestor 裡的位置 (依各層 Location)
         public static System.Drawing.Rectangle BoundsIn(Control c, Control ancestor)
         {

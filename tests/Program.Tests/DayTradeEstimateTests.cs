@@ -42,6 +42,8 @@ namespace Program.Tests
                 Assert.Equal("是", Col(f, "UzGrid", "ColEnableDT")[0]);
                 Assert.Equal("9A95-0012345 證券王小明", Col(f, "UzGrid", "ColName")[0]);
                 Assert.Equal("現買", Col(f, "UzGrid", "ColBSType")[0]);
+                var uz = AxisStart.Find<TAxGrid>(f, "UzGrid");                           //買進紅字
+                Assert.Contains(AxisStart.Pixels(uz, uz.GetCellDisplayRectangle(uz.Columns["ColBSType"].Index, 0, true)), p => p.R > 200 && p.G < 60);
                 Assert.Equal("600.00", Col(f, "UzGrid", "ColAvgDealPrice")[0]);
                 Assert.Equal("605", Col(f, "UzGrid", "ColCurrentPrice")[0]);            //POOP0090 報價 (RtsGrid) → 現價
                 Assert.Equal("2330", Col(f, "RzGrid", "Col2Symb")[0]);

@@ -99,6 +99,8 @@ namespace Program.Tests
                 Ctl<DateTimePicker>(view, "dtStartTime").Value = At(9, 0, 0);
                 Ctl<DateTimePicker>(view, "dtEndTime").Value = At(9, 0, 5);
                 Ctl<NumericUpDown>(view, "intervalSec").Value = 2;
+                var cal = Ctl<TAxButton>(view, "btnCal");                     //試算鈕畫出設計檔的字 "試算" (黑字)
+                Assert.True(AxisStart.Pixels(cal, System.Drawing.Rectangle.Inflate(cal.ClientRectangle, -4, -4)).Count(p => p.GetBrightness() < 0.3f) > 15);
                 Press(view, "btnCal");
                 Assert.Equal(new[] { "1", "2", "3" }, Column(view, 0));
                 Assert.Equal(new[] { "09:00:00", "09:00:02", "09:00:04" }, Column(view, 1));

@@ -46,6 +46,9 @@ namespace Program.Tests
                 Assert.Equal("23,088.40", tb.Rows[3].Cells[4].Value);        //最高價
                 Assert.Equal("4,123,456", tb.Rows[10].Cells[1].Value);       //成交張數
                 Assert.Equal("1.01", tb.Rows[12].Cells[4].Value);            //買賣筆比 (最後一個欄位)
+                //上漲/漲停家數畫紅字, 下跌/跌停家數畫綠字 (深灰底上)
+                foreach (var (row, col, up) in new[] { (6, 1, true), (5, 4, true), (7, 1, false), (7, 4, false) })
+                    Assert.Contains(AxisStart.Pixels(tb, tb.GetCellDisplayRectangle(col, row, true)), p => up ? p.R > 200 && p.G < 60 : p.G > 150 && p.R < 60);
             }
         }
 

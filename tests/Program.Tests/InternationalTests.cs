@@ -17,6 +17,9 @@ namespace Program.Tests
                 var exg = AxisStart.Find<TAxGrid>(view.Screen, "gridExg");
                 Assert.Equal(new[] { "USD", "JPY", "EUR" }, AxisStart.Column(exg, 0));
                 Assert.Equal("美元", AxisStart.Column(exg, 1)[0]);
+                //買價紅字, 賣價綠字
+                Assert.Contains(AxisStart.Pixels(exg, exg.GetCellDisplayRectangle(exg.Columns["ColBuy"].Index, 0, true)), p => p.R > 200 && p.G < 60);
+                Assert.Contains(AxisStart.Pixels(exg, exg.GetCellDisplayRectangle(exg.Columns["ColSell"].Index, 0, true)), p => p.G > 150 && p.R < 60);
                 var stock = AxisStart.Find<TAxGrid>(view.Screen, "gridStock");
                 Assert.Equal(new[] { "DJI", "NDX" }, AxisStart.Column(stock, 0));
 

@@ -134,6 +134,10 @@ namespace Program.Tests
                 Assert.Equal("126", s.Cell(0, "colBA"));
                 Assert.Equal("9", s.Cell(0, "colBAVol"));
                 Assert.Equal("96.5", s.Cell(1, "colBA"));
+                //勾選 "單價為買賣價": 買單的單價格畫出綠色的 "賣一價"
+                AxisStart.Find<CheckBox>(s.View.Screen, "checkOPrc").Checked = true;
+                AxisHost.Pump(300);
+                Assert.Contains(AxisStart.Pixels(s.Grid, s.Grid.GetCellDisplayRectangle(s.Grid.Columns["colOPrc"].Index, 0, true)), p => p.G > 150 && p.R < 60);
             }
         }
 

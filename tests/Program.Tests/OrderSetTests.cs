@@ -190,6 +190,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheOptionsAndTheNoteShowTheirTextsInThePaletteForeground()
+        {
+            using (var form = new Form())
+            {
+                try
+                {
+                    Start(form, "", out var oset);
+                    //色盤的前景 (白) 畫在深色底上; 勾選框的字在方框右邊
+                    foreach (var name in new[] { "OSeqOrdFirst", "BDealDelB", "SDealDelS", "labOSet" })
+                    {
+                        var c = AxisStart.Find<Control>(oset, name);
+                        var px = AxisStart.Pixels(c, new Rectangle(c is CheckBox ? 20 : 0, 0, c.Width, c.Height));
+                        Assert.True(px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key.GetBrightness() < 0.3f, name);
+                        Assert.True(px.Count(p => p.GetBrightness() > 0.8f) > 20, name);
+                    }
+                }
+                finally { Stop(); }
+            }
+        }
+
+        [Fact]
         public void CustomPaletteTurnsThePanelWhite()
         {
             using (var form = new Form())

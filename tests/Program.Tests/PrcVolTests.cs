@@ -49,6 +49,15 @@ namespace Program.Tests
                 Assert.Equal("*", Col(pv, "colMark")[1]);                                     //成交價 102
                 Assert.Equal("o", Col(pv, "colMark")[2]);                                     //開盤價 101
                 Assert.Equal(120m, Field<decimal>(pv, "MaxVol"));
+                //比重條: 格內 (左右各留 5) 依各價量 / 最大量畫出
+                var grid = Field<TAxGrid>(pv, "gridPrcVol");
+                var vols = new[] { 50, 120, 80, 40, 10 };
+                for (int r = 0; r < vols.Length; r++)
+                {
+                    var rc = grid.GetCellDisplayRectangle(Field<DataGridViewColumn>(pv, "colRatio").Index, r, true);
+                    var line = AxisStart.Pixels(grid, new System.Drawing.Rectangle(rc.Left + 3, rc.Top + rc.Height / 2, rc.Width - 5, 1));
+                    Assert.InRange(line.Count(p => p != line.Last()), (rc.Width - 10) * vols[r] / 120 - 2, (rc.Width - 10) * vols[r] / 120 + 2);
+                }
 
                 //即時: 2330 +103 量 7 加在原價位, +104 量 30 新增一列並依價排序; 2317 不更新
                 host.SendRealtime();

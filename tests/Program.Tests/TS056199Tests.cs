@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -50,6 +51,21 @@ namespace Program.Tests
                 Assert.Contains("台兩", AxisStart.Find<TAxLabel>(view.Screen, "tAxLabel7").Text);
                 Assert.False(AxisStart.Find<TAxRadioButton>(view.Screen, "RadioDayTrade").Checked);
             }
+        }
+
+        [Fact]
+        public void FormulasAndTradeTypesAreDrawnInTitleBlackOnTheWhiteScreen()
+        {
+            var view = Open(out var form);
+            using (form)
+                //公式與交易別 (TITLE): 黑色標題字, 畫面自己的白底不變; 選項的字在圓鈕右邊
+                foreach (var name in new[] { "tAxLabel5", "tAxLabel1", "tAxLabel6", "RadioStock", "RadioGold" })
+                {
+                    var c = AxisStart.Find<Control>(view.Screen, name);
+                    var px = AxisStart.Pixels(c, new Rectangle(c is RadioButton ? 20 : 0, 0, c.Width, c.Height));
+                    Assert.True(px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key.GetBrightness() > 0.9f, name);
+                    Assert.True(px.Count(p => p.GetBrightness() < 0.3f) > 20, name);
+                }
         }
 
         [Fact]

@@ -107,7 +107,7 @@ namespace RalvoTia
         alignCenter = 6,    // 無圖: 文字置中繪製
         Center = alignCenter, MiddleCenter = alignCenter, MC = alignCenter, MidCenter = alignCenter, center = alignCenter,
         Middle = alignCenter, CENTER = alignCenter, MIDDLECENTER = alignCenter, MIDDLE_CENTER = alignCenter, Default = alignNone,
-        None = alignNone, NoAlignment = alignNone, HTSButtonTextAlign_MiddleCenter = alignCenter, CenterVertical = alignNone,
+        None = alignNone, NoAlignment = alignNone, HTSButtonTextAlign_MiddleCenter = alignCenter, CenterVertical = alignCenter,
         ImageAndText = alignNone,
         RIGHT = alignRight, RightMiddle = alignRight, MiddleRight = alignRight,
         Left = alignLeft, MiddleLeft = alignLeft, LEFT = alignLeft, MIDDLELEFTINDENT = alignLeft,

@@ -415,7 +415,7 @@ namespace TorneNex
         , LightBlue = 276
         , xDefault = KCLR_NONE
         , SysColor140 = KCLR_BGNORMAL
-        , TITLE = TX_TITLE
+        , TITLE = KCLR_TXTTAB                         //105 計算說明: 白底上的黑色標題字 (同頁籤字)
         , CUST1_SELECTED = 277
         , PANWordColour = 278
         , Bg191 = KCLR_BGRTSFLASH
@@ -459,7 +459,7 @@ namespace TorneNex
         , HeadBack = 334
         , Color_White = 335
         , HTS_MAIN_BK = 336
-        , ForeColor = 337
+        , ForeColor = KCLR_TXTNORMAL                  //色盤的前景 (白): 030 下單設定的勾選框與說明
         , ColorID28 = KCLR_TXTSTAY2
         , Name = 338
         , eColor3 = 339
@@ -581,8 +581,8 @@ namespace TorneNex
         , COLOR094 = KCLR_BLUE
         , COLOR151 = KCLR_BGGRIDROWODD
         , COLOR152 = KCLR_BGGRIDROWEVEN
-        , PC_BUY_FORE = 430
-        , PC_SEL_FORE = 431
+        , PC_BUY_FORE = KCLR_TXTUP                    //020 買: 紅字
+        , PC_SEL_FORE = KCLR_TXTDOWN                  //020 賣: 綠字
         , Highlight = 432
         , TX_FG_GENERAL = 433
         , PALETTECOLOR_MINIDP_M_REFCOLOR = 434
@@ -626,8 +626,8 @@ namespace TorneNex
         , CLI_Static = 469
         , BLACK2 = 470
         , RED_DDD = 471
-        , Negative = 472
-        , Positive = 473
+        , Negative = KCLR_TXTUP                       //080 上漲/漲停家數紅字 (060 的 ALERT_NEGATIVE 亦為買進)
+        , Positive = KCLR_TXTDOWN                     //080 下跌/跌停家數綠字
         , DownColor = 474
         , UpColor = 475
         , Control = 476
@@ -638,9 +638,9 @@ namespace TorneNex
         , COLOR92 = KCLR_RED
         , FuncColumn = KCLR_SYS200                      //088 設定預覽: 115 預覽的 CID_200
         , FuncPriceCell = KCLR_BGTAB                    //088 設定預覽: 115 預覽的 CID_161
-        , _PCOLOR11 = 483
-        , _PCOLOR6 = 484
-        , _PCOLOR7 = 485
+        , _PCOLOR11 = KCLR_LNCHARTCROSS               //色盤第 11 色: 098 比重條
+        , _PCOLOR6 = KCLR_TXTUP                       //色盤第 6 色: 上漲 (紅)
+        , _PCOLOR7 = KCLR_TXTDOWN                     //色盤第 7 色: 下跌 (綠)
         , sys_back = 486
         , sys_notSet = KCLR_NONE                      //不指定: 元件保留自己的顏色
         , PALETTE_138 = KCLR_TXTSELL
@@ -656,8 +656,8 @@ namespace TorneNex
         , CID_161 = KCLR_BGTAB
         , CID_200 = KCLR_SYS200
         , undefined = KCLR_NONE
-        , eBuyXColor = 498
-        , eSellXColor = 499
+        , eBuyXColor = KCLR_TXTUP                     //118 買價: 紅字
+        , eSellXColor = KCLR_TXTDOWN                  //118 賣價: 綠字
         , CaptionBack = 500
         , MakCont = 501
         , MakEven = 502
@@ -720,9 +720,9 @@ namespace TorneNex
         , PALETTECOLOR_TABLE_FOCUSBACK = 553
         , PALETTECOLOR_TABLE_ROW = 554
         , FOREGROUND_A22 = 555
-        , BUY_TINT = 556
+        , BUY_TINT = KCLR_TXTUP                       //046 "買一價": 紅字
         , GRID_HEAD_BACK = 557
-        , SELL_TINT = 558
+        , SELL_TINT = KCLR_TXTDOWN                    //046 "賣一價": 綠字
         , Buy = 559
         , GridHeader = 560
         , Sell = 561
@@ -817,7 +817,7 @@ namespace TorneNex
         , _CELLS_TX1 = 643
         , _CELLS_TX2 = 644
         , _MAIN = 645
-        , _PCOLOR5 = 646
+        , _PCOLOR5 = KCLR_TXTGRIDHEAD                 //色盤第 5 色: 098 表頭字
         , HTS_COLOR_NONE = KCLR_NONE                  //不指定: 元件保留自己的顏色
         , HTS_COLOR_WINDOW_BK_LIST = 648
         , Color146 = KCLR_BGLABEL
