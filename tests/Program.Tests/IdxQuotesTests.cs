@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -66,6 +67,21 @@ namespace Program.Tests
                 Assert.Contains("21011=IX0043\t251019=2\t", Request(idx));
                 Assert.Equal(new[] { "IX0043", "IX0044", "IX0045" }, Column(idx, "ColCode"));
                 Assert.Equal(new[] { "100.0", "5.0", "15.0" }, Column(idx, "ColDealRate"));
+            }
+        }
+
+        [Fact]
+        public void TheFormDrawsThePaletteFormBackgroundUnderItsWhiteMarketChoices()
+        {
+            using (var form = new Form())
+            {
+                var idx = Open(form, out _);
+                //設計檔未給底色: 色盤的表單底色 (KCLR_BGFORM 42); 上市/上櫃的白字在圓鈕右邊
+                Assert.Equal(Color.FromArgb(31, 31, 31), AxisStart.Pixels(idx).GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key);
+                var tse = Field<TAxRadioButton>(idx, "rdoTSE");
+                var px = AxisStart.Pixels(tse, new Rectangle(20, 0, tse.Width, tse.Height));
+                Assert.True(px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key.GetBrightness() < 0.3f);
+                Assert.True(px.Count(p => p.GetBrightness() > 0.8f) > 20);
             }
         }
 

@@ -198,6 +198,13 @@ namespace TorneNex
             get { return FgIdx; }
             set { FgIdx = value; UpdateFgPalette(); }
         }
+        //設計檔 (或畫面) 給了自己的底色: 未給者取色盤的表單底色
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { base.BackColor = value; OwnBackColor = true; }
+        }
+        private bool OwnBackColor;
 
         //主程式資訊
         [Browsable(false)]
@@ -881,7 +888,8 @@ namespace TorneNex
         private void UpdateBgPalette()
         {
             Color c;
-            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0 && !(c = GetIndexColor((int)BgIdx)).IsEmpty) BackColor = c;
+            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) { if (!(c = GetIndexColor((int)BgIdx)).IsEmpty) BackColor = c; }
+            else if (!OwnBackColor && !(c = GetIndexColor((int)HTSColorIndex.KCLR_BGFORM)).IsEmpty) base.BackColor = c;     //未給底色與索引: 色盤的表單底色 (KCLR_BGFORM)
         }
         private void UpdateFgPalette()
         {
