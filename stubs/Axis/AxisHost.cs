@@ -120,6 +120,13 @@ namespace Axis
             var view = Open(name, form, param);
             if (view == null) return null;
             form.ClientSize = (view.Screen?.Size ?? new Size(800, 600)) + (view.Size - view.ClientSize);
+            //as the native frame keeps its windows in its work area: a window whose size changes (sizeDLL, SetWindowPos) stays on the display, its top-left corner where it is larger
+            form.SizeChanged += (s, e) => form.BeginInvoke(new Action(() =>      //once the size is set: Mono puts the old place back when moved within
+            {
+                if (form.IsDisposed) return;
+                var area = Screen.FromControl(form).WorkingArea;
+                form.Location = new Point(Math.Max(area.X, Math.Min(form.Left, area.Right - form.Width)), Math.Max(area.Y, Math.Min(form.Top, area.Bottom - form.Height)));
+            }));
             form.FormClosed += (s, e) => Views.Remove(view);
             //the host's close notice (21039, NOTICE_SC_CLOSE: TAxScreen.OnWinixSpecNotice): the screen saves what it keeps; 1 keeps the window open
             form.FormClosing += (s, e) => e.Cancel = view.Screen != null && TAxForm.SendMessage(view.Screen.Handle, 21039, (IntPtr)TAxForm.NOTICE_SC_CLOSE, IntPtr.Zero) == 1;

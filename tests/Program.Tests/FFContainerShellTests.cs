@@ -71,5 +71,26 @@ namespace Program.Tests
                 Assert.True(ffc.Width >= 540 && ffc.Height >= 780, ffc.Size.ToString());
             }
         }
+
+        [Fact]
+        public void TheWindowStaysOnTheDisplayWhenTheContainerGrowsIt()
+        {
+            //主程式依第一個大小置中開啟視窗, 容器其後加大框架 (VTCODE 540x780): 視窗移回螢幕內, 容器整個可見
+            var host = new AxisHost(AxisStart.Data("ffcontainer"));
+            using (var form = new Form())
+            {
+                host.StartServices(form);
+                AxisHost.Pump(1000);
+                host.OpenWindow("TS086600", string.Empty, form);
+                var area = Screen.PrimaryScreen.WorkingArea;
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new System.Drawing.Point(area.X + (area.Width - form.Width) / 2, area.Y + (area.Height - form.Height) / 2);
+                form.Show();
+                AxisHost.Pump(2500);
+                var ffc = AxisStart.Find<TAxForm>(host.Views.Last().Screen, "formFFC");
+                Assert.True(ffc.Height >= 780, ffc.Size.ToString());
+                Assert.True(area.Contains(ffc.RectangleToScreen(ffc.ClientRectangle)), $"{ffc.RectangleToScreen(ffc.ClientRectangle)} {area}");
+            }
+        }
     }
 }
