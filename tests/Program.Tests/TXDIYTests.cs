@@ -333,5 +333,30 @@ namespace Program.Tests
                 Assert.Equal("TX_International.TX_International.TX_International", inner.Panel1Ex.DLL);
             }
         }
+
+        [Fact]
+        public void AContentSetInTheOnlyPaneFollowsThePaneAndTheWindowKeepsItsSize()
+        {
+            //新的空白版面: 唯一的欄框 (DIYMain 本身) 設定內容 個股簡易資訊 (132, 296x154), 內容隨欄框, 視窗大小不變
+            var diy = OpenDiy(out var view, out var form);
+            using (form)
+            {
+                diy.NoticeTxMessageRecursive("DIYPLUS.EXECUTE.COMMAND", $"O\t{Guid.NewGuid()}\t新版面");
+                Axis.AxisHost.Pump(500);
+                var size = form.ClientSize;
+                using (AxisStart.Drive(dlg =>
+                {
+                    AxisStart.Descendants(AxisStart.Find<TAxTabControl>(dlg, "tabKind")).OfType<Button>().Single(b => b.Text == "個股").PerformClick();
+                    ((Button)dlg.Controls.Find("btnAdd", true)[0]).PerformClick();
+                    ((Button)dlg.Controls.Find("btnOK", true)[0]).PerformClick();
+                    return true;
+                }))
+                    Menu(diy, "miSetContent");
+                Axis.AxisHost.Pump(800);
+                var panel = AxisStart.Descendants(diy).OfType<TAxForm>().Single(f => f.Name == "TX_StkSimpleInfo");
+                Assert.Equal(size, form.ClientSize);
+                Assert.Equal(diy.ClientSize, panel.Size);
+            }
+        }
     }
 }

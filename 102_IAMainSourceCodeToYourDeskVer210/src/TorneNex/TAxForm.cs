@@ -773,7 +773,7 @@ namespace TorneNex
             if (font != null) form.Font = font;
             if ((int)backColorIndex >= 0 && backColorIndex != HTSColorIndex.KCLR_NONE) form.BackColorIndex = backColorIndex;
             if ((int)foreColorIndex >= 0 && foreColorIndex != HTSColorIndex.KCLR_NONE) form.ForeColorIndex = foreColorIndex;
-            if (parent == this && Controls.Count == 0) FitScreenTo(form);          //載入的畫面即本身的全部內容 (093 依市場換下單匣)
+            if (parent == this && Controls.Count == 0 && !IsDLLLoader()) FitScreenTo(form);    //載入的畫面即本身的全部內容 (093 依市場換下單匣); 窗格載入自己的 DLL (DIY 的 DIYMain) 則內容隨窗格
             LoadedForms.Add(form);
             (parent ?? this).Controls.Add(form);
             RegisterLoaded(form);
