@@ -83,5 +83,18 @@ namespace Program.Tests
                 Assert.Equal(3, Field<TAxDataSourceGrid>(Field<TAxSplitContainer>(tc, "splitMain").Panel1Ex.AxForm, "gridContract").RowCount);
             }
         }
+
+        [Fact]
+        public void TheWindowIsAsWideAsTheContractInItsTab()
+        {
+            //頁籤載入的 TX_Contract 設計時 616 寬: 畫面依其大小請主程式調整框架, 頁籤填滿畫面, 明細整個在視窗內
+            using (var form = new Form())
+            {
+                var tc = Open(form).TabContentForm;
+                var view = (AxisView)tc.GetMainScreen().Parent;
+                Assert.Equal(616, tc.Width);
+                Assert.InRange(AxisStart.BoundsIn(tc, view).Right, 0, view.ClientSize.Width);
+            }
+        }
     }
 }

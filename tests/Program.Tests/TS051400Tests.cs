@@ -62,5 +62,18 @@ namespace Program.Tests
                     Assert.Equal("mode=stock", tabs.TabContentForm.OptionParams);
                 }
         }
+
+        [Fact]
+        public void TheWindowTakesTheSizeOfTheReportInItsTab()
+        {
+            //殼畫面設計時 776x394, 成交查詢 1234x365: 畫面依頁籤載入的畫面請主程式調整框架, 查詢狀態在視窗內
+            using (var form = new Form())
+            {
+                var rpt = Tabs(Open(form, "0515")).TabContentForm;
+                var view = (AxisView)rpt.GetMainScreen().Parent;
+                Assert.Equal(new System.Drawing.Size(1234, 365), rpt.Size);
+                Assert.InRange(AxisStart.BoundsIn(AxisStart.Find<Label>(rpt, "emsglabel"), view).Right, 0, view.ClientSize.Width);
+            }
+        }
     }
 }

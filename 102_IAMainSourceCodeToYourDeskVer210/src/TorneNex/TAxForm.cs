@@ -777,6 +777,17 @@ namespace TorneNex
             LoadedForms.Add(form);
             (parent ?? this).Controls.Add(form);
             RegisterLoaded(form);
+            const AnchorStyles sides = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            if (this == GetMainScreen() && parent != null && parent.Parent == this && parent.Location.IsEmpty && (parent.Dock == DockStyle.Fill || parent.Anchor == sides))
+            {
+                var size = form.Size;               //畫面自己填滿的頁籤 (套裝殼畫面 012, 009) 載入的畫面: 頁籤排好後, 畫面依載入畫面的大小 (加頁籤列) 請主程式調整框架, 頁籤填滿畫面
+                BeginInvoke(new Action(() =>
+                {
+                    if (form.IsDisposed) return;
+                    SetSize(size.Width + parent.Width - form.Width, size.Height + parent.Height - form.Height);
+                    parent.Size = ClientSize;
+                }));
+            }
             return form;
         }
         //填滿畫面的載入者 (殼畫面): 畫面依載入畫面的大小請主程式調整框架 (sizeDLL), 畫面再隨框架
