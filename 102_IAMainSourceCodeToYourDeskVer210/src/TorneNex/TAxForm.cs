@@ -780,10 +780,21 @@ namespace TorneNex
             if (font != null) form.Font = font;
             if ((int)backColorIndex >= 0 && backColorIndex != HTSColorIndex.KCLR_NONE) form.BackColorIndex = backColorIndex;
             if ((int)foreColorIndex >= 0 && foreColorIndex != HTSColorIndex.KCLR_NONE) form.ForeColorIndex = foreColorIndex;
-            if (parent == this && Controls.Count == 0) FitScreenTo(form);          //載入的畫面即本身的全部內容 (093 依市場換下單匣)
+            if (parent == this && Controls.Count == 0 && !IsDLLLoader()) FitScreenTo(form);    //載入的畫面即本身的全部內容 (093 依市場換下單匣); 窗格載入自己的 DLL (DIY 的 DIYMain) 則內容隨窗格
             LoadedForms.Add(form);
             (parent ?? this).Controls.Add(form);
             RegisterLoaded(form);
+            const AnchorStyles sides = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            if (this == GetMainScreen() && parent != null && parent.Parent == this && parent.Location.IsEmpty && (parent.Dock == DockStyle.Fill || parent.Anchor == sides))
+            {
+                var size = form.Size;               //畫面自己填滿的頁籤 (套裝殼畫面 012, 009) 載入的畫面: 頁籤排好後, 畫面依載入畫面的大小 (加頁籤列) 請主程式調整框架, 頁籤填滿畫面
+                BeginInvoke(new Action(() =>
+                {
+                    if (form.IsDisposed) return;
+                    SetSize(size.Width + parent.Width - form.Width, size.Height + parent.Height - form.Height);
+                    parent.Size = ClientSize;
+                }));
+            }
             return form;
         }
         //填滿畫面的載入者 (殼畫面): 畫面依載入畫面的大小請主程式調整框架 (sizeDLL), 畫面再隨框架
