@@ -32,14 +32,18 @@ namespace Program.Tests
             return container.Controls.Find(name, true).OfType<T>().First();
         }
         //格線/表格畫出的一格 (row -1: 表頭) 裡不是底色 (格內最多的顏色) 的像素數: 有文字時大於零; screen: 取螢幕上所見 (被其他控制項蓋住時無字)
-        public static int Ink(DataGridView grid, int col, int row, bool screen = false)
+        //from/to: 只數格內第 from 到 to 個像素列 (多行文字的第二行, 合併表頭的上列)
+        public static int Ink(DataGridView grid, int col, int row, bool screen = false, int from = 0, int to = int.MaxValue)
         {
             using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))
             {
                 if (screen) using (var g = System.Drawing.Graphics.FromImage(bmp)) g.CopyFromScreen(grid.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, grid.Size);
                 else grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
-                var rc = System.Drawing.Rectangle.Intersect(System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(col, row, true), -2, -2), new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                var cell = grid.GetCellDisplayRectangle(col, row, true);
+                cell = new System.Drawing.Rectangle(cell.X, cell.Y + from, cell.Width, Math.Min(cell.Height, to) - from);
+                var rc = System.Drawing.Rectangle.Intersect(System.Drawing.Rectangle.Inflate(cell, -2, -2), new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
                 var px = Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y).ToArgb())).ToList();
+                if (px.Count == 0) return 0;
                 var bg = px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key;
                 return px.Count(p => p != bg);
             }

@@ -68,6 +68,16 @@ namespace Program.Tests
                 Assert.Equal(new[] { "120", "60", "22" }, AxisStart.Column(grid, grid.Columns["colCBid"].Index));
                 Assert.Equal("TXO18100R5", AxisStart.Column(grid, grid.Columns["colPCode"].Index)[2]);
                 Assert.Equal(1, grid.CurrentCell.RowIndex);                 //價平 18000 置中選取
+                //合併表頭 (兩列): 上列的 買權/賣權 跨其各欄畫在中間, 最外欄的上列無字, 欄標題在下列
+                int half = grid.ColumnHeadersHeight / 2;
+                foreach (var side in new[] { new[] { 0, 8 }, new[] { 11, 19 } })
+                {
+                    var cols = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Index >= side[0] && c.Index <= side[1] && c.Displayed).OrderBy(c => c.DisplayIndex).ToArray();
+                    var outer = side[0] == 0 ? cols.First() : cols.Last();
+                    Assert.Equal(0, AxisStart.Ink(grid, outer.Index, -1, to: half));
+                    Assert.True(AxisStart.Ink(grid, outer.Index, -1, from: half) > 0);
+                    Assert.True(cols.Sum(c => AxisStart.Ink(grid, c.Index, -1, to: half)) > 0);
+                }
                 //標的: pibo0499 指數 TXF → pibopoop
                 Assert.Equal("臺指期近", Cell(target, 0));
                 Assert.Equal("18,012", Cell(target, 1));

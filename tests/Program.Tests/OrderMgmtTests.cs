@@ -38,7 +38,16 @@ namespace Program.Tests
                     var grid = f.GetType().GetField("gridSummary", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as DataGridView;
                     seen.Add($"{f.GetType().Name}:{grid?.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow)}");
                     if (f.GetType().Name == "Prompt")                   //第一筆的類別|型態|價格, 如格子所畫
+                    {
                         seen.Add(string.Join("|", new[] { "colKind", "colType", "colPrc" }.Select(c => grid.Rows[0].Cells[c].FormattedValue)));
+                        using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))     //畫出的首列底色 (未選取), 類別第一行之下的字 (ROD)
+                        {
+                            grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                            var rc = grid.GetCellDisplayRectangle(grid.Columns["colAcno"].Index, 0, true);
+                            seen.Add("底色:" + bmp.GetPixel(rc.X + 3, rc.Y + 3).ToArgb().ToString("X"));
+                        }
+                        seen.Add("第二行:" + (AxisStart.Ink(grid, grid.Columns["colType"].Index, 0, from: grid.Font.Height + 3) > 0));
+                    }
                     var btn = (Button)f.GetType().GetField(f.GetType().Name == "Prompt" ? button : "btnOK", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                     f.BeginInvoke(new Action(() => btn.PerformClick()));
                 }
@@ -63,6 +72,8 @@ namespace Program.Tests
                 }
                 Assert.Contains("Prompt:2", seen);
                 Assert.Contains("整股|現股\r\nROD|600", seen);
+                Assert.Contains("底色:FFFFFFFF", seen);                 //載入時改選取模式: 首列不再以整列選取色 (深藍底黑字) 顯示
+                Assert.Contains("第二行:True", seen);                   //多行的列加高: 類別畫出 現股 與其下的 ROD
                 var resp = Assert.Single(responses);
                 Assert.Equal(new[] { "A0001", "A0002" }, resp.Select(r => r.odno.Trim()));
 

@@ -117,6 +117,12 @@ namespace RalvoTia
         public string SymbSyncId { get; set; } = string.Empty;
         [Browsable(false)]
         public bool IsColumnDirty { get; set; }
+        //如 .NET, 變更選取模式時清除原選取 (Mono 保留: 089 確認視窗載入時改為 RowHeaderSelect, 首列仍整列以選取色顯示)
+        public new DataGridViewSelectionMode SelectionMode
+        {
+            get { return base.SelectionMode; }
+            set { if (base.SelectionMode != value) ClearSelection(); base.SelectionMode = value; }
+        }
 
         [Category("HTS"), Browsable(true), Description("合併表頭")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -600,6 +606,10 @@ namespace RalvoTia
                     foreach (DataGridViewColumn col in flex) col.Width += each;
                     flex[flex.Count - 1].Width += rest - each * flex.Count;
                 }
+                foreach (DataGridViewRow row in Rows)       //多行文字的列 (如 089 確認視窗的 "現股\r\nROD") 加高至容納各行: 文字高 + 上下邊距 + 框線
+                    foreach (DataGridViewCell cell in row.Cells)
+                        if (cell.Value is string text && text.IndexOf('\n') >= 0 && cell.OwningColumn.Visible)
+                            row.Height = Math.Max(row.Height, (int)Math.Ceiling(ColumnCalcCellSize(cell.OwningColumn, cell, g, CellPaddingSize).Height + CellPaddingSize.Height) + 2);
             }
         }
 
@@ -785,6 +795,7 @@ namespace RalvoTia
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             base.OnCellPainting(e);
+            if (!e.Handled && e.RowIndex == -1 && e.ColumnIndex >= 0) PaintMergeHeader(e);
             if (e.Handled || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             TAxGridExCommonCell exCell = Rows.SharedRow(e.RowIndex).Cells[e.ColumnIndex] as TAxGridExCommonCell;
             bool ex = exCell != null && exCell.ShowEx;
@@ -798,6 +809,48 @@ namespace RalvoTia
             if (onUserPaintContent == null || !onUserPaintContent(e.Graphics, e.CellBounds, hs, vs, e.CellStyle.Font, fg, e.RowIndex, e.ColumnIndex, e.Value))
                 e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.Background);
             if (ex) PaintForegroundTextEx(e.Graphics, e.CellBounds, hs, vs, e.CellStyle.Font, fg, e.RowIndex, e.ColumnIndex);
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// 合併表頭 (MergeHeader.RowCount 列): 合併範圍的表頭列畫合併欄標題 (跨其各行), 其下畫欄標題; 未合併的行由預設繪製佔滿表頭
+        /// </summary>
+        private void PaintMergeHeader(DataGridViewCellPaintingEventArgs e)
+        {
+            List<MergeHeader> merges;
+            if (MergeHeader == null || MergeHeader.RowCount < 2 || !MergeHeader.IsMerged(e.ColumnIndex, out merges)) return;
+            Rectangle cell = e.CellBounds;
+            int h = cell.Height / MergeHeader.RowCount, top = 0;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
+            Region clip = e.Graphics.Clip;
+            e.Graphics.SetClip(cell);
+            foreach (MergeHeader m in merges)
+            {
+                Rectangle span = Rectangle.Empty;
+                for (int c = m.Range.Left; c <= m.Range.Right && c < Columns.Count; c++)
+                {
+                    Rectangle rc = Columns[c].Visible ? GetCellDisplayRectangle(c, -1, false) : Rectangle.Empty;
+                    if (rc.Width > 0) span = span.IsEmpty ? rc : Rectangle.Union(span, rc);
+                }
+                Rectangle bound = new Rectangle(span.X, cell.Y + m.Range.Top * h, span.Width, (m.Range.Height + 1) * h);
+                Color bg = e.CellStyle.BackColor, fg = e.CellStyle.ForeColor;
+                GetPaletteColor(m.BackColorIndex, ref bg);
+                GetPaletteColor(m.ForeColorIndex, ref fg);
+                using (SolidBrush br = new SolidBrush(bg))
+                    e.Graphics.FillRectangle(br, bound);
+                using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap })
+                using (SolidBrush br = new SolidBrush(fg))
+                    e.Graphics.DrawString(m.Text, e.CellStyle.Font, br, bound, sf);
+                using (Pen pen = new Pen(GridColor))
+                    e.Graphics.DrawRectangle(pen, bound.X, bound.Y, bound.Width - 1, bound.Height - 1);
+                top = Math.Max(top, bound.Bottom - cell.Y);
+            }
+            e.Graphics.Clip = clip;
+            StringAlignment hs, vs;
+            AlignmentToString(e.CellStyle.Alignment, out hs, out vs);
+            using (StringFormat sf = new StringFormat { Alignment = hs, LineAlignment = vs, FormatFlags = StringFormatFlags.NoWrap })
+            using (SolidBrush br = new SolidBrush(e.CellStyle.ForeColor))
+                e.Graphics.DrawString(Convert.ToString(e.FormattedValue), e.CellStyle.Font, br, new Rectangle(cell.X, cell.Y + top, cell.Width, cell.Height - top), sf);
             e.Handled = true;
         }
 
