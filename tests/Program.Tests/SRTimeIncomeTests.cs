@@ -61,6 +61,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheSummaryAndNotesTablesDrawTheirCaptionsFiguresAndNotes()
+        {
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) })
+            {
+                var sr = Open(form, out _);
+                var sum = Field<TAxTable>(sr, "tbSummary");                                     //淨收付, 數值, 淨損益, 數值, 查詢時間, 時間
+                foreach (var c in new[] { 1, 2, 3, 4, 5, 6 })
+                    Assert.True(sum.GetCellDisplayRectangle(c, 0, false).Width > 20 && AxisStart.Ink(sum, c, 0) > 0, "tbSummary " + c);
+                var note = Field<TAxTable>(sr, "tbNote");
+                Assert.True(note.Rows[0].Height > 10 && AxisStart.Ink(note, 0, 0) > 0 && AxisStart.Ink(note, 0, 3) > 0);
+            }
+        }
+
+        [Fact]
         public void SwitchingTheCurrencyShowsItsSummary()
         {
             using (var form = new Form())

@@ -86,7 +86,7 @@ namespace RalvoTia
         Show = styleNormal, Enabled = styleNormal, Cell = styleNormal, Raw = styleNormal, TS = styleNormal, Fill = styleNormal,
         BACKCOLOR = styleNormal, FixWidthAndFixMinHeight = styleNormal, NoResize = styleNormal, Manually = styleNormal,
         LOOK_MINI = styleNormal, Investor = styleNormal,
-        LinePlus = styleSeparation,
+        LinePlus = styleNormal,     //060 即時收付試算: 摘要/說明表的每行每列 (設計值 寬/高 2, 依內容與填滿); 不是分隔線
     }
 
     /// <summary>
