@@ -76,6 +76,8 @@ namespace Program.Tests
                 Assert.True(tb.Visible);
                 //TXFL6: (23000*2 + 23030) / 3 = 23010; 損益 ((23020-23000)*2 + (23020-23030)) * 200
                 Assert.Equal(new[] { "買", "23,010", "3", "6,000" }, Strip(tb));
+                for (var c = 0; c < 7; c++)                                                     //表格畫在畫面上 (容器內)
+                    Assert.True(AxisStart.Ink(tb, c, 0, true) > 0, "tbInv " + c);
 
                 //換商品: 只算 TXFA7 那筆, 虧損
                 profit.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Future), "TXFA7", "台指期01");
@@ -104,6 +106,8 @@ namespace Program.Tests
                 //成交 23040; 新倉買 1口@23050 加一筆, 平倉 1口先沖最早的 23000; 別帳號/別商品/非成交回報不算
                 //留 23000 23030 23050: 均價 23026.67, 損益 (40 + 10 - 10) * 200
                 Assert.Equal(new[] { "買", "23,026.67", "3", "8,000" }, Strip(tb));
+                var avg = TextRenderer.MeasureText("23,026.67", tb.Columns[2].DefaultCellStyle.Font).Width;     //均價欄容得下均價
+                Assert.True(tb.GetCellDisplayRectangle(2, 0, false).Width >= avg + 2 * tb.CellPaddingSize.Width, $"{tb.Columns[2].Width} < {avg}");
                 Assert.Equal("3\tB", profit.NoticeTxMessageRecursive("FLASH.GET.OPEN.INTEREST", null));
             }
         }

@@ -252,7 +252,7 @@ namespace RalvoTia
         public void AutoFit()
         {
             if (ColumnCount == 0 || RowCount == 0 || Building) return;
-            using (Graphics g = CreateGraphics())
+            using (Graphics g = IsHandleCreated ? CreateGraphics() : Graphics.FromHwnd(IntPtr.Zero))     //尚無視窗時不先建立 (Mono 會建成無父視窗的頂層視窗, 加入畫面後不顯示)
             {
                 int total = 0;
                 List<DataGridViewColumn> flex = new List<DataGridViewColumn>();
@@ -264,7 +264,6 @@ namespace RalvoTia
                     if (IsFixedWidth(fc))
                     {
                         col.Width = Math.Max(col.MinimumWidth, fc.Width);
-                        if (fc.Adjustment == modeColumnWidthAdjustment.modeAverage && fc.Appearance != styleAppearance.styleSeparation && col.Visible) fill.Add(col);
                     }
                     else
                     {
@@ -278,6 +277,7 @@ namespace RalvoTia
                         col.Width = (int)Math.Ceiling(width + CellPaddingSize.Width) + 4;     //CalcStringSize 加一邊的 CellPaddingSize, 繪製時兩邊都留
                         flex.Add(col);
                     }
+                    if (fc.Adjustment == modeColumnWidthAdjustment.modeAverage && fc.Appearance != styleAppearance.styleSeparation && col.Visible) fill.Add(col);
                     if (col.Visible) total += col.Width;
                 }
                 for (int r = 0; r < RowCount && r < Settings.RowNum; r++)
@@ -312,10 +312,10 @@ namespace RalvoTia
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < Settings.ColNum && !IsFixedWidth(Settings.Cols[e.ColumnIndex])) AutoFit();
         }
 
-        //設計值 Width = 2 的固定欄 (007 合計表的數值欄 None) 無設計寬度: 依內容定寬
+        //設計值 Width = 2 的固定欄 (007 合計表的數值欄 None) 與填滿欄 (083 庫存槽的均價) 無設計寬度: 依內容定寬 (填滿欄再分剩餘寬度)
         private static bool IsFixedWidth(FTbColumn fc)
         {
-            return fc.IsFixedWidthMode() && !(fc.Adjustment == modeColumnWidthAdjustment.modeFixed && fc.Appearance != styleAppearance.styleSeparation && fc.Width <= 2);
+            return fc.IsFixedWidthMode() && !(fc.Appearance != styleAppearance.styleSeparation && fc.Width <= 2);
         }
 
         protected override void OnHandleCreated(EventArgs e)
