@@ -34,6 +34,18 @@ namespace Program.Tests
         private static string[] Col(TAxForm fc, string col) => AxisStart.Column(Grid(fc), Field<DataGridViewColumn>(fc, col).Index);
         private static AxisHost Host(TAxForm fc) => fc.FindForm().Controls.OfType<AxisView>().First().Host;
 
+        //一格畫出的字色: 格內最多的顏色 (底色) 以外最多的顏色
+        private static int InkColor(DataGridView grid, int col, int row)
+        {
+            using (var bmp = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                var rc = System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(col, row, true), -2, -2);
+                var px = Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y).ToArgb()));
+                return px.GroupBy(p => p).OrderByDescending(g => g.Count()).Skip(1).First().Key;
+            }
+        }
+
         //存檔對話框填入檔名後按下 menu
         private static void SaveVia(ToolStripItem mi, string file, int wait = 0)
         {
@@ -68,7 +80,10 @@ namespace Program.Tests
                 Host(fc).SendRealtime();            //2330 一筆加在首列, 2317 不屬本畫面
                 AxisHost.Pump(800);
                 Assert.Equal(4, Grid(fc).RowCount);
-                Assert.Equal("+603", Col(fc, "colDeal")[0]);
+                //如回覆的列: 時間格式, 去正負號, 千分位; 成交價畫成回覆裡上漲成交 (第三列 601) 的顏色
+                Assert.Equal(new[] { "13:25:05", "602", "603", "603", "15", "25,115" }, new[] { "colTime", "colBid", "colAsk", "colDeal", "colVol", "colTVol" }.Select(c => Col(fc, c)[0]));
+                var deal = Field<DataGridViewColumn>(fc, "colDeal").Index;
+                Assert.Equal(InkColor(Grid(fc), deal, 2), InkColor(Grid(fc), deal, 0));
             }
         }
 

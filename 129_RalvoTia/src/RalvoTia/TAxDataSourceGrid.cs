@@ -79,15 +79,20 @@ namespace RalvoTia
                 SSData item = data.TryNew();
                 string id = (col as IHtsGridColInterface)?.TxId;
                 if (string.IsNullOrEmpty(id) || !rts.TryGetValue(TAxUtility.PureTxId(id), out string val)) continue;
-                item.Raw = item.Value = val;
+                DataUpdate(r, col.Index, val, true);     //欄位的格式與顏色 (同電文填入的列), 再交畫面自行格式化
+                item.Raw = val;
+                item.Value = Convert.ToString(Rows[r].Cells[col.Index].Value);
+                if (Rows[r].Cells[col.Index] is TAxGridTextBoxCell tc)
+                {
+                    item.Fg = tc.ForeColorIndex;
+                    item.Bg = tc.BackColorIndex;
+                }
                 if (onRtsUserFormatUpdate != null)
                 {
                     onRtsUserFormatUpdate(id, item);
                     Rows[r].Cells[col.Index].Value = item.Value;
                     UpdateCellPalette(Rows[r].Cells[col.Index], item.Fg, item.Bg, true);
                 }
-                else
-                    DataUpdate(r, col.Index, val, true);
             }
             DataSourceEx.Insert(0, data);
         }
