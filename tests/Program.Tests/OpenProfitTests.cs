@@ -78,6 +78,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "買", "23,010", "3", "6,000" }, Strip(tb));
                 for (var c = 0; c < 7; c++)                                                     //表格畫在畫面上 (容器內)
                     Assert.True(AxisStart.Ink(tb, c, 0, true) > 0, "tbInv " + c);
+                Assert.Contains(AxisStart.Pixels(tb, tb.GetCellDisplayRectangle(0, 0, true)), p => p.R > 200 && p.G < 80 && p.B < 80);     //買: 紅字 (UpColor)
 
                 //換商品: 只算 TXFA7 那筆, 虧損
                 profit.ChangeSymbol(TAxUtility.MarketToSyncId(SymbMarket.Future), "TXFA7", "台指期01");

@@ -628,8 +628,8 @@ namespace TorneNex
         , RED_DDD = 471
         , Negative = KCLR_TXTUP                       //080 上漲/漲停家數紅字 (060 的 ALERT_NEGATIVE 亦為買進)
         , Positive = KCLR_TXTDOWN                     //080 下跌/跌停家數綠字
-        , DownColor = 474
-        , UpColor = 475
+        , DownColor = KCLR_TXTDOWN                    //083 庫存槽 賣: 綠字
+        , UpColor = KCLR_TXTUP                        //083 庫存槽 買: 紅字
         , Control = 476
         , Value = 477
         , Cell2 = 478
