@@ -14,6 +14,13 @@ namespace Program.Tests
         private const string Loader = "TX_WarnStock.TX_WarnStock.TX_WarnStock";
 
         private static string Cell(TAxTable table, int col) => Convert.ToString(table.Rows[0].Cells[col].Value);
+        //格畫出的寬度容下其字, 表格在畫面內
+        private static bool Whole(TAxTable table, int col)
+        {
+            using (var g = table.CreateGraphics())
+                return table.GetCellDisplayRectangle(col, 0, true).Width >= g.MeasureString(Cell(table, col), table.Rows[0].Cells[col].InheritedStyle.Font).Width
+                    && new System.Drawing.Rectangle(System.Drawing.Point.Empty, table.Parent.ClientSize).Contains(table.Bounds);
+        }
 
         [Fact]
         public void CategoryQueryFillsTheGridAndChangingItRequeries()
@@ -29,6 +36,12 @@ namespace Program.Tests
                 Assert.Equal("2024/03/15", AxisStart.Find<TAxLabel>(view.Screen, "DateLabel").Text);
                 Assert.Equal("查詢完成", Cell(AxisStart.Find<TAxTable>(view.Screen, "InfoTable"), 0));
                 Assert.Equal("13:30:05", Cell(AxisStart.Find<TAxTable>(view.Screen, "TimeTable"), 1));
+                //狀態與查詢時間整個畫出 (設計值 120 DPI 縮為 0.8 倍的畫面上)
+                var info = AxisStart.Find<TAxTable>(view.Screen, "InfoTable");
+                var time = AxisStart.Find<TAxTable>(view.Screen, "TimeTable");
+                Assert.Equal(400, view.Screen.Width);
+                Assert.True(Whole(info, 0) && Whole(time, 0) && Whole(time, 1));
+                Assert.True(AxisStart.Ink(time, 1, 0, true) > 0);
 
                 //換類別 異常推介: 重新查詢, 預收款券欄只在處置股票顯示
                 AxisStart.Find<ComboBox>(view.Screen, "TypeCombo").SelectedIndex = 1;

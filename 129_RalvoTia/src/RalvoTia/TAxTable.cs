@@ -211,6 +211,7 @@ namespace RalvoTia
                 foreach (DataGridViewColumn col in Columns)
                 {
                     col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                    col.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;     //欄寬由 AutoFit 定 (DataGridView 的自動欄寬以其量測蓋過)
                     col.Visible = Settings.Cols[col.Index].Visible;
                 }
                 if (Settings.RowNum > 0 && Settings.ColNum > 0) Rows.Add(Settings.RowNum);
@@ -261,7 +262,7 @@ namespace RalvoTia
                 {
                     FTbColumn fc = Settings.Cols[c];
                     DataGridViewColumn col = Columns[c];
-                    if (IsFixedWidth(fc))
+                    if (IsFixedWidth(fc) && !SizedByCells)
                     {
                         col.Width = Math.Max(col.MinimumWidth, fc.Width);
                     }
@@ -301,6 +302,9 @@ namespace RalvoTia
                     foreach (DataGridViewColumn col in flex) col.Width += each;
                     flex[flex.Count - 1].Width += rest - each * flex.Count;
                 }
+                AnchorStyles side = Anchor & (AnchorStyles.Left | AnchorStyles.Right);
+                if (SizedByCells && total > client && side != (AnchorStyles.Left | AnchorStyles.Right))     //容下各欄: 靠右的表格向左放寬
+                    SetBounds(side == AnchorStyles.Right ? Left - (total - client) : Left, Top, Width + total - client, Height);
             }
             Invalidate();
         }
@@ -309,7 +313,13 @@ namespace RalvoTia
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
-            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < Settings.ColNum && !IsFixedWidth(Settings.Cols[e.ColumnIndex])) AutoFit();
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.ColumnIndex < Settings.ColNum && (SizedByCells || !IsFixedWidth(Settings.Cols[e.ColumnIndex]))) AutoFit();
+        }
+
+        //設計工具設欄寬依儲存格 (AutoSizeColumnsMode, 如 041 的狀態與查詢時間表): 同 DataGridView 不用設定的欄寬, 依內容定寬, 表格放寬到容下各欄
+        private bool SizedByCells
+        {
+            get { return AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.None && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill; }
         }
 
         //設計值 Width = 2 的固定欄 (007 合計表的數值欄 None) 與填滿欄 (083 庫存槽的均價) 無設計寬度: 依內容定寬 (填滿欄再分剩餘寬度)
