@@ -12,7 +12,7 @@ namespace Program.Tests
 {
     // TX_OptTQuot 選擇權T字報價 (059): tests/data/opttquot
     // pibo0421.F 商品選單 (TXO CDO XXO) + 月份選單, pibo0421.S 換商品後的月份, bo041540 價平 18000 + 三檔履約價,
-    // pibo0499.<商品首字> 標的 (T 指數 TXF, C 個股 2330, X 無標的 ###), pibopoop 標的報價 (FML)
+    // pibo0499.<商品首字> 標的 (T 指數 TXF, C 個股 2330, X 無標的 ###), pibopoop 標的報價 (FML), alert (買權 TXO17900F5, 賣權 TXO18100R5 成交價/漲跌/量)
     public class OptTQuotTests
     {
         private const string Loader = "TX_OptTQuot.TX_OptTQuot.TX_OptTQuot";
@@ -33,9 +33,11 @@ namespace Program.Tests
             }
         }
 
+        private static AxisHost Host;
         private static TAxForm Open(Form form, out Listener order, out Listener sync)
         {
-            var host = new AxisHost(AxisStart.Data("opttquot"));
+            var host = Host = new AxisHost(AxisStart.Data("opttquot"));
+            host.StartServices(form);
             var other = new AxisView(host, 90, "TSTEST", false) { Dock = DockStyle.Bottom };
             form.Controls.Add(other);
             host.Views.Add(other);
@@ -180,6 +182,27 @@ namespace Program.Tests
                 Assert.Contains("OCOD\tTXO17900F5\nBSCD\tB", order.Notices[0]);
                 Assert.Contains("OCOD\tTXO18000R5\nBSCD\tS", order.Notices[1]);
                 Assert.DoesNotContain("BSCD", order.Notices[2]);
+            }
+        }
+
+        //即時: 買權的行情只更新該履約價的買權半邊, 賣權的只更新賣權半邊
+        [Fact]
+        public void ACallsQuoteUpdatesTheCallHalfAndAPutsThePutHalf()
+        {
+            using (var form = new Form())
+            {
+                var tq = Open(form, out _, out _);
+                var grid = AxisStart.Find<TAxGrid>(tq, "gridTQuot");
+                string[] Col(string name) => AxisStart.Column(grid, grid.Columns[name].Index);
+                var put = Col("colPCurr");
+                var call = Col("colCCurr");
+                var callVol = Col("colCVol");
+                Host.SendRealtime();
+                AxisHost.Pump(500);
+                Assert.Equal(new[] { "55", call[1], call[2] }, Col("colCCurr"));
+                Assert.Equal(new[] { put[0], put[1], "199" }, Col("colPCurr"));
+                Assert.Equal(new[] { "7,777", callVol[1], callVol[2] }, Col("colCVol"));
+                Assert.Equal("8,888", Col("colPVol")[2]);
             }
         }
 

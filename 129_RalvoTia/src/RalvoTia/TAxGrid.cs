@@ -942,15 +942,27 @@ namespace RalvoTia
             return Columns.Cast<DataGridViewColumn>().Where(c => c is TAxGridTextBoxColumn t && t.RtsCode);
         }
 
-        private string RowRtsCode(DataGridViewRow row)
+        private string RowRtsCode(DataGridViewRow row, DataGridViewColumn col)
         {
-            foreach (DataGridViewColumn col in RtsCodeColumns())
-            {
-                string code = (row.Cells[col.Index] as TAxGridTextBoxCell)?.Raw;
-                if (string.IsNullOrEmpty(code)) code = Convert.ToString(row.Cells[col.Index].Value);
-                if (!string.IsNullOrWhiteSpace(code)) return code.Trim();
-            }
-            return string.Empty;
+            string code = (row.Cells[col.Index] as TAxGridTextBoxCell)?.Raw;
+            if (string.IsNullOrEmpty(code)) code = Convert.ToString(row.Cells[col.Index].Value);
+            return string.IsNullOrWhiteSpace(code) ? string.Empty : code.Trim();
+        }
+
+        private bool RowRtsCodeMatch(DataGridViewRow row, string code)
+        {
+            return RtsCodeColumns().Any(col => code.Equals(RowRtsCode(row, col)));
+        }
+
+        /// <summary>
+        /// 欄位所屬的 RTS代碼欄: 其前最近的代碼欄 (首個代碼欄之前的欄屬首個); 一列多個代碼 (買權/賣權) 時各代碼只更新其所屬的欄
+        /// </summary>
+        private DataGridViewColumn RtsCodeColumnOf(DataGridViewColumn col)
+        {
+            DataGridViewColumn own = null;
+            foreach (DataGridViewColumn c in RtsCodeColumns())
+                if (own == null || c.Index <= col.Index) own = c;
+            return own;
         }
 
         public bool IsRtsCodeMatch(string code)
@@ -958,7 +970,7 @@ namespace RalvoTia
             if (string.IsNullOrEmpty(code) || RtsUpdateMode == HTSRtsMode.None) return false;
             if (!string.IsNullOrEmpty(RtsSymbolCode)) return RtsSymbolCode.Equals(code);
             foreach (DataGridViewRow row in Rows)
-                if (code.Equals(RowRtsCode(row))) return true;
+                if (RowRtsCodeMatch(row, code)) return true;
             return false;
         }
 
@@ -971,10 +983,11 @@ namespace RalvoTia
                 return;
             }
             foreach (DataGridViewRow row in Rows)
-            {
-                string code = RowRtsCode(row);
-                if (!string.IsNullOrEmpty(code) && !RtsSymbMap.ContainsKey(code)) RtsSymbMap.Add(code, code);
-            }
+                foreach (DataGridViewColumn col in RtsCodeColumns())
+                {
+                    string code = RowRtsCode(row, col);
+                    if (!string.IsNullOrEmpty(code) && !RtsSymbMap.ContainsKey(code)) RtsSymbMap.Add(code, code);
+                }
         }
 
         /// <summary>
@@ -1039,7 +1052,7 @@ namespace RalvoTia
             else
             {
                 foreach (DataGridViewRow row in Rows)
-                    if (code.Equals(RowRtsCode(row))) rows.Add(row.Index);
+                    if (RowRtsCodeMatch(row, code)) rows.Add(row.Index);
             }
 
             List<string> ids = new List<string>();
@@ -1050,6 +1063,7 @@ namespace RalvoTia
                 foreach (DataGridViewColumn col in TxColumns())
                 {
                     if (ColumnSkip(col) || col is TAxGridTextBoxColumn t && t.RtsCode) continue;
+                    if (string.IsNullOrEmpty(RtsSymbolCode) && !code.Equals(RowRtsCode(Rows[r], RtsCodeColumnOf(col)))) continue;
                     string id = TAxUtility.PureTxId(ColumnTxId(col));
                     if (rts.TryGetValue(id, out string val) && HasNewRts(r, col.Index, id, rts))
                     {
