@@ -86,6 +86,24 @@ namespace Program.Tests
             }
         }
 
+        //欲沖銷/委託價的數量盒與價格盒 (表格的 axQty/axPrice 影像): 黑色數字畫在盒子自己的底色上, 不是表單的深灰底
+        [Fact]
+        public void QtyAndPriceBoxesDrawTheirBlackNumbersOnTheirOwnGround()
+        {
+            var dt = Open("daytrade", out var form);
+            using (form)
+            {
+                var grid = Field<TAxGrid>(dt, "gridData");
+                foreach (var col in new[] { "ColQty", "ColPrice" })
+                {
+                    var px = AxisStart.Pixels(grid, System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(grid.Columns[col].Index, 1, false), -3, -3));
+                    var ground = px.GroupBy(c => c.ToArgb()).OrderByDescending(g => g.Count()).First().Key;
+                    Assert.Equal(System.Drawing.SystemColors.Control.ToArgb(), ground);
+                    Assert.Contains(px, c => c.ToArgb() == System.Drawing.Color.Black.ToArgb());
+                }
+            }
+        }
+
         [Fact]
         public void ADayTradeNoticeOfTheAccountRequeriesByTimer()
         {

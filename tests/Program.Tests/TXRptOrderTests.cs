@@ -57,6 +57,22 @@ namespace Program.Tests
             }
         }
 
+        //可刪/可改的委託 (台積電 A0001): 刪、量、價 鈕以 106 鷹眼通回報同序的色盤色 23、24、28 畫出
+        [Fact]
+        public void AnOpenOrderShowsItsCancelQtyAndPriceMarksInThePalettesColours()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                foreach (var (col, idx) in new[] { ("colCancel", 23), ("colChgQty", 24), ("colChgPrc", 28) })
+                {
+                    var cell = System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(grid.Columns[col].Index, 1, false), -2, -2);
+                    var ink = TorneNex.TAxUtility.GetDesignPaletteColor((TorneNex.HTSColorIndex)idx).ToArgb();
+                    Assert.Contains(ink, AxisStart.Pixels(grid, cell).Select(c => c.ToArgb()));
+                }
+            }
+        }
+
         static void Click(TAxGrid grid, string col, int row) =>
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[col].Index, row) });
 

@@ -900,7 +900,7 @@ namespace TorneNex
         {
             Color c;
             if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) { if (!(c = GetIndexColor((int)BgIdx)).IsEmpty) BackColor = c; }
-            else if (!OwnBackColor && !(c = GetIndexColor((int)HTSColorIndex.KCLR_BGFORM)).IsEmpty) base.BackColor = c;     //未給底色與索引: 色盤的表單底色 (KCLR_BGFORM)
+            else if (!OwnBackColor && !(Parent is DataGridView) && !(c = GetIndexColor((int)HTSColorIndex.KCLR_BGFORM)).IsEmpty) base.BackColor = c;     //未給底色與索引: 色盤的表單底色 (KCLR_BGFORM); 表格儲存格的浮貼元件 (委託價/量盒) 保留自己的顏色
         }
         private void UpdateFgPalette()
         {

@@ -505,7 +505,7 @@ namespace TorneNex
         , HighlightBack = 370
         , RankListBack = 371
         , Blank = KCLR_NONE
-        , LIST_EVEN_BACK = 372
+        , LIST_EVEN_BACK = PALETTE_28                  //128 委託回報: 改價鈕 (106 的 onDllSetPal 同序設 23, 54, 24, 55, 28, 26, 138)
         , Color94 = KCLR_BLUE
         , FormBackColor = 373
         , HT_COL_GRID_ODD_LINE = 374
@@ -567,8 +567,8 @@ namespace TorneNex
         , Bg146 = KCLR_BGLABEL
         , Bg8 = KCLR_TXTSTAY
         , TxtRed = 420
-        , ZORDER_PRICE_DOWN = KCLR_TXTDOWN
-        , ZORDER_PRICE_UP = KCLR_TXTUP
+        , ZORDER_PRICE_DOWN = PALETTE_54
+        , ZORDER_PRICE_UP = PALETTE_55
         , MSHTS_COLOR_INDEX_BUY = 423
         , MSHTS_COLOR_INDEX_ORDER_BODY = 424
         , HT_COL_ALERT = 425
@@ -673,12 +673,12 @@ namespace TorneNex
         , COLORLOGO = 509
         , DlgEdit = 510
         , FillBlue = 511
-        , HTS_LIST_UNSELECTBAR = 512
-        , LIST_ODD_BACK = 513
+        , HTS_LIST_UNSELECTBAR = PALETTE_138
+        , LIST_ODD_BACK = PALETTE_26
         , MaxValue = 514
         , SELL = KCLR_TXTDOWN                         //賣/跌: 綠字
-        , ZORDER_DIR = 516
-        , ZORDER_QTY_PART = 517
+        , ZORDER_DIR = PALETTE_23                      //128 委託回報: 刪單鈕 (同 106)
+        , ZORDER_QTY_PART = PALETTE_24                 //128 委託回報: 改量鈕
         , Color26 = KCLR_TXTUP2
         , MSHTS_COLOR_INDEX_ORDER_LINE2 = 518
         , MSHTS_COLOR_INDEX_ORDER_LINE3 = 519
