@@ -100,6 +100,44 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheScrollBarReachesTheDetailColumnAtTheWindowsOwnWidth()
+        {
+            //畫面原寬 (1072), 非當沖明細前有隱藏欄: 按捲軸右箭頭到底, 最後一欄 明細 整格可見, 點現賣列的按鈕開啟 078
+            var host = new AxisHost(AxisStart.Data("stkdelivery"));
+            using (var form = new Form())
+            {
+                host.StartServices(form);
+                host.OpenWindow(Loader, string.Empty, form);
+                form.Show();
+                AxisHost.Pump(3000);
+                var sd = AxisStart.Find<TAxForm>(host.Views.Last().Screen, "TX_StkDeliveryDetail");
+                var inv = Field<TAxGrid>(sd, "gridInv");
+                var bar = inv.Controls.OfType<HScrollBar>().Single();
+                var arrow = (IntPtr)((bar.Height / 2 << 16) | (bar.Width - 4));
+                for (int i = 0; i < 8; i++)
+                {
+                    AxisStart.SendMessage(bar.Handle, 0x0201, (IntPtr)1, arrow);      //WM_LBUTTONDOWN, WM_LBUTTONUP
+                    AxisStart.SendMessage(bar.Handle, 0x0202, IntPtr.Zero, arrow);
+                    AxisHost.Pump(50);
+                }
+                var cell = inv.GetCellDisplayRectangle(Field<DataGridViewColumn>(sd, "colDetail").Index, 1, false);
+                Assert.True(cell.Width > 0 && cell.Right <= inv.ClientSize.Width, cell.ToString());
+                var err = Console.Error;
+                var text = new StringWriter();
+                Console.SetError(text);
+                try
+                {
+                    var at = (IntPtr)((cell.Y + cell.Height / 2 << 16) | (cell.X + cell.Width / 2));
+                    AxisStart.SendMessage(inv.Handle, 0x0201, (IntPtr)1, at);
+                    AxisStart.SendMessage(inv.Handle, 0x0202, IntPtr.Zero, at);
+                    AxisHost.Pump(500);
+                }
+                finally { Console.SetError(err); }
+                Assert.Contains("TS356897", text.ToString());
+            }
+        }
+
+        [Fact]
         public void BothGridsExportToExcelAndOpenTheFieldEditor()
         {
             using (var form = new Form())

@@ -67,6 +67,7 @@ namespace RalvoTia
         {
             DoubleBuffered = true;
             MergeHeader = new MergeHeaderCollection();
+            if (MonoFirstColumn != null) HorizontalScrollBar.ValueChanged += (s, e) => Invalidate();     //捲軸值變更即依可見欄重繪 (見 OnPaint)
         }
 
         //**********************************************************************
@@ -751,6 +752,29 @@ namespace RalvoTia
             DetachSlidComponent();
             DetachClickedComponent();
             EndSpinEdit(this, EventArgs.Empty);
+        }
+
+        //Mono 的水平捲軸範圍只計可見欄, 換算捲軸值為首欄時卻依 Index 連隱藏欄的寬度一起算: 前面有隱藏欄時 (075 非當沖明細) 捲到底仍見不到最後幾欄.
+        //繪製前依 DisplayIndex 的可見欄重新換算: 捲軸值所在的欄, 至多捲到其後各欄皆可見 (.NET 無此欄位, 不動)
+        private static readonly System.Reflection.FieldInfo MonoFirstColumn = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (MonoFirstColumn != null)
+            {
+                List<DataGridViewColumn> cols = Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).ToList();
+                int area = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0);
+                int first = 0, left = 0, rest = cols.Where(c => c.Visible).Sum(c => c.Width);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    if (!cols[i].Visible) continue;
+                    first = i;
+                    if (left + cols[i].Width > HorizontalScrollBar.Value || rest <= area) break;
+                    left += cols[i].Width;
+                    rest -= cols[i].Width;
+                }
+                MonoFirstColumn.SetValue(this, first);
+            }
+            base.OnPaint(e);
         }
 
         //擴展儲存格影像上方的文字 (由衍生格線繪製)
