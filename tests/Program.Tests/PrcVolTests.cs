@@ -65,7 +65,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "104", "103", "102", "101", "100", "99" }, Col(pv, "colPrc"));
                 Assert.Equal("57", Col(pv, "colVol")[1]);
                 Assert.Equal("30", Col(pv, "colVol")[0]);
-                Assert.Equal("*", Col(pv, "colMark")[0]);                                     //成交價移到 104
+                Assert.Equal(new[] { "*", "", "", "o", "", "" }, Col(pv, "colMark"));          //成交價移到 104; 舊標記 "3 0" 零值不顯示
                 Assert.Equal(104m, Field<decimal>(pv, "Curr"));
             }
         }

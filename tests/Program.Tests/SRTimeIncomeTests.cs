@@ -85,7 +85,7 @@ namespace Program.Tests
                 combo.SelectedIndex = 1;                                                       //美元: 無當沖
                 Assert.Equal("美元", combo.Text);
                 Assert.Equal("-1,001", Cell(sr, 2));
-                Assert.Equal("0", Cell(sr, 4));
+                Assert.Equal(string.Empty, Cell(sr, 4));                                       //淨損益 0: 儲存格設 AT_IGNORE_ZERO, 零值不顯示
             }
         }
 

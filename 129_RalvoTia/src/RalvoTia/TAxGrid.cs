@@ -374,6 +374,8 @@ namespace RalvoTia
                     bg = (int)bg < 0 ? HTSColorIndex.KCLR_NONE : bg;
                 }
                 TAxUtility.MakeColorValue(attr, ref fg, ref bg, ref value);
+                if (attr.HasFlag(HTSAttribute.ZERO_HIDE) && decimal.TryParse(value, NumberStyles.Number, null, out decimal zero) && zero == decimal.Zero)
+                    value = string.Empty;       //零值不顯示 (同 TAxLabel)
                 if (cell is TAxGridTextBoxCell txCell)
                     txCell.Raw = raw;
                 cell.Value = value;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -421,6 +422,8 @@ namespace RalvoTia
             HTSColorIndex fg = tc.ForeColorIndex, bg = tc.BackColorIndex;
             if (evenRow && (int)bg < 0) bg = EvenBgIdx;
             TAxUtility.MakeColorValue(attr, ref fg, ref bg, ref value);
+            if (attr.HasFlag(HTSAttribute.ZERO_HIDE) && decimal.TryParse(value, NumberStyles.Number, null, out decimal zero) && zero == decimal.Zero)
+                value = string.Empty;       //零值不顯示 (同 TAxLabel)
             tc.Raw = raw;
             tc.Text = value;
             DataGridViewCell cell = Rows[row].Cells[col];
