@@ -58,6 +58,13 @@ namespace Program.Tests
                 return Enumerable.Range(rc.Left, rc.Width).SelectMany(x => Enumerable.Range(rc.Top, rc.Height).Select(y => bmp.GetPixel(x, y))).ToArray();
             }
         }
+        //控制項自己畫出的 area 範圍裡的底色 (最多的顏色) 與其上符合 ink 的像素數 (字是否看得見)
+        public static int Ink(Control c, Func<System.Drawing.Color, bool> ink, out System.Drawing.Color ground, System.Drawing.Rectangle? area = null)
+        {
+            var px = Pixels(c, area);
+            ground = px.GroupBy(p => p).OrderByDescending(g => g.Count()).First().Key;
+            return px.Count(ink);
+        }
         //控制項在上層 ancestor 裡的位置 (依各層 Location)
         public static System.Drawing.Rectangle BoundsIn(Control c, Control ancestor)
         {

@@ -153,6 +153,20 @@ namespace Program.Tests
         }
 
         //收下單觸發的畫面 (如 071 的下單匣)
+        [Fact]
+        public void TheBidBarsAndCaptionArePaintedInTheDepthBarColour()
+        {
+            using (var form = new Form())
+            {
+                var depth = Open(form, out _);
+                var tb = Field<TAxTable>(depth, "tbDepth");
+                Sync(depth, "2330", "台積電");
+                //PriceStatusA1: 色盤的委買量條色 (粉紅), 畫第一檔委買量條 (120/150) 與 "委 買" 字
+                foreach (var (col, row) in new[] { (0, 1), (2, 0) })
+                    Assert.True(AxisStart.Ink(tb, p => p.R > 120 && p.R > p.G + 40, out _, tb.GetCellDisplayRectangle(col, row, true)) > 20, $"{col},{row}");
+            }
+        }
+
         private class OrderBox : TAxForm
         {
             public string Order;

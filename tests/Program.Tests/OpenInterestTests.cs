@@ -215,5 +215,22 @@ namespace Program.Tests
                 Assert.Equal(new[] { "台指期", "小台指", "小型S&P", "台幣小計", "美金小計" }, Col(part, "colCommName"));
             }
         }
+
+        [Fact]
+        public void TheStatusBarShowsItsYellowStatusAndTimeAndItsBlackCaptionOnAGreyGround()
+        {
+            var part = Open("", out var form);
+            using (form)
+            {
+                //StatusBar: 深灰底; 查詢完成與時間黃字 (Yellow), 查詢時間黑字 (Black)
+                var tb = Field<TAxTable>(part, "tbStatus");
+                foreach (var col in new[] { 1, 3 })
+                {
+                    Assert.True(AxisStart.Ink(tb, p => p.R > 200 && p.G > 200 && p.B < 100, out var ground, tb.GetCellDisplayRectangle(col, 0, true)) > 20);
+                    Assert.True(ground.GetBrightness() < 0.5f);
+                }
+                Assert.True(AxisStart.Ink(tb, p => p.GetBrightness() < 0.1f, out _, tb.GetCellDisplayRectangle(2, 0, true)) > 20);
+            }
+        }
     }
 }

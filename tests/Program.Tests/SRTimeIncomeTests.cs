@@ -214,5 +214,20 @@ namespace Program.Tests
             }
             File.Delete(Path.GetFullPath(Path.Combine(AxisHost.BinDir, "..", "stubs", "Axis", "home", "user", "A123456789", "ext", "TX_SRTimeIncome_###.xml")));
         }
+
+        [Fact]
+        public void TheSplitPanelsKeepTheirDesignersBlackUnderTheWhiteCaptions()
+        {
+            using (var form = new Form())
+            {
+                //分割面板底 CONTENT_BACKGROUND 色盤無此色: 保留設計的黑底, 其上漸層標題列的 當沖彙整/非當沖彙整 白字
+                var sr = Open(form, out _);
+                foreach (var name in new[] { "labDT", "labInv" })
+                {
+                    Assert.True(AxisStart.Ink(Field<Control>(sr, name), p => p.GetBrightness() > 0.95f, out var ground) > 20, name);
+                    Assert.True(ground.GetBrightness() < 0.7f, name);
+                }
+            }
+        }
     }
 }

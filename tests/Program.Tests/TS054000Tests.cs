@@ -76,5 +76,18 @@ namespace Program.Tests
                     Assert.Equal("鴻海,台積電", Rows(tabs));
                 }
         }
+
+        [Fact]
+        public void TheReportTabsAreDarkUnderTheReportsWhiteCaptions()
+        {
+            using (var form = new Form())
+            {
+                //頁籤 Color08: 設計的黑底; 委託回報 (128) 的 種類: (Silver 白字) 看得見
+                var tabs = Open(form, null, out _);
+                var label = AxisStart.Find<Control>(tabs.TabContentForm, "labKind");
+                Assert.True(AxisStart.Ink(label, p => p.GetBrightness() > 0.8f, out var ground) > 20);
+                Assert.True(ground.GetBrightness() < 0.2f);
+            }
+        }
     }
 }

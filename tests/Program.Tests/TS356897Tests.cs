@@ -89,5 +89,23 @@ namespace Program.Tests
                 Assert.Equal("非當沖交割金損益明細", view.Screen.ScreenTitle);
             }
         }
+
+        [Fact]
+        public void TheSummaryTableDrawsItsWhiteCaptionsOnABlackGround()
+        {
+            var view = Open("9A950012345;9A950012345;2330;000001", out var form);
+            using (form)
+            {
+                //摘要表底 BLACK_FF4: 黑; 總損益、總報酬率 (NORMAL) 白字
+                form.Size = new Size(1100, 400);
+                AxisHost.Pump(300);
+                var tb = AxisStart.Find<TAxTable>(view.Screen, "tbMsg");
+                foreach (var col in new[] { 4, 6 })
+                {
+                    Assert.True(AxisStart.Ink(tb, p => p.GetBrightness() > 0.8f, out var ground, tb.GetCellDisplayRectangle(col, 0, true)) > 20);
+                    Assert.True(ground.GetBrightness() < 0.2f);
+                }
+            }
+        }
     }
 }

@@ -194,5 +194,21 @@ namespace Program.Tests
                 Assert.Equal(7m, Ctl<NumericUpDown>(view, "TickNum").Value);
             }
         }
+
+        [Fact]
+        public void ThePanelShowsTheControlGroundUnderItsBlackLabelsAndTheTimerBarInWhite()
+        {
+            using (var form = new Form())
+            {
+                var view = Open(form);
+                //ControlBack: 系統控制項底色, 其上無自己顏色的標籤畫黑字
+                var label = Ctl<Label>(view, "label3");
+                Assert.True(AxisStart.Ink(label, p => p.GetBrightness() < 0.2f, out var ground) > 20);
+                Assert.True(ground.GetBrightness() > 0.9f);
+                //監控時段設定: 設計的藍底白字 (色盤無 System/PriceZeroForeground)
+                Assert.True(AxisStart.Ink(Ctl<Control>(view, "labCond"), p => p.GetBrightness() > 0.9f, out ground) > 20);
+                Assert.Equal(System.Drawing.Color.FromArgb(0, 128, 255).ToArgb(), ground.ToArgb());
+            }
+        }
     }
 }

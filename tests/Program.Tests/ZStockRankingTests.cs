@@ -238,5 +238,21 @@ namespace Program.Tests
                 foreach (var file in Directory.GetFiles(ext).Except(before)) File.Delete(file);
             }
         }
+
+        [Fact]
+        public void CaptionsInAColourNumberThePaletteLacksKeepTheirDesignersWhite()
+        {
+            using (var form = new Form())
+            {
+                var z = Open(form);
+                //Label: 色盤無此色, 標籤、選項與勾選框保留設計的白字, 畫在深色的表單底上 (選項與勾選框的字在方框右邊)
+                foreach (var name in new[] { "labSymbName", "Radio_up", "Check_ShowTryInfo" })
+                {
+                    var c = Field<Control>(z, name);
+                    Assert.True(AxisStart.Ink(c, p => p.GetBrightness() > 0.8f, out var ground, new System.Drawing.Rectangle(c is Label ? 0 : 16, 0, c.Width, c.Height)) > 20, name);
+                    Assert.True(ground.GetBrightness() < 0.3f, name);
+                }
+            }
+        }
     }
 }

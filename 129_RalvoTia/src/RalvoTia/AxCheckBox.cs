@@ -66,9 +66,10 @@ namespace RalvoTia
 
         private void UpdateBgPalette()
         {
+            Color c;
             if (this.BgIdx != HTSColorIndex.Unknown)
             {
-                this.BackColor = (this.onHtsColorRequest != null) ? this.onHtsColorRequest(this.BgIdx) : TAxUtility.GetDesignPaletteColor(this.BgIdx);
+                if (!(c = (this.onHtsColorRequest != null) ? this.onHtsColorRequest(this.BgIdx) : TAxUtility.GetDesignPaletteColor(this.BgIdx)).IsEmpty) this.BackColor = c;    //色盤無此色: 保留設計的顏色
             }
             else if (this.Parent != null)
             {
@@ -78,9 +79,10 @@ namespace RalvoTia
 
         private void UpdateFgPalette()
         {
+            Color c;
             if (this.FgIdx != HTSColorIndex.Unknown)
             {
-                this.ForeColor = (this.onHtsColorRequest != null) ? this.onHtsColorRequest(this.FgIdx) : TAxUtility.GetDesignPaletteColor(this.FgIdx);
+                if (!(c = (this.onHtsColorRequest != null) ? this.onHtsColorRequest(this.FgIdx) : TAxUtility.GetDesignPaletteColor(this.FgIdx)).IsEmpty) this.ForeColor = c;    //色盤無此色: 保留設計的顏色
             }
             else if (this.Parent != null)
             {

@@ -179,9 +179,10 @@ namespace RalvoTia
         /// </summary>
         void UpdateBgPalette()
         {
+            Color c;
             if ((int)BgIdx != -1)
             {
-                BackColor = (onHtsColorRequest != null) ? onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx);
+                if (!(c = (onHtsColorRequest != null) ? onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx)).IsEmpty) BackColor = c;    //色盤無此色: 保留設計的顏色
             }
         }
 
@@ -190,9 +191,10 @@ namespace RalvoTia
         /// </summary>
         void UpdateFgPalette()
         {
+            Color c;
             if ((int)FgIdx != -1)
             {
-                ForeColor = (onHtsColorRequest != null) ? onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx);
+                if (!(c = (onHtsColorRequest != null) ? onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx)).IsEmpty) ForeColor = c;    //色盤無此色: 保留設計的顏色
             }
         }
 

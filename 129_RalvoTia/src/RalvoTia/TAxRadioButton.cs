@@ -64,9 +64,10 @@ namespace RalvoTia
 
         void UpdateBgPalette()
         {
+            Color c;
             if (BgIdx != HTSColorIndex.lastEmpty)
             {
-                BackColor = onHtsColorRequest != null ? onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx);
+                if (!(c = onHtsColorRequest != null ? onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx)).IsEmpty) BackColor = c;     //色盤無此色: 保留設計的顏色
             }
             else
             {
@@ -79,9 +80,10 @@ namespace RalvoTia
 
         void UpdateFgPalette()
         {
+            Color c;
             if (FgIdx != HTSColorIndex.lastEmpty)
             {
-                ForeColor = onHtsColorRequest != null ? onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx);
+                if (!(c = onHtsColorRequest != null ? onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx)).IsEmpty) ForeColor = c;     //色盤無此色: 保留設計的顏色
             }
             else
             {

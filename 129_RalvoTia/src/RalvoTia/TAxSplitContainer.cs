@@ -106,13 +106,14 @@ namespace RalvoTia
             {
                 panel.Font = ex.Font;
             }
+            Color c;
             if (attr.HasFlag(SPAttribute.attrBg) && ex.BackColorIndex != HTSColorIndex.lastEmpty)
             {
-                panel.BackColor = onHtsColorRequest != null ? onHtsColorRequest(ex.BackColorIndex) : TAxUtility.GetDesignPaletteColor(ex.BackColorIndex);
+                if (!(c = onHtsColorRequest != null ? onHtsColorRequest(ex.BackColorIndex) : TAxUtility.GetDesignPaletteColor(ex.BackColorIndex)).IsEmpty) panel.BackColor = c;     //色盤無此色: 保留設計的顏色
             }
             if (attr.HasFlag(SPAttribute.attrFg) && ex.ForeColorIndex != HTSColorIndex.lastEmpty)
             {
-                panel.ForeColor = onHtsColorRequest != null ? onHtsColorRequest(ex.ForeColorIndex) : TAxUtility.GetDesignPaletteColor(ex.ForeColorIndex);
+                if (!(c = onHtsColorRequest != null ? onHtsColorRequest(ex.ForeColorIndex) : TAxUtility.GetDesignPaletteColor(ex.ForeColorIndex)).IsEmpty) panel.ForeColor = c;
             }
         }
 

@@ -133,10 +133,12 @@ namespace TorneNex
         {
             if (this.BgIdx != HTSColorIndex.KCLR_NONE)
             {
+                Color c;
                 if (this.TxOwner != null)
-                    this.BackColor = this.TxOwner.GetIndexColor((int)this.BgIdx);
+                    c = this.TxOwner.GetIndexColor((int)this.BgIdx);
                 else
-                    this.BackColor = TAxUtility.GetDesignPaletteColor(this.BgIdx);
+                    c = TAxUtility.GetDesignPaletteColor(this.BgIdx);
+                if (!c.IsEmpty) this.BackColor = c;      //色盤無此色: 保留設計的顏色
             }
         }
 
@@ -144,10 +146,12 @@ namespace TorneNex
         {
             if (this.FgIdx != HTSColorIndex.KCLR_NONE)
             {
+                Color c;
                 if (this.TxOwner != null)
-                    this.ForeColor = this.TxOwner.GetIndexColor((int)this.FgIdx);
+                    c = this.TxOwner.GetIndexColor((int)this.FgIdx);
                 else
-                    this.ForeColor = TAxUtility.GetDesignPaletteColor(this.FgIdx);
+                    c = TAxUtility.GetDesignPaletteColor(this.FgIdx);
+                if (!c.IsEmpty) this.ForeColor = c;      //色盤無此色: 保留設計的顏色
             }
         }
 

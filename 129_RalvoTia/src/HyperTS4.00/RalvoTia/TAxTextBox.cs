@@ -155,16 +155,18 @@ namespace RalvoTia
         /// </summary>
         private void UpdateBgPalette()
         {
-            if (BgIdx != HTSColorIndex.Disable)
-                BackColor = onHtsColorRequest == null ? TAxUtility.GetDesignPaletteColor(BgIdx) : onHtsColorRequest(BgIdx);
+            Color c;
+            if (BgIdx != HTSColorIndex.Disable && !(c = onHtsColorRequest == null ? TAxUtility.GetDesignPaletteColor(BgIdx) : onHtsColorRequest(BgIdx)).IsEmpty)
+                BackColor = c;      //色盤無此色: 保留設計的顏色
         }
         /// <summary>
         /// 問調色盤設定函數
         /// </summary>
         private void UpdateFgPalette()
         {
-            if (FgIdx != HTSColorIndex.Disable)
-                ForeColor = onHtsColorRequest == null ? TAxUtility.GetDesignPaletteColor(FgIdx) : onHtsColorRequest(FgIdx);
+            Color c;
+            if (FgIdx != HTSColorIndex.Disable && !(c = onHtsColorRequest == null ? TAxUtility.GetDesignPaletteColor(FgIdx) : onHtsColorRequest(FgIdx)).IsEmpty)
+                ForeColor = c;      //色盤無此色: 保留設計的顏色
         }
         /// <summary>
         /// 即時資料更新函數

@@ -201,10 +201,11 @@ namespace RalvoTia
 
         private void UpdateBgPalette()
         {
+            Color c;
             if (BgIdx != HTSColorIndex.NONE)
             {
-                BackColor = onHtsColorRequest != null ?
-                    onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx);
+                if (!(c = onHtsColorRequest != null ?
+                    onHtsColorRequest(BgIdx) : TAxUtility.GetDesignPaletteColor(BgIdx)).IsEmpty) BackColor = c;     //色盤無此色: 保留設計的顏色
                 return;
             }
             if (Parent != null) BackColor = Color.Transparent;
@@ -212,10 +213,11 @@ namespace RalvoTia
 
         private void UpdateFgPalette()
         {
+            Color c;
             if (FgIdx != HTSColorIndex.NONE)
             {
-                ForeColor = onHtsColorRequest != null ?
-                    onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx);
+                if (!(c = onHtsColorRequest != null ?
+                    onHtsColorRequest(FgIdx) : TAxUtility.GetDesignPaletteColor(FgIdx)).IsEmpty) ForeColor = c;     //色盤無此色: 保留設計的顏色
                 return;
             }
             if (Parent != null) ForeColor = Parent.ForeColor;
