@@ -78,13 +78,17 @@ namespace Program.Tests
 
         static T Field<T>(object dlg, string name) => (T)dlg.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg);
 
+        static System.Drawing.Color ChangePriceBS;      //改價對話框的買賣別字色
         //下單服務 (ORDERMGM) 的確認盒列出的委託書號, 按確定送出; 改量/改價對話框先填入 input
         static Timer Confirm(List<string> sent, object input = null) => AxisStart.Drive(dlg =>
         {
             if (dlg.GetType().Name == "ChangeQty")
                 Field<QuaraNo.TAxAmount>(dlg, "axQty").SetQty((decimal)input);
             else if (dlg.GetType().Name == "ChangePrice")
+            {
                 Field<QuaraNo.TAxPrice>(dlg, "axPrice").SetPrice(QuaraNo.TPriceFlag.None, (decimal)input);
+                ChangePriceBS = Field<Control>(dlg, "txtBS").ForeColor;
+            }
             else if (dlg.GetType().Name == "Prompt")
             {
                 var grid = Field<DataGridView>(dlg, "gridSummary");
@@ -162,6 +166,7 @@ namespace Program.Tests
                     Assert.Equal(2, sent.Length);
                     Assert.Contains("S00000001 A0001B2330 600.00 1000 ", sent[0]);
                     Assert.Contains("S00000001 A0001B2330 601 2000 ", sent[1]);
+                    Assert.Equal(TorneNex.TAxUtility.GetDesignPaletteColor(TorneNex.HTSColorIndex.KCLR_TXTUP).ToArgb(), ChangePriceBS.ToArgb());      //買: 紅字
                 }
             }
         }

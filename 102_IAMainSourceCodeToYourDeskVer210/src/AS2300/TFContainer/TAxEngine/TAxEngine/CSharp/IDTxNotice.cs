@@ -566,7 +566,7 @@ namespace TorneNex
         , PriceStatusA2 = KCLR_DEPTHBARASK            //123 迷你五檔: 委賣量條與 "委 賣" 字
         , Bg146 = KCLR_BGLABEL
         , Bg8 = KCLR_TXTSTAY
-        , TxtRed = 420
+        , TxtRed = KCLR_TXTUP                          //128 改價: 買進與書號/未成交量的紅字 (同 TxtBlue 用色盤的文字色)
         , ZORDER_PRICE_DOWN = PALETTE_54
         , ZORDER_PRICE_UP = PALETTE_55
         , MSHTS_COLOR_INDEX_BUY = 423
@@ -866,8 +866,8 @@ namespace TorneNex
         , DlgStaticText = 682
         , TitleBar = 683
         , TxtBlue = KCLR_TXTBLUE
-        , TxtGreen = 684
-        , TxtWhite = 685
+        , TxtGreen = KCLR_TXTDOWN                      //128 改價: 賣出的綠字
+        , TxtWhite = KCLR_TXTNORMAL                     //128 改價: 訊息列白底
         , ub_dn = 5                           //130 期權部位: "5 值" 浮動損益顏色碼 (AT_CONDITION: 2 漲/5 跌/3 平)
         , ub_eq = 3
         , ub_up = 2
