@@ -96,10 +96,9 @@ namespace Program.Tests
                 var grid = Field<TAxGrid>(dt, "gridData");
                 foreach (var col in new[] { "ColQty", "ColPrice" })
                 {
-                    var px = AxisStart.Pixels(grid, System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(grid.Columns[col].Index, 1, false), -3, -3));
-                    var ground = px.GroupBy(c => c.ToArgb()).OrderByDescending(g => g.Count()).First().Key;
-                    Assert.Equal(System.Drawing.SystemColors.Control.ToArgb(), ground);
-                    Assert.Contains(px, c => c.ToArgb() == System.Drawing.Color.Black.ToArgb());
+                    var black = AxisStart.Ink(grid, c => c.ToArgb() == System.Drawing.Color.Black.ToArgb(), out var ground, System.Drawing.Rectangle.Inflate(grid.GetCellDisplayRectangle(grid.Columns[col].Index, 1, false), -3, -3));
+                    Assert.Equal(System.Drawing.SystemColors.Control.ToArgb(), ground.ToArgb());
+                    Assert.True(black > 0, col);
                 }
             }
         }

@@ -548,7 +548,7 @@ namespace TorneNex
         , Param1 = 408
         , Param2 = 409
         , StatusBackground = 410
-        , StatusBar = 24                              //084 未平倉: 狀態列深灰底 (色盤第 24 色 100,100,100), 其上黃字 (查詢完成, 時間) 與黑字 (查詢時間)
+        , StatusBar = PALETTE_24                      //084 未平倉: 狀態列深灰底 (色盤第 24 色 100,100,100), 其上黃字 (查詢完成, 時間) 與黑字 (查詢時間)
         , COLOR140 = KCLR_BGNORMAL
         , CAXIS = 412
         , Down = DOWN
