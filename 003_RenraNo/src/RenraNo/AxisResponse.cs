@@ -90,12 +90,12 @@ internal class AxisResponseSet : Dictionary<uint, AxisResponse>
     public void Dispose()
         {
             DateTime now = DateTime.Now;
-            long num = now.Hour * 10000 + now.Minute * 100 + now.Second;
+            long num = now.Hour * 3600 + now.Minute * 60 + now.Second;
             List<uint> list = [];
             foreach (KeyValuePair<uint, AxisResponse> item in this)
             {
                 long num2 = item.Value.DisposeTime;
-                if (num2 > 0L && Math.Abs(num - num2) >= 5L)
+                if (num2 > 0L && Math.Abs(num - ((num2 / 10000) * 3600 + (num2 / 100 % 100) * 60 + num2 % 100)) >= 5L)
                 {
                     item.Value.Dispose();
                     list.Add(item.Key);

@@ -38,7 +38,7 @@ namespace DALVIREL
 		private void gridRegW_SelectionChanged(object sender, System.EventArgs e)
 		{
 			DateTime now = DateTime.Now;
-			RegChgSymTime = now.Hour * 10000 + now.Minute * 100 + now.Second;
+			RegChgSymTime = now.Hour * 3600 + now.Minute * 60 + now.Second;
 			RegSymbSyncCondition();
 		}
 
@@ -190,7 +190,7 @@ namespace DALVIREL
 		private void gridRegW_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 			DateTime now = DateTime.Now;
-			long tm = now.Hour * 10000 + now.Minute * 100 + now.Second;
+			long tm = now.Hour * 3600 + now.Minute * 60 + now.Second;
 			if ((tm - RegChgSymTime) > 1)
 				RegSymbSyncCondition();
 		}

@@ -1131,7 +1131,7 @@ namespace RalvoTia
                 // 是否切換太快
                 {
                     DateTime t = DateTime.Now;
-                    long nowTime = (t.Hour * 10000000) + (t.Minute * 100000) + (t.Second * 1000) + t.Millisecond;
+                    long nowTime = (t.Hour * 3600000) + (t.Minute * 60000) + (t.Second * 1000) + t.Millisecond;
                     long timespan = nowTime - this._FireTime;
 
                     if (timespan < 0 || timespan >= this.SelectInterval)
