@@ -679,13 +679,15 @@ namespace TX_Maintenance
             System.Windows.Forms.DataGridViewCell value1 = gridMaintenance.Rows[e.RowIndex1].Cells[ColDate.Index];
             System.Windows.Forms.DataGridViewCell value2 = gridMaintenance.Rows[e.RowIndex2].Cells[ColDate.Index];
 
-            if (value1.Value == null || string.IsNullOrEmpty(value1.Value.ToString()))
+            bool empty1 = value1.Value == null || string.IsNullOrEmpty(value1.Value.ToString());
+            bool empty2 = value2.Value == null || string.IsNullOrEmpty(value2.Value.ToString());
+            if (empty1 && !empty2)
             {
                 e.SortResult = (isDesc) ? 1 : -1;
             }
-            else if (value2.Value == null || string.IsNullOrEmpty(value2.Value.ToString()))
+            else if (empty2 && !empty1)
             {
-                e.SortResult = (isDesc) ? 1 : -1;
+                e.SortResult = (isDesc) ? -1 : 1;
             }
             else if (e.Column.Name == ColSeq.Name
                 || e.Column.Name == ColRQty.Name
