@@ -221,5 +221,60 @@ namespace Program.Tests
                 Assert.Equal("開始時間不得早於 08:30:00！", Assert.Single(said));
             }
         }
+
+        [Fact]
+        public void AFixedQtySplitPastTheCloseHandsNoOrdersToTheOrderBox()
+        {
+            using (var form = new Form())
+            {
+                var view = Open(form);
+                Mode(view, "btnFixedQty");
+                OrderQty = 10;
+                Ctl<DateTimePicker>(view, "dtStartTime").Value = At(13, 29, 0);      //13:29:00, 13:29:30 各 4 張, 第三筆已過收盤
+                Ctl<NumericUpDown>(view, "intervalSec").Value = 30;
+                Ctl<NumericUpDown>(view, "eachOrderQty").Value = 4;
+                var said = new List<string>();
+                using (Answer(said))
+                    Assert.Equal("", Notice(view, "TX.EAGLE.CONDSETTINGS.GETINFO", ""));
+                Assert.Equal("委託下單時間將超過收盤時間，請重新調整！", Assert.Single(said));
+                Assert.Empty(Sent);
+            }
+        }
+
+        [Fact]
+        public void AnIntervalLongerThanADayGivesOneOrder()
+        {
+            using (var form = new Form())
+            {
+                var view = Open(form);
+                OrderQty = 10;
+                Ctl<DateTimePicker>(view, "dtStartTime").Value = At(9, 0, 0);
+                Ctl<DateTimePicker>(view, "dtEndTime").Value = At(13, 0, 0);
+                Ctl<NumericUpDown>(view, "intervalSec").Value = 90000;              //25 小時: 下一筆已是隔日
+                Press(view, "btnCal");
+                Assert.Equal(new[] { "09:00:00" }, Column(view, 1));
+                Assert.Equal(new[] { "10" }, Column(view, 2));
+            }
+        }
+
+        [Fact]
+        public void ARandomSplitFromSettingsSavedOnAnEarlierDayEndsByTheClose()
+        {
+            using (var form = new Form())
+            {
+                var view = Open(form);
+                Mode(view, "btnRTRQ");
+                Ctl<DateTimePicker>(view, "dtStartTime").Value = At(13, 29, 0).AddDays(-1);     //前一日存下的設定
+                Notice(view, "TX.PFDOC.CONDSETTINGS.EXPORT", "G1");
+                Notice(view, "TX.PFDOC.CONDSETTINGS.IMPORT", "G1");
+                OrderQty = 20;
+                Ctl<NumericUpDown>(view, "rtrqMM").Value = 10;
+                Ctl<NumericUpDown>(view, "rtrqSS").Value = 0;
+                Ctl<NumericUpDown>(view, "rtrqOrderCount").Value = 5;
+                Press(view, "btnCal");
+                Assert.Equal(5, Column(view, 1).Length);
+                Assert.All(Column(view, 1), t => Assert.True(string.CompareOrdinal(t, "13:29:59") <= 0, t));
+            }
+        }
     }
 }

@@ -230,6 +230,10 @@ namespace TX_FixedTimeFixedQty
                 else 
                 {
                     sendTime = sendTime.AddSeconds(Convert.ToDouble(intervalSec.Value));
+                    if (sendTime.Date != dtStartTime.Value.Date) //跨日跳出
+                    {
+                        break;
+                    }
                     time = System.Convert.ToDecimal(sendTime.ToString("HHmmss"));
                 }
                 
@@ -417,6 +421,7 @@ namespace TX_FixedTimeFixedQty
                 averQty = qty / (recs - 1) + 1;
                 for (int i = 0; i < recs - 2; i++)
                 {
+                    if (averQty > qty) averQty = qty; //不超過剩餘值
                     if (randQty[i] + averQty <= limit)
                     {
                         randQty[i] += averQty;
@@ -623,6 +628,7 @@ namespace TX_FixedTimeFixedQty
             {
                 MessageBox.Show(GetMainScreen().AxisMainWindow, "委託下單時間將超過收盤時間，請重新調整！", "試算",
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                calList.Clear();
                 return false;
             }
             return true;
@@ -654,7 +660,7 @@ namespace TX_FixedTimeFixedQty
             tempValue = pfDoc.GetNodeValue(pfGuid, "CONDITION", OrderQuantity.Name, "Num", eachOrderQty.Value.ToString());
             eachOrderQty.Value = Convert.ToDecimal(tempValue);
             tempValue = pfDoc.GetNodeValue(pfGuid, "CONDITION", StartTime.Name, "StartTime", dtStartTime.Value.ToString());
-            dtStartTime.Value = Convert.ToDateTime(tempValue);
+            dtStartTime.Value = DateTime.Today.Add(Convert.ToDateTime(tempValue).TimeOfDay);
             tempValue = pfDoc.GetNodeValue(pfGuid, "CONDITION", EndTime.Name, "EndTime", dtEndTime.Value.ToString());
             dtEndTime.Value = Convert.ToDateTime(tempValue);
             tempValue = pfDoc.GetNodeValue(pfGuid, "CONDITION", OrderInterval.Name, "Num", intervalSec.Value.ToString());
