@@ -13,7 +13,7 @@ using Xunit;
 namespace Program.Tests
 {
     // TX_StopLoss 庫存空單停損 (011): 外掛送出的鷹眼通條件單 (特殊標記 ....RSL) 列表, 篩選, 刪單, 條件設定存入共用設定檔
-    // 資料: tests/data/stoploss (鷹眼通 1.0 條件單 vsboscpx.e: 2330 現買 / 2317 券買 監控中, 2454 已刪除, 另一筆 2330 非本外掛;
+    // 資料: tests/data/stoploss (鷹眼通 1.0 條件單 vsboscpx.e: 2330 現買 / 2317 券買 監控中, 2454 已刪除, 另兩筆 2330 非本外掛 (一筆標記不足 8 碼);
     // 庫存 ah051031: 2330 現股 5, 2603 現股 3 融資 2, 2454 無), tab/AXIS.INI 啟用鷹眼通 1.0+2.0
     public class StopLossTests
     {

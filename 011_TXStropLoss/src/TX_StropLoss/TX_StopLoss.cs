@@ -403,7 +403,8 @@ namespace TX_StopLoss
             else
                 panelCond.Enabled = true;
 
-            pfDoc.SetValue("COND", "", "ShortSL", checkShortSL.Checked.ToString(), true);
+            if (pfDoc != null)
+                pfDoc.SetValue("COND", "", "ShortSL", checkShortSL.Checked.ToString(), true);
         }
 
         private void comboPrice_SelectedIndexChanged(object sender, EventArgs e)
@@ -415,23 +416,27 @@ namespace TX_StopLoss
                     numPriceTicks.Enabled = true;
                 else
                     numPriceTicks.Enabled = false;
-                pfDoc.SetValue("COND", "", "OrdPrice", item.code, true);
+                if (pfDoc != null)
+                    pfDoc.SetValue("COND", "", "OrdPrice", item.code, true);
             }
         }
 
         private void numIncrease_ValueChanged(object sender, EventArgs e)
         {
-            pfDoc.SetValue("COND", "", "Increase", numIncrease.Value.ToString(), true);
+            if (pfDoc != null)
+                pfDoc.SetValue("COND", "", "Increase", numIncrease.Value.ToString(), true);
         }
 
         private void numLimitUpTicks_ValueChanged(object sender, EventArgs e)
         {
-            pfDoc.SetValue("COND", "", "LimitUpTicks", numLimitUpTicks.Value.ToString(), true);
+            if (pfDoc != null)
+                pfDoc.SetValue("COND", "", "LimitUpTicks", numLimitUpTicks.Value.ToString(), true);
         }
 
         private void numPriceTicks_ValueChanged(object sender, EventArgs e)
         {
-            pfDoc.SetValue("COND", "", "OrdTicks", numPriceTicks.Value.ToString(), true);
+            if (pfDoc != null)
+                pfDoc.SetValue("COND", "", "OrdTicks", numPriceTicks.Value.ToString(), true);
         }
         private void NoticeUpdate(Dictionary<string, string> notice)
         {
@@ -1270,7 +1275,7 @@ namespace TX_StopLoss
             if (string.IsNullOrEmpty(tag))
                 return false;
 
-            if (tag.Substring(5, 3).Equals("RSL"))
+            if (tag.Length >= 8 && tag.Substring(5, 3).Equals("RSL"))
                 return true;
 
             return false;
