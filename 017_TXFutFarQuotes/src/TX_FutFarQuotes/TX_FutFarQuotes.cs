@@ -240,7 +240,7 @@ namespace TX_FutFarQuotes
         {
             int row = e.RowIndex;
             // #SCORE-2171 設定商品名稱的tooltip
-            if (e.ColumnIndex == tFutGridFarQuotes.Columns["ColName"].Index && e.Value != null)
+            if (row >= 0 && e.ColumnIndex == tFutGridFarQuotes.Columns["ColName"].Index && e.Value != null)
             {
                 var c = tFutGridFarQuotes.Rows[row].Cells[e.ColumnIndex];
                 var symbCodeIdx = tFutGridFarQuotes.Columns["ColSymb"].Index;

@@ -534,7 +534,7 @@ namespace TX_ZStockRanking
         private void QuotesGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int rowIndex = e.RowIndex;
-            if (e.ColumnIndex == col_snam.Index && e.Value != null)
+            if (rowIndex >= 0 && e.ColumnIndex == col_snam.Index && e.Value != null)
             {
                 DataGridViewRow dr = QuotesGrid.Rows[rowIndex];
                 if (dr != null)

@@ -219,7 +219,7 @@ namespace TX_StkInventory
         private void gridStkInv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int rowIdx = e.RowIndex;
-            if (e.ColumnIndex == this.gridStkInv.Columns["ColName"].Index && e.Value != null)
+            if (rowIdx >= 0 && e.ColumnIndex == this.gridStkInv.Columns["ColName"].Index && e.Value != null)
             {
                 DataGridViewCell cell = this.gridStkInv.Rows[rowIdx].Cells[e.ColumnIndex];
 

@@ -115,7 +115,7 @@ namespace TX_IdxQuotes
 		{
 			int rowIndex = e.RowIndex;
 
-			if (e.ColumnIndex == gridIdx.Columns["ColName"].Index)
+			if (rowIndex >= 0 && e.ColumnIndex == gridIdx.Columns["ColName"].Index)
 			{
 				if (e.Value != null)
 				{
