@@ -134,5 +134,20 @@ namespace Program.Tests
             Assert.Empty(trace.Find("[觸發]"));
             Assert.Single(trace.Find("mid(vohofodr"));
         }
+
+        //只有觸價單的策略: 不送進場單也成立, 行情觸及時送出觸價單
+        [Fact]
+        public void AStrategyOfMITConditionsAloneStartsAndOrdersOnTouch()
+        {
+            Open();
+            Assert.Equal("@@OK@@", engine.NoticeTxMessageRecursive("SSENGINE.NEW.STRATEGY.ORDER",
+                "func=DuringTime|stime=1|etime=235900#func=MIT|oprc=23020|bprc=23050|qty=1|bs=S|otyp=L|oknd=0#"));
+            Assert.Empty(trace.Find("mid(vohofodr"));
+            AxisHost.Pump(1000);
+            Send(DLLDispatch.DLL_ALERT, "alert");
+            AxisHost.Pump(800);
+            Assert.Single(trace.Find("觸價單[觸發] 現價[23015]"));
+            Assert.Single(trace.Find("mid(vohofodr"));
+        }
     }
 }

@@ -233,6 +233,7 @@ namespace StrategyScan
 
                 if (items != null)
                 {
+                    int booked = this.SBook.Count;
                     for (int i = 0; i < items.Count(); i++)
                     {
                         string item = items[i];
@@ -282,6 +283,13 @@ namespace StrategyScan
                     {
                         this.TxMessageBroadcast("SSENGINE.NEW.ORDER.KEY", oklist);
 
+                        if (string.IsNullOrEmpty(rlst))
+                        {
+                            rlst = "@@OK@@";
+                        }
+                    }
+                    else if (soreq == null && foreq == null && this.SBook.Count > booked)
+                    {
                         if (string.IsNullOrEmpty(rlst))
                         {
                             rlst = "@@OK@@";
