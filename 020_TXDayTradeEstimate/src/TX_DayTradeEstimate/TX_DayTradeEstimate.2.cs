@@ -114,7 +114,8 @@ namespace TX_DayTradeEstimate
                         {
                             OSeq = sDRpt.order_no,
                             Price = Price,
-                            RemailDealQty = dRtsQty
+                            RemailDealQty = dRtsQty,
+                            IsLendStockSell = sDRpt.s_buys.Equals("現先賣")
                         };
 
                         Detail.Add(Data);
