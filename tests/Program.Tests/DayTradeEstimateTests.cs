@@ -14,10 +14,10 @@ namespace Program.Tests
     public class DayTradeEstimateTests
     {
         private static AxisHost Host;
-        private static TAxForm Open(out Form form, string user = null)
+        private static TAxForm Open(out Form form, string user = null, string data = "daytradeestimate")
         {
             form = new Form { Width = 900, Height = 600 };
-            var host = Host = new AxisHost(AxisStart.Data("daytradeestimate"), user);
+            var host = Host = new AxisHost(AxisStart.Data(data), user);
             host.StartServices(form);
             var view = host.Open("TX_DayTradeEstimate.TX_DayTradeEstimate.TX_DayTradeEstimate", form);
             form.Show();
@@ -110,6 +110,20 @@ namespace Program.Tests
                 Assert.Equal("605.50", Col(f, "UzGrid", "ColAvgDealPrice")[0]);
                 Assert.Equal("612", Col(f, "UzGrid", "ColCurrentPrice")[0]);
                 Assert.Equal("9,083", Col(f, "UzGrid", "ColUnrealizePL")[0]);
+            }
+        }
+
+        //主動回報 2330 賣品償還 1 張: 與查詢一樣略過, 未沖銷表不變 (tests/data/daytradeestimate-repay)
+        [Fact]
+        public void ARepaymentDealNoticeLeavesThePositionsAlone()
+        {
+            var f = Open(out var form, data: "daytradeestimate-repay");
+            using (form)
+            {
+                Host.SendRealtime();
+                AxisHost.Pump(1500);
+                Assert.Equal(new[] { "2330", "" }, Col(f, "UzGrid", "ColSymb"));
+                Assert.Equal("1", Col(f, "UzGrid", "ColQty")[0]);
             }
         }
 

@@ -587,7 +587,7 @@ namespace TX_DayTradeEstimate
 			if (Func.Equals("4"))
 			{
 				SDealRptRec Rec = AxRptNotice.GetDealRpt(SymbMarket.All, TmpAcno, omkt) as SDealRptRec;
-				if (Rec != null)
+				if (Rec != null && !Rec.omkt.Equals("E") && !Rec.s_buys.Equals("賣品償還"))
 				{
 					// 成交
 					String deal_qty;
