@@ -113,6 +113,20 @@ namespace Program.Tests
             }
         }
 
+        //ah051027 第一個帳號回覆過短 (查無): 仍續查下一帳號, 9A95-0099999 的 2454 得到可否當沖 (tests/data/daytradeestimate-short)
+        [Fact]
+        public void AShortReplyForOneAccountStillQueriesTheNext()
+        {
+            var f = Open(out var form, data: "daytradeestimate-short");
+            using (form)
+            {
+                var symbs = Col(f, "UzGrid", "ColSymb");
+                var i = Array.IndexOf(symbs, "2454");
+                Assert.True(i >= 0, string.Join(",", symbs));
+                Assert.Equal("是", Col(f, "UzGrid", "ColEnableDT")[i]);
+            }
+        }
+
         //主動回報 2330 賣品償還 1 張: 與查詢一樣略過, 未沖銷表不變 (tests/data/daytradeestimate-repay)
         [Fact]
         public void ARepaymentDealNoticeLeavesThePositionsAlone()

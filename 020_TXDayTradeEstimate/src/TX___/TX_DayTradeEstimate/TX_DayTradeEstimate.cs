@@ -136,6 +136,8 @@ namespace TX_DayTradeEstimate
         {
             if (oub == IntPtr.Zero || len_oub <= 70)
             {
+                Req051027AccList.RemoveAt(0);
+                ReqDTInfo();
                 return;
             }
 

@@ -1,0 +1,1 @@
+../daytradeestimate/vrhos000.B
