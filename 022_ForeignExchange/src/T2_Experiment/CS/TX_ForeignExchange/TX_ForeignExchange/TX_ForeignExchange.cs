@@ -126,7 +126,7 @@ namespace TX_ForeignExchange
 				{
 					ACCNA_.Text = item.code;
 				}
-				else if (comboAcno.Items.Count > 2)
+				else if (comboAcno.Items.Count > 1)
 				{
 					this.comboAcno.SelectedIndex = 1;
 					item = this.comboAcno.SelectedItem as TAxAccountItem;
