@@ -351,6 +351,7 @@ namespace DISPROXY
         private readonly RtsQueueList Queue1 = new RtsQueueList();
         private readonly RtsQueueList Queue2 = new RtsQueueList();
         private readonly List<string> OutQue = new List<string>();
+        private readonly object SyncRoot = new object();
 
         public RtsProxyQueueEx(int count)
         {
@@ -382,6 +383,7 @@ namespace DISPROXY
         /// <param name="data"></param>
         public void Push(string data)
         {
+            lock (SyncRoot)
             try
             {
                 RtsQueueList q = Queue();
@@ -407,28 +409,31 @@ namespace DISPROXY
         /// <returns></returns>
         public List<string> Pop()
         {
-            QNo = (QNo == 0 ? 1 : 0); 
-            OutQue.Clear();
-            RtsQueueList q = Queue(false);
-            if (q != null)
+            lock (SyncRoot)
             {
-                // overwrite data. should pop first
-                if (q.IsFull)
+                QNo = (QNo == 0 ? 1 : 0); 
+                OutQue.Clear();
+                RtsQueueList q = Queue(false);
+                if (q != null)
                 {
-                    for (int ii = q.PushNo; ii < MaxCount; ii++)
+                    // overwrite data. should pop first
+                    if (q.IsFull)
+                    {
+                        for (int ii = q.PushNo; ii < MaxCount; ii++)
+                        {
+                            OutQue.Add(q[ii]);
+                        }
+                    }
+                    // add normal data
+                    for (int ii = 0; ii < q.PushNo; ii++)
                     {
                         OutQue.Add(q[ii]);
                     }
+                    q.IsFull = false;
+                    q.PushNo = 0;
                 }
-                // add normal data
-                for (int ii = 0; ii < q.PushNo; ii++)
-                {
-                    OutQue.Add(q[ii]);
-                }
-                q.IsFull = false;
-                q.PushNo = 0;
+                return OutQue;
             }
-            return OutQue;
         }
 
         /// <summary>
