@@ -118,7 +118,7 @@ namespace Program.Tests
                 Get<TAxAmount>(opt, "axQty").SetQty(2);
                 price.SetPrice(TPriceFlag.Market, 0m);
                 AxisHost.Pump(200);
-                Assert.Equal("預估權利金/保證金：23,700", Msg(opt, 1));                         //市價賣跨式: (119 + 118) x 50 x 2
+                Assert.Equal("預估權利金/保證金：23,900", Msg(opt, 1));                         //市價賣跨式: (121 + 118) x 50 x 2
             }
         }
 

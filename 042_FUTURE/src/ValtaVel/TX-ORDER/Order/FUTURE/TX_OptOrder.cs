@@ -1075,8 +1075,8 @@ namespace TX_OptOrder
 						Symb = textSymb1.Text,
 						bs = btnBuy1.SelectedEx ? OrdBS.Buy : OrdBS.Sell,
 						Current = axPrice.GetPrice(TPriceFlag.Last1),
-						Bid = axPrice.GetPrice(TPriceFlag.Ref),
-						Ask = axPrice.GetPrice(TPriceFlag.Bid),
+						Bid = axPrice.GetPrice(TPriceFlag.Bid),
+						Ask = axPrice.GetPrice(TPriceFlag.Ask),
 						ULimited = axPrice.GetPrice(TPriceFlag.Up),
 						TagCurrent = TagCurrent1
 					};
