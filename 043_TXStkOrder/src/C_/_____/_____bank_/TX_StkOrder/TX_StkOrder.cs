@@ -402,8 +402,7 @@ namespace TX_StkOrder
 
                     btnFinancing.Enabled =
                     btnBearish.Enabled =
-                    btnLendStock.Enabled =
-                    btnArticleForSale.Enabled = true;
+                    btnLendStock.Enabled = true;
                 }
 
                 SetCondition(btnROD);
