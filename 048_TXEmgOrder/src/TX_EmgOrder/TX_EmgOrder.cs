@@ -486,7 +486,7 @@ namespace TX_EmgOrder
                 }
                 decimal costPre = Convert.ToInt64(Math.Ceiling(axQty.GetQty() * price * unit));
                 string costMessage = string.Format("預估成本：{0}", costPre.ToString("#,#.##########"));
-                string content = tbMsg.Rows[0].Cells[1].Value as string;
+                string content = (tbMsg.Rows[0].Cells[1].Value as string) ?? string.Empty;
                 int index = content.Contains("預估成本") == true ? content.IndexOf("預估成本") - 1 : content.Length;
                 if (btnSell.SelectedEx == true) 
                 { 

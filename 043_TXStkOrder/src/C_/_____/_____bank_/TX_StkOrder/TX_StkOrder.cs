@@ -879,7 +879,7 @@ namespace TX_StkOrder
                 str = string.Format("預估成本：{0}", cost.ToString("#,#.##########"));
             }
 
-            string cMessage = tbMsg.Rows[0].Cells[1].Value as string;
+            string cMessage = (tbMsg.Rows[0].Cells[1].Value as string) ?? string.Empty;
             int cLen = cMessage.Contains("預估成本") ? cMessage.IndexOf("預估成本") - 1 : cMessage.Length;
             if (!isCredit || price == 9999.95m || price == 0.01m)
             {
