@@ -227,7 +227,7 @@ namespace TX_StockNews
         #region 回報業務
         private bool TX_StockNews_onAfterTxReceive()
         {
-            int row_idx = 0;
+            int row_idx = NewsListGrid.Rows.Count > 0 ? 0 : -1;
             _PrepareMidFromRowIdxAndSend(row_idx);
             return true;
         }
@@ -379,7 +379,7 @@ namespace TX_StockNews
                     }
 
                     /// 空白行在記事內容
-                    m_str_NewsContent += System.Text.Encoding.Default.GetString(bOut).TrimEnd(new char[] {' '}).Replace("\r\n", "\r\n\r\n");
+                    m_str_NewsContent += System.Text.Encoding.Default.GetString(bOut).TrimEnd(new char[] {' ', '\0'}).Replace("\r\n", "\r\n\r\n");
                 }
             }
         }
