@@ -313,7 +313,7 @@ namespace TX_StkUnrealized
             }
             else if (string.IsNullOrEmpty(cell2.Value.ToString()))
             {
-                e.SortResult = bSortDescendingMode ? 1 : -1;
+                e.SortResult = bSortDescendingMode ? -1 : 1;
             }
             else if (e.Column.Name == this.ColQty.Name || e.Column.Name == this.ColCostPri.Name || e.Column.Name == this.ColCost.Name
                 || e.Column.Name == this.ColIncome.Name || e.Column.Name == this.ColGain.Name || e.Column.Name == this.ColIdx.Name
