@@ -33,7 +33,7 @@ namespace DALVIREL
                 : (alarm.Mkt.Equals('2')) ? SymbMarket.FUT
                 : (alarm.Mkt.Equals('3')) ? SymbMarket.WAR
                 : (alarm.Mkt.Equals('4')) ? SymbMarket.WAR_INFO
-                : (alarm.Mkt.Equals('5')) ? SymbMarket.ODD
+                : (alarm.Mkt.Equals('5') || alarm.Mkt.Equals('8')) ? SymbMarket.ODD
                 : (alarm.Mkt.Equals('7')) ? SymbMarket.OTCNV
                 : SymbMarket.TSE;
 
