@@ -154,6 +154,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnAllFuturesContractStepsDownFromFiftyByTheLowerTick()
+        {
+            using (var form = new Form())
+            {
+                var code = Open(form);
+                //全部到期個股期貨: 50 元以上 0.05, 以下 0.01; 由 50 往下一跳為 49.99
+                Assert.Equal(AxFutureKind.AllFutures, code.DecodeFutKind("NYFL6"));
+                Assert.Equal(-0.01m, code.FutureTickUnit("NYFL6", 50m, false));
+            }
+        }
+
+        [Fact]
         public void TheSymbolPickerListsTheMarketsCodesAndReturnsThePickedOne()
         {
             using (var form = new Form())

@@ -200,7 +200,7 @@ namespace DALVIREL
                     }
                     else
                     {
-                        return price >= 50m ? -0.05m : -0.01m;
+                        return price > 50m ? -0.05m : -0.01m;
                     }
                 default:
                     return plus ? 1m : -1m;
