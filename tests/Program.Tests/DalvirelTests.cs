@@ -166,6 +166,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AStrikeWithoutACallCodeStillLoadsTheOptionsAfterIt()
+        {
+            using (var form = new Form())
+            {
+                //18100 履約價只掛賣權: 買權代碼空白
+                var code = Open(form, host =>
+                {
+                    var file = Path.Combine(host.Home, "tab", "ocode.dat");
+                    var data = File.ReadAllBytes(file);
+                    var call = System.Text.Encoding.ASCII.GetBytes("TXO18100L6");
+                    int at = Enumerable.Range(0, data.Length - call.Length).First(i => call.Select((b, k) => data[i + k] == b).All(x => x));
+                    for (int k = 0; k < call.Length; k++) data[at + k] = (byte)' ';
+                    File.WriteAllBytes(file, data);
+                });
+                Assert.NotNull(code.CommNrmCode("TXO18100X6"));
+            }
+        }
+
+        [Fact]
         public void TheSymbolPickerListsTheMarketsCodesAndReturnsThePickedOne()
         {
             using (var form = new Form())

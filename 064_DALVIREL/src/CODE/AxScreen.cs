@@ -175,7 +175,7 @@ namespace DALVIREL
                                     mon = ToByteArray(pcom, 1);
                                 }
                                 {
-                                    String from = string.Format("{0}{1}{2}", call.Code.Substring(call.Code.Length - 1), year, mon);
+                                    String from = string.Format("{0}{1}{2}", (call.Code.Length > 0) ? call.Code.Substring(call.Code.Length - 1) : string.Empty, year, mon);
                                     foreach (OPCODE cp in opt.MonCommodities)
                                     {
                                         if (cp.Price.IndexOf(from) > 0)
