@@ -579,6 +579,12 @@ namespace DALVIREL
             //查詢文字為空回目錄過濾
             if(String.IsNullOrWhiteSpace(txtPattern.Text))
             {
+                DataView allView = gridSymbList.DataSource as DataView;
+                if ((treeCatalog.SelectedNode == null) && (allView != null))
+                {
+                    allView.RowFilter = String.Empty;
+                    allView.Sort = String.Empty;
+                }
                 CatalogFilter(treeCatalog.SelectedNode);
                 return;
             }            
