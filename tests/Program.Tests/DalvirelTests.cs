@@ -256,6 +256,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheWatchlistSearchTakesWildcardCharactersAsText()
+        {
+            using (var form = new Form())
+            {
+                var code = Open(form);
+                Exception error = null;
+                string[] listed = null;
+                using (Drive(dlg =>
+                {
+                    try { Field<TextBox>(dlg, "txtPattern").Text = "2*3"; }
+                    catch (Exception e) { error = e; }
+                    listed = AxisStart.Column(Field<DataGridView>(dlg, "gridSymbList"), 0);
+                    Close("btnCancel")(dlg);
+                }))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
+                Assert.Null(error);
+                Assert.Empty(listed);
+            }
+        }
+
+        [Fact]
         public void TheGroupAccountSetupListsTheAccountsAndSavesGroups()
         {
             using (var form = new Form())

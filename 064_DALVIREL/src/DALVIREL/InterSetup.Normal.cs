@@ -136,11 +136,26 @@ namespace DALVIREL
                     string type = "TYPE <> 'GROUP' AND TYPE <> 'THEME' AND TYPE <> 'INGRE'";
                     string kind = "Kind <> 'A_N1' AND Kind <> 'B_N1' AND Kind <> 'C_N1'";
                     string misc = "Misc <> 'POP' AND Misc <> 'N1' AND Misc <> 'N2' AND Misc <> 'F1' AND Misc <> 'F2'";
-                    string pattern = txtPattern.Text.Replace("'", "''");
+                    string pattern = EscapeLikeValue(txtPattern.Text);
                     view.RowFilter = $"(商品名稱 Like '%{pattern}%' OR 商品代碼 Like '{pattern}%' OR Misc Like '{pattern}%') AND {type} AND {kind} AND {misc}";
                     view.Sort = "Seq ASC, 商品代碼 ASC";
                 }
             }
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            var sb = new StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
         #endregion
 
@@ -765,10 +780,11 @@ namespace DALVIREL
         {
             // 以上傳封包數等於群組數於形成首封包
             #region 取自選股檔資料
-            for (int i = 0; i <= gridGroup.RowCount; i++)
+            int count = (int)Invoke((Func<int>)(() => gridGroup.RowCount));
+            for (int i = 0; i <= count; i++)
             {
-                string reqz = InterUDHeadReqs((i == 0 ? 'F' : (i >= gridGroup.RowCount) ? 'L' : 'M'), 'U', gridGroup.RowCount);
-                if (i >= gridGroup.RowCount) // 最後一筆請求尾封包
+                string reqz = InterUDHeadReqs((i == 0 ? 'F' : (i >= count) ? 'L' : 'M'), 'U', count);
+                if (i >= count) // 最後一筆請求尾封包
                 {
                     reqz += $"{i}";
                     AxCode.SendTR("vsboscpx", reqz, userTHstat.Push, HTSTxPath.D2LocMarket, (byte)(AxCode.TxKey + 1));
@@ -776,14 +792,14 @@ namespace DALVIREL
                 else
                 {
                     int n = 0;
-                    DataGridViewCell cellGroup = gridGroup.Rows[i].Cells[colGName.Name];
+                    DataGridViewCell cellGroup = (DataGridViewCell)Invoke((Func<DataGridViewCell>)(() => gridGroup.Rows[i].Cells[colGName.Name]));
                     if (cellGroup != null)
                     {
-                        string groupName = cellGroup.Value as string;
+                        string groupName = (string)Invoke((Func<string>)(() => cellGroup.Value as string));
                         if (groupName != null)
                         {
                             reqz += $"{i:00}{groupName.ToTxString(20, Encoding.Default)}@@"; // 產生request：群組0，自選股2
-                            string log = cellGroup.Tag as string;
+                            string log = (string)Invoke((Func<string>)(() => cellGroup.Tag as string));
                             if (log == null)
                                 log = string.Empty;
                             string[] rows = log.Split('\n');
@@ -824,8 +840,11 @@ namespace DALVIREL
                             reqz = reqz.Replace("@@", sizebuf);
 
                             AxCode.SendTR("vsboscpx", reqz, userTHstat.Push, HTSTxPath.D2LocMarket, (byte)(AxCode.TxKey + 1));
-                            progressUD.Value = (i + 1);
-                            labMsg.Text = $"上傳[{groupName}]   {i + 1}/{gridGroup.RowCount}";
+                            Invoke((Action)(() =>
+                            {
+                                progressUD.Value = (i + 1);
+                                labMsg.Text = $"上傳[{groupName}]   {i + 1}/{count}";
+                            }));
                         }
                     }
                 }
