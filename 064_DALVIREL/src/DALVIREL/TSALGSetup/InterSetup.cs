@@ -126,8 +126,15 @@ namespace DALVIREL
 		private void btnATest_Click(object sender, System.EventArgs e)
 		{
 			System.Media.SoundPlayer player = new System.Media.SoundPlayer();
-			player.SoundLocation = textCondAlert.Text;
-			player.Play();
+			try
+			{
+				player.SoundLocation = textCondAlert.Text;
+				player.Play();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(this, ex.Message, btnATest.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 
 		private void Integer_KeyPress(object sender, KeyPressEventArgs e)
