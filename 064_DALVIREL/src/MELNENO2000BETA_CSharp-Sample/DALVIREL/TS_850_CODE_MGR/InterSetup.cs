@@ -571,10 +571,12 @@ namespace DALVIREL {
 
         void InterSymbolsToGroup() {
             if(gridGroup.CurrentCell != null) {
-                string symbols = string.Empty;
+                string symbols = string.Empty, blanks = string.Empty;
                 foreach(DataGridViewRow row in gridInter.Rows) {
-                    symbols += string.Format("{0};{1};{2};{3}\n", row.Cells[colIMkt.Name].Value.ToString(), row.Cells[colIAlert.Name].Value.ToString(),
-                                                                  row.Cells[colICode.Name].Value.ToString(), row.Cells[colIName.Name].Value.ToString());
+                    string line = string.Format("{0};{1};{2};{3}\n", Convert.ToString(row.Cells[colIMkt.Name].Value), Convert.ToString(row.Cells[colIAlert.Name].Value),
+                                                                  Convert.ToString(row.Cells[colICode.Name].Value), Convert.ToString(row.Cells[colIName.Name].Value));
+                    if(string.IsNullOrEmpty(row.Cells[colICode.Name].Value as string)) blanks += line; /*空白列留作間隔, 只略去尾端的空白列*/
+                    else { symbols += blanks + line; blanks = string.Empty; }
                 }
                 gridGroup.CurrentCell.Tag = symbols;
             }
