@@ -185,6 +185,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheTurnoverEstimateUsesTheSavedRatioTable()
+        {
+            using (var form = new Form())
+            {
+                string ini = null;
+                var code = Open(form, host => File.WriteAllLines(ini = Path.Combine(host.Home, "user", host.User, "TSC_RatioOption.ini"),
+                    new[] { "[OPTION.]", "START_TIME=0900", "[RATION.]", "TOTAL_COUNT=2", "1=0900,3", "2=1000,2" }));
+                try
+                {
+                    //09:30 的成交值 100, 依 09:00 起的倍數 3 推估為 300
+                    Assert.Equal(300m, code.GetTseEstimate("0930", "100"));
+                }
+                finally
+                {
+                    File.Delete(ini);
+                }
+            }
+        }
+
+        [Fact]
         public void TheSymbolPickerListsTheMarketsCodesAndReturnsThePickedOne()
         {
             using (var form = new Form())

@@ -45,7 +45,7 @@ namespace DALVIREL
         {
             IniFile ini = new IniFile($@"{home}\user\{name}\TSC_RatioOption.ini");
 
-            if ((Count = Convert.ToInt32(StringToDecimal(ini.getKeyValue("RATION", "TOTAL_COUNT", "")))) <= 0)
+            if ((Count = Convert.ToInt32(StringToDecimal(ini.getKeyValue("RATION.", "TOTAL_COUNT", "")))) <= 0)
             {
                 LoadDefault();
                 ini.setKeyValue("OPTION.", "START_TIME", "0900");
@@ -62,7 +62,7 @@ namespace DALVIREL
 
                 for (int i = 0; i < Count; i++)
                 {
-                    string[] row = ini.getKeyValue("RATION", $@"{i + 1}", "").Split(',');
+                    string[] row = ini.getKeyValue("RATION.", $@"{i + 1}", "").Split(',');
                     if (row != null && row.Count() >= 2)
                     {
                         Time[i] = StringToDecimal(row[0]);
