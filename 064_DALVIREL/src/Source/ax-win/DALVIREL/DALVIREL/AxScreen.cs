@@ -191,6 +191,11 @@ namespace DALVIREL
                             {
                                 continue;
                             }
+                            Directory.CreateDirectory(Path.GetDirectoryName(target));
+                            if (String.IsNullOrEmpty(entry.Name))
+                            {
+                                continue;
+                            }
                             entry.ExtractToFile(target, true);
                         }
                     }
