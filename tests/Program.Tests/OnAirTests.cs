@@ -82,6 +82,7 @@ namespace Program.Tests
                 AxisHost.Pump(1000);
                 Assert.Equal("帳號更新失敗，代碼0005訊息密碼錯誤", AxisStart.Find<Label>(form, "labMsg").Text);
                 Assert.Equal(4, AxisStart.Find<TAxGrid>(form, "gridAcc").RowCount);
+                Assert.True(AxisStart.Find<Button>(form, "btnReload").Enabled);     //可再更新
             }
         }
 

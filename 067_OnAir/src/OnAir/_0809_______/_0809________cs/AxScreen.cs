@@ -466,6 +466,7 @@ namespace TS080900
                     labMsg.Text = string.Format("帳號更新失敗，代碼{0}訊息{1}", code, text);
                     TraceLog(labMsg.Text);
 
+                    btnReload.Enabled = true;
                     TxStep = ReqStep.None;
                     return;
                 }
@@ -583,9 +584,9 @@ namespace TS080900
                             remcount += 1;
                             continue;
                         }
-                        i++;
                     }
                 }
+                i++;
             }
             //以ReqAccInfo為基礎增加帳號
             if (0 < ReqAccInfo.Count)
