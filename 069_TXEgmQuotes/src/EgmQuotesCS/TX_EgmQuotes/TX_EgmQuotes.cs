@@ -199,7 +199,7 @@ namespace TX_EgmQuotes
         {
             int rowIndex = e.RowIndex;
 
-            if (e.ColumnIndex == gridEgmQuotes.Columns["ColName"].Index && e.Value != null)
+            if (rowIndex >= 0 && e.ColumnIndex == gridEgmQuotes.Columns["ColName"].Index && e.Value != null)
             {
                 DataGridViewCell cell = gridEgmQuotes.Rows[rowIndex].Cells[e.ColumnIndex];
 
