@@ -1178,7 +1178,7 @@ namespace QuaraNo
                 price = GetPrice(TPriceFlag.ULimited);
             else if (flag == TPriceFlag.DLimited)
                 price = GetPrice(TPriceFlag.DLimited);
-            else if (flag == TPriceFlag.Market)
+            else if (flag == TPriceFlag.Market || flag == TPriceFlag.RangeMarket)
                 price = GetPrice(TPriceFlag.Current);
             //計算出新的價格
             SymbMarket mkt = base.SyncMarketActually();
@@ -1222,7 +1222,7 @@ namespace QuaraNo
                 price = GetPrice(TPriceFlag.ULimited);
             else if (flag == TPriceFlag.DLimited)
                 price = GetPrice(TPriceFlag.DLimited);
-            else if (flag == TPriceFlag.Market)
+            else if (flag == TPriceFlag.Market || flag == TPriceFlag.RangeMarket)
                 price = GetPrice(TPriceFlag.Current);
             //計算出新的價格
             SymbMarket mkt = base.SyncMarketActually();
