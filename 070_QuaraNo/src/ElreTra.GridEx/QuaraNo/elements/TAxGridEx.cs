@@ -411,7 +411,7 @@ namespace QuaraNo
                                     UsrCell.UserDefinition = false;
                                     Bitmap bitmap = new Bitmap(UsrCol.AttachComponent.Bounds.Width, UsrCol.AttachComponent.Bounds.Height);
                                     UsrCol.AttachComponent.DrawToBitmap(bitmap, new Rectangle(0, 0, UsrCol.AttachComponent.Bounds.Width, UsrCol.AttachComponent.Bounds.Height));
-                                    image = bitmap.Clone(new Rectangle(1, 0, UsrCol.Width, UsrCol.AttachComponent.Bounds.Height), bitmap.PixelFormat);
+                                    image = bitmap.Clone(new Rectangle(1, 0, Math.Min(UsrCol.Width, bitmap.Width - 1), UsrCol.AttachComponent.Bounds.Height), bitmap.PixelFormat);
                                     bitmap.Dispose();
                                 }
                                 return image;
