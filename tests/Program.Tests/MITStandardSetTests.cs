@@ -132,6 +132,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ANoticeThatMovesTheTriggerPriceMovesTheLots()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                var view = sfc.Parent;
+                while (!(view is AxisView)) view = view.Parent;
+                //鷹眼通 2.0 主動回報: 序號 00000011 (1001@605 買 2) 改為 607 觸價
+                ((AxisView)view).Host.Broadcast(null, TAxUtility.MAKEDWORD((ushort)DLLDispatch.DLL_NOTICE, 0), "990\tEEYE\t991\t#\t3001\t00000011\t3006\t9A95-0012345\t3015\t1001,1,0,607\t");
+                AxisHost.Pump(800);
+                Assert.Equal("2", Cell(sfc, "607", 0));
+                Assert.Equal("", Cell(sfc, "605", 0));
+                var footer = (IList)((IList)Member(Member(Flash(sfc), "PGrid"), "Footer"))[0];
+                Assert.Equal("5", (string)Member(footer[0], "Value"));     //觸價買量合計 2 + 3
+            }
+        }
+
+        [Fact]
         public void AClickInTheMITColumnSendsATwoPointZeroTouchOrder()
         {
             using (var log = new TraceLines())

@@ -516,6 +516,13 @@ namespace QuaraNo
             String seqno = rec.CondID.Trim();
 
             EEyeRptMap tmpMap = rec.BSTP.Equals("B") ? BEEyeRpt : SEEyeRpt;
+            foreach (KeyValuePair<decimal, EEyeRptMapEx> sub in tmpMap)
+            {
+                if (sub.Key != tprc && sub.Value.Remove(seqno))
+                {
+                    this.ResetEEyeRptPrcTotal(tmpMap, sub.Value);
+                }
+            }
             if(!tmpMap.TryGetValue(tprc,out var Record))
             {
                 Record = new EEyeRptMapEx();

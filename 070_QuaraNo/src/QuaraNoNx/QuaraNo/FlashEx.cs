@@ -691,7 +691,7 @@ namespace QuaraNo
         {
             if (FTool.EEyeUpdateRec(condid, out string bs, out decimal tprc, out rec))
             {
-                UpdateEEyeRptRecord(bs, tprc); return true;
+                RefreshEEyeRptRecord(); return true;
             }
             return false;
         }
