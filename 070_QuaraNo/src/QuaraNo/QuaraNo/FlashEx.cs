@@ -314,7 +314,7 @@ namespace QuaraNo
                     pos.X = Convert.ToInt32(Math.Floor((double)(((short)TAxUtility.LOWORD(lparam)) / ScreenScalingFactor)));
                     pos.Y = Convert.ToInt32(Math.Floor((double)(((short)TAxUtility.HIWORD(lparam)) / ScreenScalingFactor)));
                     short delta = (short)(wparam.ToInt32() >> 16);
-                    Rectangle rect = this.RectangleToScreen(this.Bounds); // 座封有.5取進了小數位如1537.5,所以用RectangleToScreen比較好
+                    Rectangle rect = this.RectangleToScreen(this.ClientRectangle); // 座封有.5取進了小數位如1537.5,所以用RectangleToScreen比較好
 
                     if (pos.X >= rect.Left && pos.X <= rect.Right && pos.Y >= rect.Top && pos.Y <= rect.Bottom)
                     {
