@@ -65,6 +65,8 @@ namespace TX_Warrant
 
         private void WarrInfo_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }

@@ -95,6 +95,8 @@ namespace QuaraNo
 
         private void SelQty_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             Hide();
             e.Cancel = true;
         }

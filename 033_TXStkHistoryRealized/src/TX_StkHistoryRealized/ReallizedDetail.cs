@@ -60,6 +60,8 @@ namespace TX_StkHistoryRealized
 
         private void ReallizedDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             Hide();
         }

@@ -171,6 +171,8 @@ namespace QuaraNo
         }
         private void SelPrice_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             Hide();
             e.Cancel = true;
         }

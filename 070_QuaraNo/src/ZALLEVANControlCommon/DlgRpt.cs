@@ -503,6 +503,8 @@ namespace QuaraNo
     #region Event Process
     private void DlgRpt_FormClosing(object sender, FormClosingEventArgs e)
     {
+      if (e.CloseReason != CloseReason.UserClosing)
+        return;
       CloseRpt();
       e.Cancel = true;
     }

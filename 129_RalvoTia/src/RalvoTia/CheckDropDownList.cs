@@ -89,8 +89,11 @@ namespace RalvoTia
 
         private void CheckDropDownList_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            this.Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
 
         private void DrawItemText(Graphics graphic, Rectangle rect, Color color, string value)

@@ -103,6 +103,8 @@ namespace TX_RptDealSummary
 
       private void DealDetail_FormClosing(object sender, FormClosingEventArgs e)
       {
+         if (e.CloseReason != CloseReason.UserClosing)
+            return;
          e.Cancel = true;
          Hide();
       }

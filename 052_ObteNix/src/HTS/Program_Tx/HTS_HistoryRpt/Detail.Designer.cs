@@ -976,6 +976,8 @@ namespace TX_HistoryRpt
 
         private void Detail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            if (e.CloseReason != System.Windows.Forms.CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             Hide();
         }

@@ -45,6 +45,8 @@ namespace TX_HistoryRpt
 
         private void DealDetail_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
