@@ -55,8 +55,10 @@ namespace QuaraNo {
         }
         #region 事件處理
         private void SymbolContent_FormClosing(object sender, FormClosingEventArgs e) {
-            e.Cancel = true;
-            this.Hide();
+            if (e.CloseReason == CloseReason.UserClosing) {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
         private void btnClose_Click(object sender, EventArgs e) {
             Close();
