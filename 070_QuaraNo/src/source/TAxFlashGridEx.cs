@@ -506,22 +506,26 @@ namespace QuaraNo
             var s20 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s52 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s30 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
+            if (mkt == SymbMarket.HKF) for (var i = 0; i < 5; i++) TAxUtility.Parser(ref oub, ref len_oub, fs); // 外期外選為十檔
             var s1011 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1021 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1022 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1031 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1032 = TAxUtility.Parser(ref oub, ref len_oub, fs);
+            if (mkt == SymbMarket.HKF) for (var i = 0; i < 5; i++) TAxUtility.Parser(ref oub, ref len_oub, fs); // 外期外選為十檔
             this.PGrid.OubUpdateBid(s51, s1011, s10, s1021, s20, s1022, s52, s1031, s30, s1032);
             var s53 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s11 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s21 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s12 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
             var s22 = this.RtsValue(HTSAttribute.None, TAxUtility.Parser(ref oub, ref len_oub, fs));
+            if (mkt == SymbMarket.HKF) for (var i = 0; i < 5; i++) TAxUtility.Parser(ref oub, ref len_oub, fs); // 外期外選為十檔
             var s1051 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1061 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1062 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1071 = TAxUtility.Parser(ref oub, ref len_oub, fs);
             var s1072 = TAxUtility.Parser(ref oub, ref len_oub, fs);
+            if (mkt == SymbMarket.HKF) for (var i = 0; i < 5; i++) TAxUtility.Parser(ref oub, ref len_oub, fs); // 外期外選為十檔
             this.PGrid.OubUpdateAsk(s53, s1051, s11, s1061, s21, s1062, s12, s1071, s22, s1072);
             this.PGrid.OubSetDataUpdateTime();
             this.PGrid.UpdateFixedPrice(true);
