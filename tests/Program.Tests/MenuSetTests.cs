@@ -131,6 +131,30 @@ namespace Program.Tests
             }
         }
 
+        //存檔後再查詢 (onFire): 送查詢 (模式 0) 重載名單, 不是重送上次的更新
+        [Fact]
+        public void FiringAgainAfterASaveReloadsTheLists()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "menuset-refire");
+            Directory.CreateDirectory(Path.Combine(data, "tab"));
+            File.Copy(Path.Combine(AxisStart.Data("menuset"), "tab", "MENU_DLL_PRIVILEGE.XML"), Path.Combine(data, "tab", "MENU_DLL_PRIVILEGE.XML"), true);
+            File.Copy(Path.Combine(AxisStart.Data("menuset"), "pmenuset.1"), Path.Combine(data, "pmenuset.1"), true);
+            //第二次查詢: 期貨下單 (M001) 的名單已改為 Z0001
+            File.WriteAllText(Path.Combine(data, "pmenuset.0"), File.ReadAllText(Path.Combine(AxisStart.Data("menuset"), "pmenuset.0")) + "\f\n" + "0000OK".PadRight(84) + "M001\tZ0001\n");
+            var view = AxisStart.Open("MA900200", data, out var form);
+            using (form)
+            {
+                var menu = AxisStart.Find<TAxGrid>(view.Screen, "gridMenu");
+                using (AxisStart.Drive(dlg => EditUsers(dlg, false, "C0001")))
+                    DoubleClick(menu, 1, 2);
+                Axis.AxisHost.Pump(500);
+                view.Screen.onFire();
+                Axis.AxisHost.Pump(500);
+                Assert.Equal("Z0001", AxisStart.Column(menu, 4)[0]);
+                Assert.Equal("C0001", AxisStart.Column(menu, 4)[1]);
+            }
+        }
+
         [Fact]
         public void ARejectedSaveShowsTheServersMessageAndKeepsTheList()
         {

@@ -450,6 +450,7 @@ namespace MA900200
         {
             base.onFire();
             this.BuildPrivileges();
+            Mode = "0";
             this.TxSend();
             bool fillSize = gridMenu.FillColumnsSize;
             gridMenu.FillColumnsSize = true;
