@@ -447,7 +447,7 @@ namespace TX_DeliveryOrderQuery
             }
             else if (string.IsNullOrEmpty(cell2.Value.ToString()))
             {
-                e.SortResult = bDescending ? 1 : -1;
+                e.SortResult = bDescending ? -1 : 1;
             }
             else if (e.Column.Name == this.col_DQty.Name || e.Column.Name == this.col_DPrc.Name ||
                 e.Column.Name == this.col_Amt.Name || e.Column.Name == this.col_Fee.Name ||

@@ -219,7 +219,7 @@ namespace TX_Inventory
 			}
 			else if (string.IsNullOrEmpty(dataGridViewCell2.Value.ToString()))
 			{
-				e.SortResult = (flag ? 1 : (-1));
+				e.SortResult = (flag ? (-1) : 1);
 			}
 			else if (e.Column.Name == ColSNAME_A.Name)
 			{

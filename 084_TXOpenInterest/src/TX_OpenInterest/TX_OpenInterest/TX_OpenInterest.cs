@@ -159,7 +159,7 @@ namespace TX_OI
             if (string.IsNullOrEmpty(CellStateA.Value.ToString()))
                 e.SortResult = (Desc ? 1 : -1);
             else if (string.IsNullOrEmpty(CellStateB.Value.ToString()))
-                e.SortResult = (Desc ? 1 : -1);
+                e.SortResult = (Desc ? -1 : 1);
             else if (e.Column.Name == ColProfitPercent.Name) {
                 string stringA = e.CellValue1.ToString();
                 string stringB = e.CellValue2.ToString();                

@@ -215,7 +215,7 @@ namespace TX_StkDeliveryDetail
             }
             else if (cellR2.Value == null || String.IsNullOrEmpty(cellR2.Value.ToString()))
             {
-                e.SortResult = bIsDescending ? 1 : -1;
+                e.SortResult = bIsDescending ? -1 : 1;
             }
             else
             {
@@ -250,7 +250,7 @@ namespace TX_StkDeliveryDetail
             }
             else if (cellR2.Value == null || String.IsNullOrEmpty(cellR2.Value.ToString()))
             {
-                e.SortResult = bIsDescending ? 1 : -1;
+                e.SortResult = bIsDescending ? -1 : 1;
             }
             else
             {

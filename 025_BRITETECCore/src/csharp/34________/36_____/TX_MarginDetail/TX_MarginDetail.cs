@@ -187,7 +187,7 @@ namespace TX_MarginDetail
             }
             else if ((cell2.Value == null) || string.IsNullOrEmpty(cell2.Value.ToString()))
             {
-                e.SortResult = flag ? 1 : -1;
+                e.SortResult = flag ? -1 : 1;
             }
             else if (e.Column.Name == this.ColSNAME_A.Name)
             {
@@ -223,7 +223,7 @@ namespace TX_MarginDetail
             }
             else if ((cell2.Value == null) || string.IsNullOrEmpty(cell2.Value.ToString()))
             {
-                e.SortResult = flag ? 1 : -1;
+                e.SortResult = flag ? -1 : 1;
             }
             else if (e.Column.Name == this.ColSNAME_A2.Name)
             {
