@@ -1257,7 +1257,8 @@ namespace RPTORDER
         private bool EagleParamFilter(EagleRptReqParam Req, Dictionary<string, string> acc_collection, EagleRptRec rec)
         {
             if (Req.filter.HasFlag(EagleSpecFilter.OrderCode) && !string.IsNullOrEmpty(Req.Order_symb))
-                return Req.Order_symb.Equals(rec.Order_Code);
+                if (!Req.Order_symb.Equals(rec.Order_Code))
+                    return false;
             if (Req.filter.HasFlag(EagleSpecFilter.MonitorCode) && !string.IsNullOrEmpty(Req.Monitor_symb))
                 if (!Req.Monitor_symb.Equals(rec.Monitor_Code))
                     return false;
