@@ -77,7 +77,7 @@ namespace RPTORDER
                 else if (LOGMap.TryGetValue(data[0], out var logInfo))
                 {
                     if (decimal.TryParse(data[1], out value))
-                        pdesc += string.Format("[{0}->{1}{2}]", id, logInfo[0], transVal(data[1]));
+                        pdesc += string.Format("[{0}->{1}{2}]", logInfo[1], logInfo[0], transVal(data[1]));
                 }
                 else if (COMPMap.TryGetValue(data[0], out id))
                 {
@@ -116,7 +116,7 @@ namespace RPTORDER
             try
             {
                 decimal prc = Convert.ToDecimal(price);
-                return SPALMK.Substring(4, 4).Equals("Y") ? TAxUtility.MilliPrice(prc) : TAxUtility.CentPrice(prc, SPALMK, 4);
+                return SPALMK.Substring(4, 1).Equals("Y") ? TAxUtility.MilliPrice(prc) : TAxUtility.CentPrice(prc, SPALMK, 4);
             }
             catch
             {
