@@ -114,6 +114,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ANewOppositeDealThatOffsetsTheWholePositionLeavesNoSide()
+        {
+            using (var form = new Form())
+            {
+                var profit = Start(form, out var host, out _);
+                var tb = AxisStart.Find<TAxTable>(profit, "tbInv");
+                //新倉賣 3口: 沖掉全部 3口買, 不留部位
+                host.Broadcast(null, TAxUtility.MAKEDWORD((ushort)DLLDispatch.DLL_NOTICE, 0), $"990\tRPTF01\t991\t#\t900\t4\t901\tF0000009\t904\t{Acno}\t905\tF\t920\tTXFL6\t923\t0\t927\tS\t956\t23020\t957\t3");
+                AxisHost.Pump(800);
+                Assert.Equal(new[] { "", "0" }, new[] { Strip(tb)[0], Strip(tb)[2] });
+            }
+        }
+
+        [Fact]
         public void ClickingTheQtyCellSendsTheInventoryQtyToTheFlashOrder()
         {
             using (var form = new Form())

@@ -68,7 +68,7 @@ public class FuDetail : List<FuData>
 				}
 			}
 		}
-		if (IsNewQty)
+		if (IsNewQty && decimal.Zero < DealQty)
 		{
 			if (Count == 0)
 			{
