@@ -59,7 +59,7 @@ namespace TX_OI
                     ccod2_ = r.Cells[this.colSymb2.Name].Value as string;
 
                     if (string.IsNullOrEmpty(subno2) || string.IsNullOrEmpty(ccod1_) || string.IsNullOrEmpty(ccod2_))
-                        return;
+                        continue;
 
 
                     string buys1 = buys_;
@@ -149,8 +149,8 @@ namespace TX_OI
                     return "";
                 }
 
-                decimal p1 = this.StringToDecimal(d);
-                decimal p2 = this.StringToDecimal(j);
+                decimal p1 = this.StringToDecimal(b);
+                decimal p2 = this.StringToDecimal(h);
 
                 if ("ABCDEFGHIJKL".IndexOf(a) >= 0)
                 {
@@ -657,11 +657,11 @@ namespace TX_OI
             decimal a1 = this.StringToDecimal(dataGridViewRow.Cells[this.colA1.Name].Value as string);
             decimal a2 = this.StringToDecimal(dataGridViewRow.Cells[this.colA2.Name].Value as string);
             decimal p1 = this.StringToDecimal(dataGridViewRow.Cells[this.colPrc.Name].Value as string);
-            decimal pp2 = a1 * 100 / p1;
+            decimal pp2 = p1 == 0 ? 0 : a1 * 100 / p1;
             pp2 = Math.Round(pp2, 2);
 
             decimal p2 = this.StringToDecimal(dataGridViewRow.Cells[this.colPrc2.Name].Value as string);
-            decimal p2pp2 = a2 * 100 / p2;
+            decimal p2pp2 = p2 == 0 ? 0 : a2 * 100 / p2;
             p2pp2 = Math.Round(p2pp2, 2);
 
             SolidBrush brush = new SolidBrush(this.GetIndexColor((pp2 > 0.0M) ? 6 : ((pp2 < 0.0M) ? 7 : 8)));
