@@ -247,7 +247,7 @@ namespace TX_OI
                 else
                 {
                     Qty = row.Cells[colQty.Name].Value as string;
-                    offsetPrc = GetOrderPrice(Symb, "", OrdBS.Buy).ToString();
+                    offsetPrc = GetOrderPrice(Symb, "", OffsetBS.Equals("B") ? OrdBS.Buy : OrdBS.Sell).ToString();
                 }
 
                 OffsetOrder = string.Format("{0};{1};{2};{3};{4};{5};{6};{7}"
