@@ -148,6 +148,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheCodeDialogListsStocksAndThePickedOneBecomesTheSymbol()
+        {
+            using (var form = new Form())
+            {
+                var sfc = Open(form);
+                using (AxisStart.PickCode("2330"))
+                    Press(sfc, "btnSelSymb");
+                AxisHost.Pump(1500);
+                Assert.Equal("2330", sfc.SymbSyncCode);
+                Assert.Equal("台積電", AxisStart.Find<Control>(sfc, "labSymbName").Text);
+            }
+        }
+
+        [Fact]
         public void TheLadderPaintsEachCellInItsPlace()
         {
             using (var form = new Form())

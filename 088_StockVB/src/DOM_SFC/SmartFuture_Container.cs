@@ -355,7 +355,7 @@ namespace TX_SFC
         {
             if(AxisCode!=null)
             {
-                string codedata = AxisCode.GetCodeByDlg(PointToScreen(new Point(btnSelSymb.Left, btnSelSymb.Top)), SyncMarketActually(), CodeDataKind.KIND_FUTURES, GetMainScreen().AxisMainWindow);
+                string codedata = AxisCode.GetCodeByDlg(PointToScreen(new Point(btnSelSymb.Left, btnSelSymb.Top)), SyncMarketActually(), CodeDataKind.Stock, GetMainScreen().AxisMainWindow);
                 if(!string.IsNullOrEmpty(codedata))
                 {
                     string code = TAxUtility.Parser(ref codedata, '\t');

@@ -83,7 +83,6 @@ namespace TorneNex
         Deloan = 5,
         Future = 6,
         cdkFuture = Future,
-        KIND_FUTURES = Future,
         Option = 7,
         Spread = 8,
         FutOpt = 9,
