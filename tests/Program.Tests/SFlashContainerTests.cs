@@ -162,6 +162,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnOrderSettingsPanelThatIsNotThereLeavesTheContainerWorking()
+        {
+            using (var form = new Form())
+            {
+                AxisHost.Store["TS308300-OrdSetting"] = "TX_NoOrderSet";         //使用者設定的下單設定面板不在
+                try
+                {
+                    var sfc = Open(form);
+                    Symbol(sfc, "2330");
+                    Assert.True(Flash(sfc).Visible);
+                    Assert.Equal("台積電", AxisStart.Find<Control>(sfc, "labSymbName").Text);
+                }
+                finally
+                {
+                    AxisHost.Store.Remove("TS308300-OrdSetting");
+                }
+            }
+        }
+
+        [Fact]
         public void TheLadderPaintsEachCellInItsPlace()
         {
             using (var form = new Form())

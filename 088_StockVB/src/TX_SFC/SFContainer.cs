@@ -100,8 +100,11 @@ namespace TX_SFC
 			formInventory?.onMiscNotice("FLASH.SET.PRIVILEGE", (ulong)FPrivileges);
 			formInventory?.onMiscNotice("FLASH.SET.TAXFLASHGRID", Flash);
 			formOrd = base.LoadDLLs(panelOrdSet, null, $"{FunctionDLLName("OrdSetting", "TX_OrderStandardSet")}.Order.OSet");
-			formOrd.SetBounds(0, SplitNote.Bottom, panelOrdSet.Width, panelOrdSet.Height - formOrd.Top, BoundsSpecified.All);
-			formOrd.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
+			if (formOrd != null)
+			{
+				formOrd.SetBounds(0, SplitNote.Bottom, panelOrdSet.Width, panelOrdSet.Height - formOrd.Top, BoundsSpecified.All);
+				formOrd.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom;
+			}
 			Flash.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", Passport);
 			formInventory?.onMiscNotice("FLASH.DOCUMENT.NOTICE.GUID", Passport);
 			if ((OSet = formOrd as IFlashOrdSetInterface) != null)
