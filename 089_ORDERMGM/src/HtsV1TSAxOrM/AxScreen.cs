@@ -1078,7 +1078,8 @@ namespace ORDERMGM
                 string nextIdNo = AxisCode.MktAccountToID(req[i].marketId, account);
                 if (!req.head.idno.Equals(nextIdNo) || count >= 20)
                 {
-                    EEyeSendDelReq(owner, req.head, reqmsg, count);
+                    if (!EEyeSendDelReq(owner, req.head, reqmsg, count))
+                        return false;
                     reqmsg = string.Empty;
                     req.head.idno = nextIdNo;
                     req.head.ToReqString(ref reqmsg);
@@ -1088,7 +1089,7 @@ namespace ORDERMGM
                 req[i].ToReqString(ref reqmsg);
                 count++;
             }
-            if(count > 0) EEyeSendDelReq(owner, req.head, reqmsg, count);
+            if(count > 0) return EEyeSendDelReq(owner, req.head, reqmsg, count);
             return true;
         }
 
