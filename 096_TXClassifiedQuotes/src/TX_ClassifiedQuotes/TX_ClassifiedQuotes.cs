@@ -366,7 +366,7 @@ namespace TX_ClassifiedQuotes {
         private void QuotesGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             int iRow = e.RowIndex;
-            if (e.ColumnIndex == QuotesGrid.Columns["col_snam"].Index && e.Value != null)
+            if (iRow >= 0 && e.ColumnIndex == QuotesGrid.Columns["col_snam"].Index && e.Value != null)
             {
                 DataGridViewCell cell = QuotesGrid.Rows[iRow].Cells[e.ColumnIndex];
                 int scoid = QuotesGrid.Columns["col_scod"].Index;
