@@ -315,8 +315,6 @@ namespace TX_PrcVol
                                     }
                                     else
                                     {
-                                        Control.CheckForIllegalCrossThreadCalls = false;
-
                                         gridPrcVol.InsertRows(0, 1);
                                         gridPrcVol.DataUpdate(0, colPrc.Index, txprc);
                                         gridPrcVol.DataUpdate(0, colVol.Index, vol.ToString(), true);
@@ -537,6 +535,11 @@ namespace TX_PrcVol
         // 即時行情
         public override void onProxyAlert(TorneNex.PxyRTM rts)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<PxyRTM>(RtsUpdate), rts);
+                return;
+            }
             RtsUpdate(rts);
         }
 
@@ -590,11 +593,9 @@ namespace TX_PrcVol
                     if (!TriggerMode.HasFlag(TriMode.ForbidHistoryCodeTrigger))
                     {
                         if (!TriggerMode.HasFlag(TriMode.ForbidTriggerAcross))
-                        {
                             Trigger(comboSymb.TxId + "\t" + comboSymb.Text, true);
-                            SymbSyncCode = comboSymb.Text;
-                            ChangeSymbol();
-                        }
+                        SymbSyncCode = comboSymb.Text;
+                        ChangeSymbol();
                     }
                 }
             }
