@@ -215,6 +215,18 @@ namespace Program.Tests
             Assert.Empty(said);
         }
 
+        //存檔的條件列有表單上已無的名稱 (舊版): 略過, 其餘照常載入
+        [Fact]
+        public void ASavedRowNoLongerOnTheFormIsSkipped()
+        {
+            using (var form = new Form())
+                Open(form).Screen.SaveBasicSettings();
+            var xml = Path.Combine(UserDir, "ext", "TX_CondSettings_###.xml");
+            File.WriteAllText(xml, File.ReadAllText(xml).Replace("selectedList=\"", "selectedList=\"panelOld|"));
+            using (var form = new Form())
+                Assert.Equal(Default, Rows(Open(form, clean: false)));
+        }
+
         [Fact]
         public void NoPriceOrMoreThanEightConditionsIsRefused()
         {

@@ -356,7 +356,7 @@ namespace TX_CondSettings
                     {
                         if (item != null && item != "")
                         {
-                            Panel panel = this.Controls.Find(item, true)[0] as Panel;
+                            Panel panel = this.Controls.Find(item, true).FirstOrDefault() as Panel;
                             if (panel != null)
                             {
                                 if (this.IsLegalConditionItem(item))
