@@ -47,6 +47,7 @@ namespace TX_CondSettings
                     pfDoc.SetValue(pfGuid, "CONDITION", "UnSelected", forsave, true);
                 }
 
+                if (this.selectedList != null)
                 foreach (RowEditItem item in this.selectedList)
                 {
                     if (item.PanelItem == panelDealPrice)
