@@ -227,6 +227,27 @@ namespace Program.Tests
                 Assert.Equal(Default, Rows(Open(form, clean: false)));
         }
 
+        //匯入的偏好設定有表單上已無的條件列名稱: 略過, 其餘照常匯入
+        [Fact]
+        public void AnImportedRowNoLongerOnTheFormIsSkipped()
+        {
+            using (var form = new Form())
+            {
+                var view = Open(form);
+                Notice(view, "TX.EAGLE.CONDSETTINGS.MULTICOND");
+                Notice(view, "TX.PFDOC.CONDSETTINGS.EXPORT", "G1");
+            }
+            var pf = Path.Combine(UserDir, "ini", "PreferredCond.xml");
+            File.WriteAllText(pf, File.ReadAllText(pf).Replace(" Selected=\"", " Selected=\"panelOld|").Replace("UnSelected=\"", "UnSelected=\"panelGone|"));
+            using (var form = new Form())
+            {
+                var view = Open(form, clean: false);
+                Notice(view, "TX.EAGLE.CONDSETTINGS.MULTICOND");
+                Notice(view, "TX.PFDOC.CONDSETTINGS.IMPORT", "G1");
+                Assert.Equal(Default, Rows(view));
+            }
+        }
+
         [Fact]
         public void NoPriceOrMoreThanEightConditionsIsRefused()
         {

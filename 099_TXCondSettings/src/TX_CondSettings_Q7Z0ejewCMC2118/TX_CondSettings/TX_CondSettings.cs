@@ -575,7 +575,7 @@ namespace TX_CondSettings
                 if ((strName != null) && (strName != ""))
                 {
                     //該布局
-                    Panel pItem = this.Controls.Find(strName, true)[0] as Panel;
+                    Panel pItem = this.Controls.Find(strName, true).FirstOrDefault() as Panel;
                     if (pItem != null)
                     {
                         foreach (RowEditItem item in this.defaultList)
@@ -595,7 +595,7 @@ namespace TX_CondSettings
             {
                 if ((strName != null) && (strName != ""))
                 {
-                    Panel pItem = this.Controls.Find(strName, true)[0] as Panel;
+                    Panel pItem = this.Controls.Find(strName, true).FirstOrDefault() as Panel;
                     if (pItem != null)
                     {
                         foreach (RowEditItem item in this.defaultList)
