@@ -13,8 +13,8 @@ namespace TorneNex
     //畫面使用的其他寫法 (AxPopupMenuSetting)
     public enum PopupMenuMode : ulong
     {
-          TabMenu = HtsAxPopupMenu.menuFont
-        , MergeMenu = HtsAxPopupMenu.menuZoom
+          TabMenu = (ulong)HtsAxPopupMenu.menuFont
+        , MergeMenu = (ulong)HtsAxPopupMenu.menuZoom
     }
 
     public enum HtsZoomApplyMode : byte
