@@ -186,6 +186,7 @@ namespace TorneNex
 			{
 				case 0x0400:
 					OnMessage(m);			//winix loader simulation address and interfaces
+					if ((DLLDispatch)TAxUtility.LOBYTE(TAxUtility.LOWORD(m.WParam)) == DLLDispatch.DLL_INB) m.Result = DllINB_;
 					return ;
 				case 0x0010:        //WM_CLOSE
 				case 0x0002:        //WM_DESTROY
