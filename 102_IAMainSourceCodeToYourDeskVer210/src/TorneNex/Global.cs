@@ -1417,8 +1417,7 @@ namespace TorneNex
         {
             MemoryStream ms = new MemoryStream(File.ReadAllBytes(string.Format("{0}\\image\\{1}", home, name)));
             Image image = Image.FromStream(ms);
-            ms.Close();
-            ms.Dispose();
+            // ms 는 image 를 사용하는 동안 열려 있어야 한다.
             return image;
         }
 
