@@ -59,7 +59,7 @@ namespace TorneNex
             flags = 0;
             foreach (object item in list.CheckedItems)
                 flags |= Convert.ToInt64(item);
-            return Convert.ChangeType(flags, value.GetType());
+            return value is Enum ? Enum.ToObject(value.GetType(), flags) : Convert.ChangeType(flags, value.GetType());
         }
     }
 
