@@ -15,7 +15,7 @@ namespace TorneNex
     /// </summary>
     public enum VirtualKeys : int
     {
-        VK_SHIFT = VirtualKeyStates.VK_SHIFT,
+        VK_SHIFT = (int)VirtualKeyStates.VK_SHIFT,
         VK_PRINT = 0x2A,
         VK_8 = 0x38,
         VK_MULTIPLY = 0x6A,
