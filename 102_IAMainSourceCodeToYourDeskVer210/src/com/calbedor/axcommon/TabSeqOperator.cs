@@ -356,6 +356,22 @@ namespace TorneNex
             {
                 Map[pair.Key + step] = pair.Value;
             }
+            List<KeyValuePair<int, Control>> keptMoved = new List<KeyValuePair<int, Control>>();
+            foreach (KeyValuePair<int, Control> pair in Kept)
+            {
+                if (pair.Key >= from)
+                {
+                    keptMoved.Add(pair);
+                }
+            }
+            foreach (KeyValuePair<int, Control> pair in keptMoved)
+            {
+                Kept.Remove(pair.Key);
+            }
+            foreach (KeyValuePair<int, Control> pair in keptMoved)
+            {
+                Kept[pair.Key + step] = pair.Value;
+            }
             for (int i = 0; i < Seq.Count; i++)
             {
                 if (Seq[i] >= from)
@@ -402,7 +418,7 @@ namespace TorneNex
                 }
                 else if (mode == TabMode.Next)
                 {
-                    int _cmp = ((CurrentTabSeq < 0) || (CurrentTabSeq >= Seq.Count)) ? 0 : CurrentTabSeq;
+                    int _cmp = ((CurrentTabSeq < 0) || (CurrentTabSeq >= Seq.Count)) ? (Seq.Count - 1) : CurrentTabSeq;
                     do
                     {
                         if (++CurrentTabSeq >= Seq.Count)
