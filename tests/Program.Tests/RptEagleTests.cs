@@ -114,6 +114,23 @@ namespace Program.Tests
             AxisHost.Store.Remove("PUBLIC_PF");
         }
 
+        //另一個帳號的清單 (全部含刪除): 原帳號條件單的主動回報不加進來
+        [Fact]
+        public void ANoticeOfAnotherAccountAddsNoRow()
+        {
+            using (var form = new Form())
+            {
+                var rpt = Open(form, out var host);
+                Select(rpt, "comboState", 2);
+                Select(rpt, "comboAcc", 1);
+                Assert.Equal(new[] { "00000013" }, Ids(rpt));
+                host.SendRealtime();
+                AxisHost.Pump(800);
+                Assert.Equal(new[] { "00000013" }, Ids(rpt));
+            }
+            AxisHost.Store.Remove("PUBLIC_PF");
+        }
+
         [Fact]
         public void DeletingAClickedConditionOrAllCheckedOnesSendsTheV1AndV2Requests()
         {

@@ -778,10 +778,14 @@ namespace TX_RptEagle
                             DataGridViewRow row = this.RptMgmt.TryGetRpt(rec.CondID.Trim());
                             if (row != null)
                             {
-                                this.RptRecUpdateRow(row, row.Tag as EagleRptRec, condstr);
+                                row.Tag = rec;
+                                this.RptRecUpdateRow(row, rec, condstr);
                             }
                             else
                             {
+                                EagleRptRec_2_0 recex = rec.EEyeVer == RptDataFlag.Eagle2 ? rec as EagleRptRec_2_0 : null;
+                                if (!this.IsFilterAcno(recex != null && !string.IsNullOrEmpty(recex.monitor_account) ? recex.monitor_account : rec.Account)) continue;
+
                                 row = this.gridRpt.Rows[this.gridRpt.NewSpecRow(0)];
 
                                 string condid = this.EagleRptRecToRow(row, rec, condstr);
