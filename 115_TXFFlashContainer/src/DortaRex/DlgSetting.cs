@@ -437,6 +437,18 @@ namespace RALTEVEL
                 Own.ChangeMITInterfaceStyle();
                 save = true;
             }
+            SetMITQtyValue(TBQty01, ref save);
+            SetMITQtyValue(TBQty02, ref save);
+            SetMITQtyValue(TBQty03, ref save);
+            SetMITQtyValue(TBQty04, ref save);
+            SetMITQtyValue(TBQty05, ref save);
+            SetMITQtyValue(TBQty06, ref save);
+            SetMITQtyValue(TSQty01, ref save);
+            SetMITQtyValue(TSQty02, ref save);
+            SetMITQtyValue(TSQty03, ref save);
+            SetMITQtyValue(TSQty04, ref save);
+            SetMITQtyValue(TSQty05, ref save);
+            SetMITQtyValue(TSQty06, ref save);
             return save;
         }
 
