@@ -366,8 +366,11 @@ namespace TX_SFC
             if (this.cbZoneMyFav.Checked)
             {
                 this.formMFavMin = base.LoadDLLs(this.splitMain.Panel1, null, "TX_StkMyFavoriteMin.MFavoriteMin.StkMFavMin") as TAxForm;
-                this.formMFavMin.Tag = Zone.MyFavorite;
-                this.formMFavMin.Visible = true;
+                if (this.formMFavMin != null)
+                {
+                    this.formMFavMin.Tag = Zone.MyFavorite;
+                    this.formMFavMin.Visible = true;
+                }
                 this.formMFavMin?.onMiscNotice("STARTUP.RESTORE.COMPONENTS");
                 this.cbZoneMyFav.Tag = this.formMFavMin;
             }

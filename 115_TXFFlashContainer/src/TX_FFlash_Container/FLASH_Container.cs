@@ -49,13 +49,13 @@ namespace RALTEVEL
             #region 嵌入ToolZone's Layout
             this.formMFav = LoadDLLs(splitMain.Panel2, null, "TX_StkMyFavorite.TX_StkMyFavorite.TX_StkMyFavorite",
                 "", TorneNex.modeSymbSync.ASYNC, "", SymbMarket.Stock, null, HTSColorIndex.InitDefault, HTSColorIndex.InitDefault);
-            this.formMFav.NoticeTxMessageRecursive("FLASH.CHANGE.ACCOUNT", Flash.Account);
-            this.formMFav.Visible = false;
+            this.formMFav?.NoticeTxMessageRecursive("FLASH.CHANGE.ACCOUNT", Flash.Account);
+            if (this.formMFav != null) this.formMFav.Visible = false;
             this.MyFavorite.Tag = this.formMFav;
 
             Flash.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", this.Passport);
             this.formOpenInterest?.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", this.Passport);
-            this.formMFav.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", this.Passport);
+            this.formMFav?.NoticeTxMessageRecursive("FLASH.DOCUMENT.NOTICE.GUID", this.Passport);
 
             if ((this.OSet = this.formOrd as IFlashOrdSetInterface) != null)
             {
