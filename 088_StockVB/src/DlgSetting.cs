@@ -292,7 +292,7 @@ namespace TX_SFC
             Mkt.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, Mkt.Name, false, TFSetCategory.LINES);
             RClickDelBS.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, RClickDelBS.Name, false, TFSetCategory.LINES);
             XXDayTrade.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, XXDayTrade.Name, false, TFSetCategory.LINES);
-            HideEMsg.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, HideEMsg.Name, true, TFSetCategory.LINES);
+            HideEMsg.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, HideEMsg.Name, false, TFSetCategory.LINES);
             ChgPrcConfirm.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, ChgPrcConfirm.Name, true, TFSetCategory.LINES);
             InvWithYday.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, InvWithYday.Name, true, TFSetCategory.LINES);
             InvFBOffset.Checked = Flash.GetSettingValue(TFSetCategory.USR_M, InvFBOffset.Name, false, TFSetCategory.LINES);

@@ -378,6 +378,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheHideErrorMessageBoxShowsWhatTheFlashDoesAndKeepsAnUncheck()
+        {
+            using (var form = new Form())
+            {
+                var ffc = Open(form);
+                var shown = new List<bool>();
+                for (var i = 0; i < 2; i++)
+                    using (Answer(dlg =>
+                    {
+                        var hide = Find<CheckBox>(dlg, "HideEMsg");
+                        shown.Add(hide.Checked);
+                        hide.Checked = false;
+                        Find<Button>(dlg, "btnOK").PerformClick();
+                    }))
+                        Press(ffc, "btnSetting");
+                AxisHost.Pump(500);
+                //沒有設定值時閃電元件不隱藏錯誤訊息; 取消勾選後再開仍不勾選
+                Assert.False(Flash(ffc).GetSettingValue(TFSetCategory.Common, "HideEMsg", false, TFSetCategory.OrdMessage));
+                Assert.Equal(new[] { false, false }, shown);
+            }
+        }
+
+        [Fact]
         public void AStockCodeIsNotTakenAsTheFuturesSymbol()
         {
             using (var form = new Form())

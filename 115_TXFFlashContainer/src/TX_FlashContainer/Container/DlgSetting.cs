@@ -476,7 +476,7 @@ namespace RALTEVEL
 			Mkt.Checked = Flash.GetSettingValue(TFSetCategory.Global, Mkt.Name, defValue: false, TFSetCategory.Operation);
 			RClickDelBS.Checked = Flash.GetSettingValue(TFSetCategory.Global, RClickDelBS.Name, defValue: false, TFSetCategory.Operation);
 			RClickCurrCenter.Checked = Flash.GetSettingValue(TFSetCategory.Global, RClickCurrCenter.Name, defValue: false, TFSetCategory.Operation);
-			HideEMsg.Checked = Flash.GetSettingValue(TFSetCategory.Global, HideEMsg.Name, defValue: true, TFSetCategory.Operation);
+			HideEMsg.Checked = Flash.GetSettingValue(TFSetCategory.Global, HideEMsg.Name, defValue: false, TFSetCategory.Operation);
 			ChgPrcConfirm.Checked = Flash.GetSettingValue(TFSetCategory.Global, ChgPrcConfirm.Name, defValue: true, TFSetCategory.Operation);
 			DefOQty.Checked = Flash.GetSettingValue(TFSetCategory.Global, DefOQty.Name, defValue: false, TFSetCategory.Operation);
 			DefOQtyVal.Value = (decimal)Flash.GetSettingValue(TFSetCategory.Global, DefOQtyVal.Name, 1, TFSetCategory.Operation);
