@@ -46,7 +46,7 @@ namespace TX_QuotePanel
             stocks = string.Empty;
             for (int i = 0; i < nRow; i++)
             {
-                if (stocks.Contains(gridData.Rows[i].Cells["ColSTOCK"].Value.ToString()) == false)
+                if (("\t" + stocks).Contains("\t" + gridData.Rows[i].Cells["ColSTOCK"].Value.ToString() + "\t") == false)
                 {
                     stocks += string.Format("{0}\t", gridData.Rows[i].Cells["ColSTOCK"].Value.ToString());
                     nStock++;

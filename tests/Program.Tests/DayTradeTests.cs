@@ -86,6 +86,21 @@ namespace Program.Tests
             }
         }
 
+        //報價查詢 (POOP0090) 的商品清單: 代碼是另一代碼的一部分 (2881A, 2881) 也各查一次
+        [Fact]
+        public void TheQuoteQueryListsAStockWhoseCodeIsPartOfAnother()
+        {
+            var dt = Open("daytrade-codes", out var form);
+            using (form)
+            {
+                Assert.Equal(new[] { "2881A", "2881" }, Col(dt, "ColSTOCK"));
+                var quote = Field<TAxPanel>(dt, "plQuote");
+                var reqs = new object[] { string.Empty };
+                quote.GetType().GetMethod("MakeTxReqs", All).Invoke(quote, reqs);
+                Assert.EndsWith("2881A\t2881\t\x1B", (string)reqs[0]);
+            }
+        }
+
         //欲沖銷/委託價的數量盒與價格盒 (表格的 axQty/axPrice 影像): 黑色數字畫在盒子自己的底色上, 不是表單的深灰底
         [Fact]
         public void QtyAndPriceBoxesDrawTheirBlackNumbersOnTheirOwnGround()
