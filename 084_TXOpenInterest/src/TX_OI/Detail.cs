@@ -626,8 +626,11 @@ namespace TX_OI
 
         private void Detail_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

@@ -50,8 +50,11 @@ namespace TX_RptOrder
 
         private void Detail_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
-            this.Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                this.Hide();
+            }
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

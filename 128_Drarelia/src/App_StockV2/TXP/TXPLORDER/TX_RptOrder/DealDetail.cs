@@ -51,8 +51,11 @@ namespace TX_RptOrder
 
       private void DealDetail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
       {
-         e.Cancel = true;
-         this.Hide();
+         if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
+         {
+            e.Cancel = true;
+            this.Hide();
+         }
       }
 
       private void btnRefresh_Click(object sender, System.EventArgs e)
