@@ -120,7 +120,7 @@ namespace TX_RptOrder
 
             this.axPrice.ChangeSymbol(TAxUtility.MarketToSyncId(rec.omkt.Equals("F") ? SymbMarket.Future : SymbMarket.Option), rec.symb);
 
-            TPriceFlag pf = rec.o_type.Equals(FutOrdType.LimitPrice.GetStringValue()) ? TPriceFlag.F :
+            TPriceFlag pf = rec.o_type.Equals(FutOrdType.LimitPrice.GetStringValue()) ? TPriceFlag.L :
             rec.o_type.Equals(FutOrdType.MarketPrice.GetStringValue()) ? TPriceFlag.P :
             TPriceFlag.None;
             this.axPrice.SetPrice(pf, rec.o_prc);
