@@ -171,6 +171,35 @@ namespace Program.Tests
             }
         }
 
+        //主動回報的交易單位為 0 (960=0): 改量/改價對話框以每張 1000 股計, 減 1 張送出剩 1000 股
+        [Fact]
+        public void ChangeQtyAndChangePriceOfAnOrderWhoseTradeUnitIsZero()
+        {
+            using (var form = new Form())
+            {
+                var grid = Open("txrptorder", "mode=stock", form);
+                Host.Broadcast(null, TorneNex.TAxUtility.MAKEDWORD((ushort)TorneNex.DLLDispatch.DLL_NOTICE, 0), "990\tRPT01\t991\t#\t900\t1\t901\tS00000001\t904\t9A95-0012345\t905\tT\t960\t0\t");
+                AxisHost.Pump(800);
+                using (var log = new Sent())
+                {
+                    using (Confirm(new List<string>(), 1m))
+                    {
+                        Click(grid, "colChgQty", 1);
+                        AxisHost.Pump(1500);
+                    }
+                    using (Confirm(new List<string>(), 601m))
+                    {
+                        Click(grid, "colChgPrc", 1);
+                        AxisHost.Pump(1500);
+                    }
+                    var sent = log.Lines.Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).ToArray();
+                    Assert.Equal(2, sent.Length);
+                    Assert.Contains("S00000001 A0001B2330 600.00 1000 ", sent[0]);
+                    Assert.Contains("S00000001 A0001B2330 601 2000 ", sent[1]);
+                }
+            }
+        }
+
         //雙擊列: 委託明細 / 成交明細 視窗 (TX 查詢 vrhos000 "E" / "F")
         [Fact]
         public void DoubleClickShowsTheOrderDetailOrTheDealDetail()

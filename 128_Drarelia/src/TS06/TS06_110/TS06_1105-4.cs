@@ -602,6 +602,8 @@ namespace TX_RptOrder
                         try
                         {
                             mul = Convert.ToDecimal(srec.tradeunit);
+                            if (mul == 0m)
+                                mul = 1000m;
                         }
                         catch
                         {

@@ -82,6 +82,8 @@ namespace TX_RptOrder
             try
             {
                 tradeunit = Convert.ToInt32(rec.tradeunit);
+                if (tradeunit == 0)
+                    tradeunit = 1000;
             }
             catch
             {

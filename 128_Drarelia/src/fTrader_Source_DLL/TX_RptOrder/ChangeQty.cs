@@ -89,6 +89,8 @@ namespace TX_RptOrder
 				try
 				{
 					Unit = Convert.ToInt32(rec.tradeunit);
+					if (Unit == 0)
+						Unit = 1000;
 				}
 				catch
 				{
