@@ -19,7 +19,7 @@ namespace RalvoTia
             if (DropDownStyle != ComboBoxStyle.DropDown) return;
             if (string.IsNullOrWhiteSpace(Text)) return;
             TAxGridComboBoxCell CELL = EditingControlDataGridView.CurrentCell as TAxGridComboBoxCell;
-            int iSel = FindString(Text);
+            int iSel = FindStringExact(Text);
             if (iSel < 0)
             {
                 TAxComboItem ITEM = new TAxComboItem(Text, Text);
