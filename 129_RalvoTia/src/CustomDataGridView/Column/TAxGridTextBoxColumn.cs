@@ -167,6 +167,7 @@ namespace RalvoTia
             var c = base.Clone() as TAxGridTextBoxColumn;
             c.TxLength = TxLength;
             c.TxId = TxId;
+            c.TxIdMulti = TxIdMulti;
             c.Attributes = Attributes;
             c.Skip = Skip;
             c.RtsCode = RtsCode;
