@@ -50,7 +50,7 @@ namespace RalvoTia
             DialogResult res = TSettingPage.ShowDialog();
             if (res == DialogResult.OK)
             {
-                _PropertySmartTag.TSettings = TSettingPage.TSettings;
+                GetPropertyByName("TSettings").SetValue(_PropertySmartTag, TSettingPage.TSettings);
             }
         }
 
