@@ -330,6 +330,10 @@ namespace RalvoTia
                 {
                     cb_State = ComboBoxState.Disabled;
                 }
+                else if (cb_State == ComboBoxState.Disabled)
+                {
+                    cb_State = ComboBoxState.Normal;
+                }
 
                 Int32 w = this.ClientRectangle.Width - 1;
                 Int32 h = this.ClientRectangle.Height - 1;
