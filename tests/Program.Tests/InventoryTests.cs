@@ -138,6 +138,34 @@ namespace Program.Tests
             }
         }
 
+        //代碼 0050 (庫存 2330 改為 0050) 匯出 .xlsx 仍是 0050, 不是數值 50
+        [Fact]
+        public void ExportKeepsTheLeadingZerosOfACode()
+        {
+            var data = Path.Combine(Path.GetTempPath(), "inventory-0050");
+            Directory.CreateDirectory(data);
+            var latin = System.Text.Encoding.GetEncoding(28591);
+            File.WriteAllText(Path.Combine(data, "ah051031"), File.ReadAllText(Path.Combine(AxisStart.Data("inventory"), "ah051031"), latin).Replace("2330    ", "0050    "), latin);
+            File.Copy(Path.Combine(AxisStart.Data("inventory"), "account"), Path.Combine(data, "account"), true);
+            var inv = AxisStart.Find<TAxForm>(AxisStart.Open(Loader, data, out var form).Screen, "TX_Inventory");
+            using (form)
+            {
+                var file = Path.Combine(Path.GetTempPath(), "inventory-0050.xlsx");
+                File.Delete(file);
+                using (AxisStart.Drive(dlg =>
+                {
+                    var box = AxisStart.Descendants(dlg).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (box == null) return false;
+                    box.Text = file;
+                    AxisStart.Descendants(dlg).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return true;
+                }))
+                    Field<Button>(inv, "btnExcel").PerformClick();
+                using (var book = new ClosedXML.Excel.XLWorkbook(file))
+                    Assert.Contains(book.Worksheet(1).CellsUsed(), c => c.GetString() == "0050");
+            }
+        }
+
         [Fact]
         public void SharesAccountAndFontSizeWithOtherInventoryScreensAndZooms()
         {

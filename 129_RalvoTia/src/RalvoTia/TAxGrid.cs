@@ -1403,7 +1403,7 @@ namespace RalvoTia
                     for (int c = 0; c < cols.Count; c++)
                     {
                         string text = Convert.ToString(row.Cells[cols[c].Index].FormattedValue);
-                        if (decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal num))
+                        if (!(text.Length > 1 && text[0] == '0' && char.IsDigit(text[1])) && decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out decimal num))
                             ws.Cell(r, c + 1).Value = num;
                         else
                             ws.Cell(r, c + 1).Value = text;
