@@ -844,7 +844,7 @@ namespace RalvoTia
                     this.ShowPageContent(no, selected, true);
 
                     // 設定頁籤選單選取狀態
-                    if (this.MenuButton)
+                    if ((this.MenuButton) && (no < this.TabMenu.Items.Count))
                     {
                         ToolStripMenuItem item = this.TabMenu.Items[no] as ToolStripMenuItem;
 
@@ -908,6 +908,11 @@ namespace RalvoTia
 
         private void BringTPageShow(int no)
         {
+            if (!this.Pages[no].Visible)
+            {
+                return;
+            }
+
             int posBegin = this.BeginTabPageNo();
             int posEnd = this.EndTabPageNo();
 
