@@ -287,6 +287,7 @@ namespace RalvoTia
             {
                 RtsTime = 0;
                 UpdateBgPalette();
+                Invalidate();
             }
         }
 
