@@ -489,7 +489,7 @@ namespace Smart
                     string[] _2cond = text.Split(',');
                     if (_2cond != null && _2cond.Count() > 0)
                     {
-                        req.cond = _2cond[1].Equals("0") ? MakeCondition(req, _2cond[0], prc1, tic1) : MakeCondition(req, _2cond[1], prc1, tic1);
+                        req.cond = _2cond.Length < 2 || _2cond[1].Equals("0") ? MakeCondition(req, _2cond[0], prc1, tic1) : MakeCondition(req, _2cond[1], prc1, tic1);
                         req.cond += _2cond[0].Equals("0") ? "" : MakeConditionEx(req, _2cond[0], prc1, tic1);
                     }
                 #endregion
@@ -607,7 +607,7 @@ namespace Smart
                     string[] _2cond = text.Split(',');
                     if (_2cond != null && _2cond.Count() > 0)
                     {
-                        if (_2cond[1].Equals("0"))
+                        if (_2cond.Length < 2 || _2cond[1].Equals("0"))
                         {
                             MakeCondition_2_0(req, _2cond[0], prc1, tic1);
                         }
@@ -808,7 +808,7 @@ namespace Smart
                     SetBuyMultiCheck_B("group1_0");
                 }
 
-                if (conds[1].Equals("1027") || conds[1].Equals("1010"))
+                if (conds.Length > 1 && (conds[1].Equals("1027") || conds[1].Equals("1010")))
                 {
                     SetBuyMultiCheck_B(conds[1]);
                 }

@@ -25,7 +25,7 @@ namespace Smart
                 else
                     SetSellMultiCheck_B("group1_0");
 
-                if (conds[1].Equals("1026") || conds[1].Equals("1009"))
+                if (conds.Length > 1 && (conds[1].Equals("1026") || conds[1].Equals("1009")))
                     SetSellMultiCheck_B(conds[1]);
                 else
                     SetSellMultiCheck_B("group2_0");
