@@ -488,6 +488,8 @@ namespace DIYPlus
                 if (panel != null && split != null && split.Orientation == Orientation.Vertical)
                 {
                     int position = split.SplitterDistance + delta * (panel == split.Panel1 ? 1 : -1);
+                    if (position > split.Width - split.SplitterWidth - split.Panel2MinSize)
+                        position = split.Width - split.SplitterWidth - split.Panel2MinSize;
                     if (position < split.Panel1MinSize)
                         position = split.Panel1MinSize;
                     split.SplitterDistance = position;
@@ -509,6 +511,8 @@ namespace DIYPlus
                         position = 540;
                     else if ((position = (split.Width - 2 - 540)) < split.Panel1MinSize)
                         position = split.Panel1MinSize;
+                    if (position > split.Width - split.SplitterWidth - split.Panel2MinSize)
+                        position = Math.Max(split.Panel1MinSize, split.Width - split.SplitterWidth - split.Panel2MinSize);
                     split.SplitterDistance = position;
                 }
                 return true;
