@@ -8,7 +8,7 @@ namespace TX_FutClose
 {
     public partial class TX_FutClose : TAxForm
     {
-        //OptionMode 見 TX_FutClose.2.cs (All 為獨立旗標, 匯出依模式命名)
+        //OptionMode 見 TX_FutClose.OptionMode.cs (All 為獨立旗標, 匯出依模式命名)
 
         // 平倉損益
         #region FutCloseLossProfit
