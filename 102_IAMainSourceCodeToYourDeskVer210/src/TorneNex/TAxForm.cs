@@ -1031,7 +1031,7 @@ namespace TorneNex
         public virtual void onDllTrigger(ushort Stat, string Data)
         {
             //代碼服務重新載入群組帳號 (Proc "AXCODE.ON.GROUP.ACCOUNT.UPDATE\t@@OK@@")
-            if (Stat == 1 && Data != null && Data.StartsWith(IDTxNotice.OnGroupAccountUpdate + "\t@@OK@@")) RefreshGAccItems();
+            if (Stat == DLLENCODE_TRIGGER && Data != null && Data.StartsWith(IDTxNotice.OnGroupAccountUpdate + "\t@@OK@@")) RefreshGAccItems();
             //未指定連動代碼者依連動模式跟隨商品連動 (Stat 0, 以市場代碼 1011... 判斷): 各畫面互連, 或同畫面內部 (本畫面送出的)
             var open = Stat == 0 && string.IsNullOrEmpty(SymbSyncId) && !Triggering
                 && (SymbSync == modeSymbSync.syncAlways || SymbSync == modeSymbSync.syncInternal && TriggerScreen == GetMainScreen());
