@@ -899,17 +899,17 @@ namespace TorneNex
         private void UpdateBgPalette()
         {
             Color c;
-            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) { if (!(c = GetIndexColor((int)BgIdx)).IsEmpty) BackColor = c; }
-            else if (!OwnBackColor && !(Parent is DataGridView) && !(c = GetIndexColor((int)HTSColorIndex.KCLR_BGFORM)).IsEmpty) base.BackColor = c;     //未給底色與索引: 色盤的表單底色 (KCLR_BGFORM); 表格儲存格的浮貼元件 (委託價/量盒) 保留自己的顏色
+            if (BgIdx != HTSColorIndex.KCLR_NONE && (int)BgIdx >= 0) { if (!(c = GetIndexColor(BgIdx)).IsEmpty) BackColor = c; }
+            else if (!OwnBackColor && !(Parent is DataGridView) && !(c = GetIndexColor(HTSColorIndex.KCLR_BGFORM)).IsEmpty) base.BackColor = c;     //未給底色與索引: 色盤的表單底色 (KCLR_BGFORM); 表格儲存格的浮貼元件 (委託價/量盒) 保留自己的顏色
         }
         private void UpdateFgPalette()
         {
             Color c;
-            if (FgIdx != HTSColorIndex.KCLR_NONE && (int)FgIdx >= 0 && !(c = GetIndexColor((int)FgIdx)).IsEmpty) ForeColor = c;
+            if (FgIdx != HTSColorIndex.KCLR_NONE && (int)FgIdx >= 0 && !(c = GetIndexColor(FgIdx)).IsEmpty) ForeColor = c;
         }
         private Color onHtsColorRequestNotify(HTSColorIndex clr)
         {
-            return GetIndexColor((int)clr);
+            return GetIndexColor(clr);
         }
         private void SetPalColor(Control container)
         {

@@ -188,7 +188,7 @@ namespace RalvoTia
             Color c;
             if (ManualPalette.TryGetValue(idx, out c))
                 color = c;
-            else if (!(c = onHtsColorRequest != null ? onHtsColorRequest(idx) : Owner != null ? Owner.GetIndexColor((int)idx) : TAxUtility.GetDesignPaletteColor(idx)).IsEmpty)
+            else if (!(c = onHtsColorRequest != null ? onHtsColorRequest(idx) : Owner != null ? Owner.GetIndexColor(idx) : TAxUtility.GetDesignPaletteColor(idx)).IsEmpty)
                 color = c;                                  //索引不在色盤(White=321...)時保留原色, DataGridView 不接受 Color.Empty
         }
 
