@@ -629,8 +629,7 @@ namespace TorneNex
             var items = new List<ToolStripItem>();
             foreach (ToolStripItem item in AxPopupMenu.Items)
             {
-                var src = item;
-                items.Add(new ToolStripMenuItem(src.Text, src.Image, (s, e) => src.PerformClick()));
+                items.Add(new ToolStripMenuItem(item.Text, item.Image, (s, e) => item.PerformClick()));
             }
             if (items.Count == 0) return true;     //無可合併項目, menu 照常可用
             var top = info.HasFlag(PopupMenuMergeInfo.mergeTop);

@@ -811,8 +811,7 @@ namespace RalvoTia
                 ContextMenuStrip menu = new ContextMenuStrip();
                 foreach (TAxComboItem item in combo.Items)
                 {
-                    TAxComboItem it = item;
-                    menu.Items.Add(it.name, it.image, (s, a) => ManualChange(cell, it.name));
+                    menu.Items.Add(item.name, item.image, (s, a) => ManualChange(cell, item.name));
                 }
                 Rectangle rc = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
                 menu.Show(this, new Point(rc.Left, rc.Bottom));
