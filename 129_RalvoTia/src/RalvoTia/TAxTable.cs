@@ -479,7 +479,6 @@ namespace RalvoTia
             {
                 row = merged.Top;
                 col = merged.Left;
-                Rectangle first = GetCellDisplayRectangle(col, row, false);
                 int x = bound.X, y = bound.Y;
                 for (int c = e.ColumnIndex - 1; c >= merged.Left; c--) if (Columns[c].Visible) x -= Columns[c].Width;
                 for (int r = e.RowIndex - 1; r >= merged.Top; r--) if (Rows[r].Visible) y -= Rows[r].Height;
