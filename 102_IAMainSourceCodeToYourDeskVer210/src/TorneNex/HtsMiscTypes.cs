@@ -81,7 +81,7 @@ namespace TorneNex
     }
     public enum AxTriggerScope : int
     {
-        TS_LAYOUT = 1                                               //= TAxForm.DLLENCODE_TRIGGER: Proc 轉送的 "ID\t內容" 通知 (AXCODE.ONPORTFOLIO ...)
+        TS_LAYOUT = TAxForm.DLLENCODE_TRIGGER                       //Proc 轉送的 "ID\t內容" 通知 (AXCODE.ONPORTFOLIO ...)
     }
     //DLL_TRIGGER 的 Stat (畫面的寫法)
     public enum ScreenDllMsgStat : ushort
