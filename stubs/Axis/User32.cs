@@ -139,14 +139,14 @@ namespace Axis
         private static short OnKeyState(int vkey)
         {
             bool down;
-            switch (vkey)
+            switch ((Keys)vkey)
             {
-                case 0x01: down = Control.MouseButtons.HasFlag(MouseButtons.Left); break;
-                case 0x02: down = Control.MouseButtons.HasFlag(MouseButtons.Right); break;
-                case 0x04: down = Control.MouseButtons.HasFlag(MouseButtons.Middle); break;
-                case 0x10: case 0xA0: case 0xA1: down = Control.ModifierKeys.HasFlag(Keys.Shift); break;
-                case 0x11: case 0xA2: case 0xA3: down = Control.ModifierKeys.HasFlag(Keys.Control); break;
-                case 0x12: case 0xA4: case 0xA5: down = Control.ModifierKeys.HasFlag(Keys.Alt); break;
+                case Keys.LButton: down = Control.MouseButtons.HasFlag(MouseButtons.Left); break;
+                case Keys.RButton: down = Control.MouseButtons.HasFlag(MouseButtons.Right); break;
+                case Keys.MButton: down = Control.MouseButtons.HasFlag(MouseButtons.Middle); break;
+                case Keys.ShiftKey: case Keys.LShiftKey: case Keys.RShiftKey: down = Control.ModifierKeys.HasFlag(Keys.Shift); break;
+                case Keys.ControlKey: case Keys.LControlKey: case Keys.RControlKey: down = Control.ModifierKeys.HasFlag(Keys.Control); break;
+                case Keys.Menu: case Keys.LMenu: case Keys.RMenu: down = Control.ModifierKeys.HasFlag(Keys.Alt); break;
                 default: down = false; break;
             }
             return down ? unchecked((short)0xFF80) : (short)0;
