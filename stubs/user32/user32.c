@@ -1,7 +1,7 @@
 /*
  * user32.c - plain stand-in of Windows' user32.dll for Mono (built into bin/libuser32.so).
  * Mono has no user32: each function that the code declares with [DllImport("user32.dll")] and calls
- * hands on to a callback that Axis.exe (stubs/Axis, AxisHost.RegisterUser32) registers at start;
+ * hands on to a callback that Axis.exe (stubs/Axis, User32.Register) registers at start;
  * the callback does the work with WinForms (Control.FromHandle, the control's WndProc, Parent ...).
  * Handles, WPARAM, LPARAM and LRESULT are pointer-sized (intptr_t).
  */
