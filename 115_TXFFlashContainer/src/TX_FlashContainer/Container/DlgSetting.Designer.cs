@@ -181,7 +181,7 @@ namespace RALTEVEL
             }
             this.colHot.Items.Add(new TAxComboItem("0", "0"));
             this.colHot.Items.Add(new TAxComboItem("1", "1"));
-            for (int vkey = 112; vkey <= 123; vkey++)     // F1 ~ F12
+            for (int vkey = (int)Keys.F1; vkey <= (int)Keys.F12; vkey++)
             {
                 this.colHot.Items.Add(new TAxComboItem(vkey.ToString(), vkey.ToString()));
             }
