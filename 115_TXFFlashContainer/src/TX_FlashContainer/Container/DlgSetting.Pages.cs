@@ -189,7 +189,7 @@ namespace RALTEVEL
 
         private Color RealColor(HTSColorIndex index, Control diy)
         {
-            return QSDIY.Checked ? diy.BackColor : Own.GetIndexColor((int)index);
+            return QSDIY.Checked ? diy.BackColor : Own.GetIndexColor(index);
         }
 
         /// <summary>
