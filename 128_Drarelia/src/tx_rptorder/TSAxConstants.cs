@@ -1,13 +1,15 @@
+using TorneNex;
+
 namespace TSAxConstants
 {
     // 128_Drarelia: palette indices the report grid's designer names (TSAxColorIndex.Custom_R_G_B),
-    // given the values other screens' report grids use for the same slots (back 140, head 146, odd 151, even 152).
+    // given the palette slots other screens' report grids use for back, head, odd and even rows.
     internal enum TSAxColorIndex : int
     {
-        Custom_30_30_30 = 140,
-        Custom_0_0_30 = 146,
-        Custom_30_40_30 = 151,
-        Custom_40_40_0 = 152,
+        Custom_30_30_30 = (int)HTSColorIndex.KCLR_BGNORMAL,
+        Custom_0_0_30 = (int)HTSColorIndex.KCLR_BGLABEL,
+        Custom_30_40_30 = (int)HTSColorIndex.KCLR_BGGRIDROWODD,
+        Custom_40_40_0 = (int)HTSColorIndex.KCLR_BGGRIDROWEVEN,
     }
 
     // 128_Drarelia: column edit states the report screen sets (the designer writes 0 / 1 into the int EditAttribute).
