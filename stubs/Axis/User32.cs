@@ -164,9 +164,9 @@ namespace Axis
         private static Control Focused(Control container)
         {
             if (container.Focused) return container;
-            foreach (Control chc in container.Controls)
+            foreach (Control child in container.Controls)
             {
-                var ctrl = Focused(chc);
+                var ctrl = Focused(child);
                 if (ctrl != null) return ctrl;
             }
             return null;
