@@ -142,10 +142,10 @@ namespace TX_StkUnrealized
         // OptionParams: layout=All|Narrow, custom=True (自訂查詢)
         private void ParseOptionParams()
         {
-            string sep = OptionParams;
-            while (!string.IsNullOrEmpty(sep))
+            string options = OptionParams;
+            while (!string.IsNullOrEmpty(options))
             {
-                string p = TAxUtility.Parser(ref sep, '|');
+                string p = TAxUtility.Parser(ref options, '|');
                 int pos = p.IndexOf('=');
                 if (pos < 0) continue;
                 string left = p.Substring(0, pos).Trim().ToLower();
