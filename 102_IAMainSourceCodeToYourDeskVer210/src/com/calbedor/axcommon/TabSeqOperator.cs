@@ -340,8 +340,21 @@ namespace TorneNex
 
         private void Renumber(int from, int step)
         {
+            Renumber(Map, from, step);
+            Renumber(Kept, from, step);
+            for (int i = 0; i < Seq.Count; i++)
+            {
+                if (Seq[i] >= from)
+                {
+                    Seq[i] += step;
+                }
+            }
+        }
+
+        private static void Renumber(Dictionary<int, Control> map, int from, int step)
+        {
             List<KeyValuePair<int, Control>> moved = new List<KeyValuePair<int, Control>>();
-            foreach (KeyValuePair<int, Control> pair in Map)
+            foreach (KeyValuePair<int, Control> pair in map)
             {
                 if (pair.Key >= from)
                 {
@@ -350,34 +363,11 @@ namespace TorneNex
             }
             foreach (KeyValuePair<int, Control> pair in moved)
             {
-                Map.Remove(pair.Key);
+                map.Remove(pair.Key);
             }
             foreach (KeyValuePair<int, Control> pair in moved)
             {
-                Map[pair.Key + step] = pair.Value;
-            }
-            List<KeyValuePair<int, Control>> keptMoved = new List<KeyValuePair<int, Control>>();
-            foreach (KeyValuePair<int, Control> pair in Kept)
-            {
-                if (pair.Key >= from)
-                {
-                    keptMoved.Add(pair);
-                }
-            }
-            foreach (KeyValuePair<int, Control> pair in keptMoved)
-            {
-                Kept.Remove(pair.Key);
-            }
-            foreach (KeyValuePair<int, Control> pair in keptMoved)
-            {
-                Kept[pair.Key + step] = pair.Value;
-            }
-            for (int i = 0; i < Seq.Count; i++)
-            {
-                if (Seq[i] >= from)
-                {
-                    Seq[i] += step;
-                }
+                map[pair.Key + step] = pair.Value;
             }
         }
 
