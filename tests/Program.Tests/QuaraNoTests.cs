@@ -255,6 +255,21 @@ namespace Program.Tests
                     Assert.Contains("BTXFL6", sent);
                     Assert.Matches(@"BTXFL6 +23008 +1 ", sent);
                     Assert.Contains(",1)=[0000]", Assert.Single(log.Find("mod(")));
+
+                    //委賣全數撤單 (最佳賣價量為零), 委買不變: 委賣欄清空; 委賣恢復後委買全撤, 委賣不變: 委買欄清空
+                    var alert = TAxUtility.MAKEDWORD((UInt16)DLLDispatch.DLL_ALERT, 0);
+                    const string bids = "201\t23009\t221\t5\t202\t23008\t222\t6\t203\t23007\t223\t7\t204\t23006\t224\t8\t205\t23005\t225\t9";
+                    const string asks = "211\t23010\t231\t4\t212\t23011\t232\t3\t213\t23012\t233\t2\t214\t23013\t234\t1\t215\t23014\t235\t1";
+                    host.Broadcast(null, alert, "TXFL6\t" + bids + "\t211\t0\t231\t0", true);
+                    AxisHost.Pump(800);
+                    Assert.All(Column(ladder, 4), q => Assert.True(string.IsNullOrEmpty(q)));
+                    Assert.Contains("5", Column(ladder, 2));
+                    host.Broadcast(null, alert, "TXFL6\t" + bids + "\t" + asks, true);
+                    AxisHost.Pump(300);
+                    host.Broadcast(null, alert, "TXFL6\t201\t0\t221\t0\t" + asks, true);
+                    AxisHost.Pump(800);
+                    Assert.All(Column(ladder, 2), q => Assert.True(string.IsNullOrEmpty(q)));
+                    Assert.Contains("4", Column(ladder, 4));
                 }
                 finally
                 {

@@ -414,10 +414,10 @@ namespace QuaraNo
             else
                 return false;
 
+            RtsDirty |= RtsDirtyFlag.BA5;
+
             if (v1 == -99999999 || q1 <= 0)
                 return false;
-
-            RtsDirty |= RtsDirtyFlag.BA5;
 
             NewBidAsk(Bid, v1, q1);
             NewBidAsk(Bid, v2, q2);
@@ -449,10 +449,10 @@ namespace QuaraNo
             else
                 return false;
 
+            RtsDirty |= RtsDirtyFlag.BA5;
+
             if (v1 == -99999999 || q1 <= 0)
                 return false;
-
-            RtsDirty |= RtsDirtyFlag.BA5;
 
             NewBidAsk(Ask, v1, q1);
             NewBidAsk(Ask, v2, q2);
