@@ -115,6 +115,7 @@ namespace Program.Tests
                 var req = new FOrdReq { passport = "F1" };
                 var a = req.NewReqRec(); a.brno = "9A95"; a.accn = "0012345"; a.buys = "B"; a.symb = "TXFL6"; a.oprc = "23000"; a.oqty = "2"; a.udertag = "F1-a";
                 var b = req.NewReqRec(); b.brno = "9A95"; b.accn = "0012345"; b.buys = "B"; b.symb = "TXFL6"; b.oprc = "23010"; b.oqty = "1"; b.udertag = "F1-b";
+                var c = req.NewReqRec(); c.brno = "9A95"; c.accn = "0012345"; c.buys = "B"; c.symb = "TXFL6"; c.oprc = "23000"; c.oqty = "250"; c.udertag = "F1-c"; c.split_rec = 2;
                 var seen = new List<string>();
                 List<string> sent;
                 using (Answer("btnOK", seen))
@@ -123,7 +124,8 @@ namespace Program.Tests
                     AxisHost.Pump(800);
                 }
                 Assert.Contains("單式|自動\r\nROD|23,000", seen);          //限價單確認時顯示其價格
-                Assert.Equal(new[] { "F1-a", "F1-b" }, sent);
+                Assert.Equal(new[] { "F1-a", "F1-b", "F1-c", "F1-c", "F1-c" }, sent);
+                Assert.Equal(new[] { "100", "100", "50" }, req.Skip(2).Select(r => r.oqty));      //亂數拆 2 筆超過每筆上限 (100 口): 多出的口數另成一筆, 不丟
                 var resp = Assert.Single(responses);
                 Assert.Equal("F1", resp.passport);
                 Assert.Equal(new[] { "F0001", "F0002" }, resp.Select(r => r.odno.Trim()));

@@ -429,7 +429,8 @@ namespace ORDERMGM
             else split = new int[recs];
             if (split != null && qty > (limit * recs))
             {
-                for (int i = 0; i < recs; i++) split[i] = limit;
+                split = new int[(qty + limit - 1) / limit];
+                for (int i = 0; i < split.Length; i++) split[i] = Math.Min(limit, qty - i * limit);
                 return false;
             }
             return true;
