@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 框架核心 TorneNex 的規則: 電文切割、字碼轉換、雙佇列
+    // 框架核心 TorneNex 的規則: 電文切割、字碼轉換、雙佇列; RalvoTia 下拉選單取用回覆
     public class TorneNexRulesTests
     {
         [Fact]
@@ -32,6 +32,26 @@ namespace Program.Tests
                 Assert.Equal(2, len);
                 Assert.Equal("CD", TAxUtility.Parser(ref ptr, ref len, new byte[] { 0x7f }));
                 Assert.Equal(0, len);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(buf);
+            }
+        }
+
+        //TxLength 0 的下拉選單取走回覆的其餘部分; 略過 (Skip) 時也要取走, 後面的欄位才不會把它當成自己的
+        [Fact]
+        public void ASkippedComboWithoutLengthStillTakesTheRestOfTheReply()
+        {
+            var buf = Marshal.StringToHGlobalAnsi("0\tA\n1\tB");
+            try
+            {
+                IntPtr ptr = buf;
+                int len = 7;
+                var combo = new RalvoTia.TAxComboBox { TxMode = HTSTxMode.TX_RCV, TxLength = 0, Skip = true };
+                combo.OubUpdate(ref ptr, ref len, false);
+                Assert.Equal(0, len);
+                Assert.Equal(buf + 7, ptr);
             }
             finally
             {

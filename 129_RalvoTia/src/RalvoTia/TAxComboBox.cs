@@ -774,10 +774,10 @@ namespace RalvoTia
                         if (!Skip)
                         {
                             SetItems(Marshal.PtrToStringAnsi(oub, len_oub));
-                            //移動指標與剩餘長度
-                            oub += len_oub;
-                            len_oub -= len_oub;
                         }
+                        //移動指標與剩餘長度
+                        oub += len_oub;
+                        len_oub -= len_oub;
                     }
                 }
                 SetDataUpdateTime();
