@@ -275,6 +275,38 @@ namespace Program.Tests
             }
         }
 
+        //選取的商品已不在商品檔 (查不到): 插入的列留空白 (表格末列為新增列), 之後再註冊其他商品照常
+        [Fact]
+        public void ASymbolThatNoLongerNormalizesLeavesABlankRowAndLaterSymbolsStillRegister()
+        {
+            using (var form = new Form())
+            {
+                var code = Open(form, host => File.Delete(Path.Combine(host.Home, "tab", host.User + ".ins")));
+                var stocks = (Dictionary<string, NrmCode>)code.GetType().GetProperty("StockCommodities").GetValue(code);
+                Exception error = null;
+                string[] symbols = null;
+                Func<string, Action<Form>> add = symbol => dlg =>
+                {
+                    Field<TextBox>(dlg, "txtPattern").Text = symbol;
+                    Select(Field<DataGridView>(dlg, "gridSymbList"), "商品代碼", symbol);
+                    try { Press(dlg, "btnIntNew"); }
+                    catch (Exception e) { error = e; }
+                };
+                using (Drive(dlg => { Press(dlg, "btnGpNew"); stocks.Remove("2317"); }, add("2317"), dlg =>
+                {
+                    var inter = Field<DataGridView>(dlg, "gridInter");
+                    inter.CurrentCell = inter.Rows[0].Cells[Field<DataGridViewColumn>(dlg, "colICode").Index];     //在空白列之前註冊
+                }, add("2330"), dlg =>
+                {
+                    symbols = AxisStart.Column(Field<DataGridView>(dlg, "gridInter"), Field<DataGridViewColumn>(dlg, "colICode").Index);
+                    Close("btnCancel")(dlg);
+                }))
+                    code.AxisFuncRequest((TAxForm)code, AxisFunc.InterSetting, "0");
+                Assert.Null(error);
+                Assert.Equal(new[] { "2330", "", "" }, symbols);
+            }
+        }
+
         [Fact]
         public void TheWatchlistSearchTakesWildcardCharactersAsText()
         {

@@ -411,6 +411,13 @@ namespace DALVIREL
                         row.Cells[colICode.Name].Value = code.Code;
                         row.Cells[colIName.Name].Value = sels[i].Cells["商品名稱"].Value.ToString();
                     }
+                    else
+                    {
+                        row.Cells[colIMkt.Name].Value = string.Empty;
+                        row.Cells[colIAlert.Name].Value = string.Empty;
+                        row.Cells[colICode.Name].Value = string.Empty;
+                        row.Cells[colIName.Name].Value = string.Empty;
+                    }
                 }
             }
             // 後面暫存列的全部加入
